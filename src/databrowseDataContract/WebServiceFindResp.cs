@@ -1,0 +1,305 @@
+namespace databrowseDataContract
+{
+    using System.Xml.Serialization;
+    using System;
+    using System.Collections.Generic;
+    using System.Runtime.Serialization;
+    
+    
+    /// <summary>
+    /// Response contract for a find request; same fields and field ids as the browse response,
+    /// differing only in class id and root element name.
+    /// </summary>
+    [System.Xml.Serialization.XmlRootAttribute("databrowse_WebServiceFindResp", Namespace="", IsNullable=false)]
+    [System.SerializableAttribute()]
+    [DataContract]
+    public class WebServiceFindResp : CSMessageBase
+    {
+        
+        private int pageCountField;
+        
+        /// <summary>
+        /// Public so XmlSerializer treats it as the Specified flag for pageCount; false drops the
+        /// attribute from the XML.
+        /// </summary>
+        public bool pageCountFieldSpecified;
+
+        private int pageOffsetField;
+        
+        public bool pageOffsetFieldSpecified;
+        
+        private List<WebBrowseItem> webBrowseItemField;
+        
+        public bool webBrowseItemFieldSpecified;
+        
+        private int itemCountField;
+        
+        public bool itemCountFieldSpecified;
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [DataMember]
+        public int pageCount {
+            get {
+                return this.pageCountField;
+            }
+            set {
+                this.pageCountField = value;
+                // Setting through the property always marks the field present, so a value of 0 is
+                // still written.
+                this.pageCountFieldSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// The empty setter ignores writes; only assigning pageCount sets the flag.
+        /// </summary>
+        public bool ispageCountSet
+        {
+            get
+            {
+                return this.pageCountFieldSpecified;
+            }
+            set
+            { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [DataMember]
+        public int pageOffset {
+            get {
+                return this.pageOffsetField;
+            }
+            set {
+                this.pageOffsetField = value;
+                this.pageOffsetFieldSpecified = true;
+            }
+        }
+
+        public bool ispageOffsetSet
+        {
+            get
+            {
+                return this.pageOffsetFieldSpecified;
+            }
+            set
+            { }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("webBrowseItem", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        [XmlManagedMsg.List("databrowseDataContract.WebBrowseItem")]  
+        [DataMember]
+        public List<WebBrowseItem> webBrowseItem {
+            get {
+                return this.webBrowseItemField;
+            }
+            set {
+                this.webBrowseItemField = value;
+                this.webBrowseItemFieldSpecified = true;
+            }
+        }
+
+        public bool iswebBrowseItemSet
+        {
+            get
+            {
+                return this.webBrowseItemFieldSpecified;
+            }
+            set
+            { }
+        }
+
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        [DataMember]
+        public int itemCount {
+            get {
+                return this.itemCountField;
+            }
+            set {
+                this.itemCountField = value;
+                this.itemCountFieldSpecified = true;
+            }
+        }
+
+        public bool isitemCountSet
+        {
+            get
+            {
+                return this.itemCountFieldSpecified;
+            }
+            set
+            { }
+        }
+
+        public override XmlManagedMsg.Cdef getClassDef()
+        {
+            // Class id used by the message serializer to identify this contract; it differs from
+            // the browse response, so the two stay distinguishable.
+            return new XmlManagedMsg.Cdef("WebServiceFindResp", "databrowseDataContract", 1692400938);
+        }
+
+        public override bool getFieldValue(int fieldId, ref object fieldValue)
+        {
+            // Returns the value and whether it is set; unknown ids return false and do not touch
+            // fieldValue.
+            switch (fieldId)
+            {
+                case 2244544:
+                    fieldValue = this.pageCount;
+                    return this.pageCountFieldSpecified;
+                case 1723394:
+                    fieldValue = this.pageOffset;
+                    return this.pageOffsetFieldSpecified;
+                case 13883836:
+                    fieldValue = this.itemCount;
+                    return this.itemCountFieldSpecified;
+                case 9097009:
+                    // A null list comes back as an empty list with false, so callers never receive
+                    // null.
+                    if (this.webBrowseItem == null)
+                    {
+                        fieldValue = new List<WebBrowseItem>();
+                        return false;
+                    }
+                    fieldValue = this.webBrowseItem;
+                    return this.webBrowseItemFieldSpecified;
+                default:
+                    return false;
+            }
+        }
+
+        public override void setFieldValue(int fieldId, object fieldValue)
+        {
+            switch (fieldId)
+            {
+                case 2244544:
+                    // The boxed value must be exactly an int; any other type throws
+                    // InvalidCastException.
+                    this.pageCount = (int)fieldValue;
+                    break;
+                case 1723394:
+                    this.pageOffset = (int)fieldValue;
+                    break;
+                case 13883836:
+                    this.itemCount = (int)fieldValue;
+                    break;
+                case 9097009:
+                    this.webBrowseItem = (List<WebBrowseItem>)fieldValue;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// Supplies a new WebBrowseItem for each entry of the list field; every other id gets null.
+        /// </summary>
+        public override object getElementInstance(int fieldId)
+        {
+            if (fieldId == 9097009)
+            {
+                return new WebBrowseItem();
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Returns 0 for names not on this contract.
+        /// </summary>
+        public override int getNameToFieldId(string fieldName)
+        {
+            switch (fieldName)
+            {
+                case "pageCount":
+                    return 2244544;
+                case "pageOffset":
+                    return 1723394;
+                case "webBrowseItem":
+                    return 9097009;
+                case "itemCount":
+                    return 13883836;
+                default:
+                    return 0;
+            }
+        }
+
+        public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
+        {
+            switch (fieldId)
+            {
+                case 2244544:
+                    return new XmlManagedMsg.Fdef("pageCount", XmlManagedMsg.PrimitiveType.Int, 2244544u, false, false);
+                case 1723394:
+                    return new XmlManagedMsg.Fdef("pageOffset", XmlManagedMsg.PrimitiveType.Int, 1723394u, false, false);
+                case 13883836:
+                    return new XmlManagedMsg.Fdef("itemCount", XmlManagedMsg.PrimitiveType.Int, 13883836u, false, false);
+                case 9097009:
+                    return new XmlManagedMsg.Fdef("webBrowseItem", XmlManagedMsg.PrimitiveType.Class, 9097009u, true, false);
+                default:
+                    return null;
+            }
+        }
+
+        /// <summary>
+        /// Keep in step with getFieldDef: same ids, types and list flags.
+        /// </summary>
+        public override List<XmlManagedMsg.Fdef> getAllFields()
+        {
+            List<XmlManagedMsg.Fdef> fields = new List<XmlManagedMsg.Fdef>();
+            fields.Add(new XmlManagedMsg.Fdef("pageCount", XmlManagedMsg.PrimitiveType.Int, 2244544u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("pageOffset", XmlManagedMsg.PrimitiveType.Int, 1723394u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("itemCount", XmlManagedMsg.PrimitiveType.Int, 13883836u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("webBrowseItem", XmlManagedMsg.PrimitiveType.Class, 9097009u, true, false));
+            return fields;
+        }
+
+        public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (fieldId)
+            {
+                case 2244544:
+                case 1723394:
+                case 13883836:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlAttribute:
+                            return new XmlAttributeAttribute();
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                        default:
+                            return null;
+                    }
+                case 9097009:
+                    switch (attributeName)
+                    {
+                        case XmlManagedMsg.AttributeEnum.XmlElement:
+                            return new XmlElementAttribute("webBrowseItem") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                        case XmlManagedMsg.AttributeEnum.List:
+                            // This names the item type under databrowseMsg, while the property
+                            // attribute uses databrowseDataContract.
+                            return new XmlManagedMsg.ListAttribute("databrowseMsg.WebBrowseItem");
+                        case XmlManagedMsg.AttributeEnum.IMWSDataMember:
+                            return new XmlManagedMsg.IMWSDataMember();
+                        default:
+                            return null;
+                    }
+                default:
+                    return null;
+            }
+        }
+
+        public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName)
+        {
+            switch (attributeName)
+            {
+                case XmlManagedMsg.AttributeEnum.Serializable:
+                    return new SerializableAttribute();
+                case XmlManagedMsg.AttributeEnum.XmlRoot:
+                    // Must match the class-level XmlRoot so both serialization paths agree on the
+                    // root name.
+                    return new XmlRootAttribute("databrowse_WebServiceFindResp") { Namespace = "", IsNullable = false };
+                case XmlManagedMsg.AttributeEnum.IMWSDataContract:
+                    return new XmlManagedMsg.IMWSDataContract();
+                default:
+                    return null;
+            }
+        }
+    }
+}

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using CvEntitiesDataContract;
-using OidEntityDataContractLib;
 using XmlManagedMsg;
 
 namespace WorkflowDataContract {
@@ -12,7 +11,7 @@ namespace WorkflowDataContract {
     [Serializable]
     [XmlRoot("CSMessageBase", Namespace = "", IsNullable = false)]
     [DataContract]
-    public class CSMessageBase :CSBaseMessage
+    public abstract class CSMessageBase : XmlManagedMsg.CSMessageBase
     {
     }
 }

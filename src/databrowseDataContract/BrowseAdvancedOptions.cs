@@ -2,7 +2,6 @@ namespace databrowseDataContract {
     using System.Xml.Serialization;
     using System.Collections.Generic;
 
-    using CommonMessageDatacontract;
     
     /// <summary>
     /// Browse options in which each value carries a Specified flag. A value counts as set only once

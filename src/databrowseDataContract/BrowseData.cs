@@ -1,7 +1,6 @@
 namespace databrowseDataContract
 {
     using System.Xml.Serialization;
-	using CVDotNetXMLBase;
 
 	/// <summary>
 	/// Message contract for one browsed item. Every property keeps a companion Specified flag, so a

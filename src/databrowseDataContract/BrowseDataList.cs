@@ -1,7 +1,6 @@
 namespace databrowseDataContract
 {
     using System.Xml.Serialization;
-	using CVDotNetXMLBase;
 
 	/// <summary>
 	/// Wrapper contract that carries a list of BrowseData items under repeated browseDataList

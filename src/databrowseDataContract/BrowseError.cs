@@ -171,14 +171,14 @@ namespace databrowseDataContract
 				case 10268693:
 					// The enum field alone declares maxSpecified true; errorMessage declares
 					// neither bound.
-					return new Fdef("errorCode", PrimitiveType.t_Enum, 10268693u, minSpecified: false, maxSpecified: true);
+					return new Fdef("errorCode", PrimitiveType.t_Enum, 10268693u, false, true);
 				}
 				break;
 			case 7:
 				switch (fieldId)
 				{
 				case 12053727:
-					return new Fdef("errorMessage", PrimitiveType.t_string, 12053727u, minSpecified: false, maxSpecified: false);
+					return new Fdef("errorMessage", PrimitiveType.t_string, 12053727u, false, false);
 				}
 				break;
 			}
@@ -189,8 +189,8 @@ namespace databrowseDataContract
 		{
 			return new List<Fdef>
 			{
-				new Fdef("errorMessage", PrimitiveType.t_string, 12053727u, minSpecified: false, maxSpecified: false),
-				new Fdef("errorCode", PrimitiveType.t_Enum, 10268693u, minSpecified: false, maxSpecified: true)
+				new Fdef("errorMessage", PrimitiveType.t_string, 12053727u, false, false),
+				new Fdef("errorCode", PrimitiveType.t_Enum, 10268693u, false, true)
 			};
 		}
 

@@ -29,7 +29,7 @@ namespace databrowseDataContract {
         public bool flagsFieldSpecified;
         private int errorCodeField;
         public bool errorCodeFieldSpecified;
-        private WelmeRix.CommCellEntity sourceCommServerField;
+        private CvEntitiesDataContract.CommCellEntity sourceCommServerField;
         public bool sourceCommServerFieldSpecified;
         private string sessionIdField;
         public bool sessionIdFieldSpecified;
@@ -181,7 +181,7 @@ namespace databrowseDataContract {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember()]
-        public WelmeRix.CommCellEntity sourceCommServer {
+        public CvEntitiesDataContract.CommCellEntity sourceCommServer {
             get {
                 return this.sourceCommServerField;
             }
@@ -631,7 +631,7 @@ namespace databrowseDataContract {
                             // receive null for this field.
                             if (sourceCommServer == null)
                             {
-                                fieldValue = new WelmeRix.CommCellEntity();
+                                fieldValue = new CvEntitiesDataContract.CommCellEntity();
                                 return false;
                             }
                             else
@@ -733,7 +733,7 @@ namespace databrowseDataContract {
                         break;
                     case 8:
                         if (fieldId == 8417258) // sourceCommServer
-                            sourceCommServer = (WelmeRix.CommCellEntity)fieldValue;
+                            sourceCommServer = (CvEntitiesDataContract.CommCellEntity)fieldValue;
                         break;
                     case 9:
                         // Unboxing needs the boxed value to be exactly UInt32. A boxed int, even a

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Runtime.Serialization;
-using Descriptors;
 
 namespace databrowseDataContract
 {
@@ -1847,7 +1846,7 @@ namespace databrowseDataContract
 					return new SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRoot:
 					return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseRequest") { Namespace = "", IsNullable = false };
-				case XmlManagedMsg.AttributeEnum.Root:
+				case XmlManagedMsg.AttributeEnum.IMWSDataContract:
 					return new XmlManagedMsg.IMWSDataContract();
 				default:
 					return null;

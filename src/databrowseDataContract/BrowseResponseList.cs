@@ -36,8 +36,8 @@ namespace databrowseDataContract {
         }
 
 	
-	    public override CSMessageBase.Cdef getClassDef() {
-            return new CSMessageBase.Cdef("BrowseResponseList", "databrowseDataContract", 1684170825);
+	    public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("BrowseResponseList", "databrowseDataContract", 1684170825);
         }
 
 
@@ -112,14 +112,14 @@ namespace databrowseDataContract {
         }
 	}
 
-	    public override CSMessageBase.Fdef getFieldDef(int fieldId) {
+	    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
 		case 6: {
             switch(fieldId) {
 		    case 7973096: 
 			    // The first boolean is true only here, marking browseResponses as a list field
 			    // unlike the single-valued fields elsewhere.
-			    return new CSMessageBase.Fdef("browseResponses", CSMessageBase.PrimitiveType.PT_MESSAGE, 7973096, true, false);
+			    return new XmlManagedMsg.Fdef("browseResponses", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 7973096, true, false);
 		    default:
 			    return null;
             }
@@ -132,28 +132,28 @@ namespace databrowseDataContract {
 
 	}
 
-	    public override System.Collections.Generic.List<CSMessageBase.Fdef> getAllFields() {
+	    public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    return new System.Collections.Generic.List<Fdef>() 	{
-		        new CSMessageBase.Fdef("browseResponses", CSMessageBase.PrimitiveType.PT_MESSAGE, 7973096, true, false)
+		        new XmlManagedMsg.Fdef("browseResponses", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 7973096, true, false)
 		    };
 	}
 
-	    public override System.Attribute getFieldAttribute(int fieldId, CSMessageBase.AttributeEnum attributeName) {
+	    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
 		case 6: {
             switch(fieldId) {
 		    case 7973096: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.Xsisimple: {
+			    case XmlManagedMsg.AttributeEnum.Xsisimple: {
 				    return new XmlElementAttribute("browseResponses") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			    }
-			    case CSMessageBase.AttributeEnum.XmlList: {
+			    case XmlManagedMsg.AttributeEnum.XmlList: {
 				    // This list attribute names a different namespace than the one on the property
 				    // declaration, so the two are not interchangeable.
 				    return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowseResponse");
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -171,16 +171,16 @@ namespace databrowseDataContract {
 
 	}
 
-	    public override System.Attribute getClassAttribute(CSMessageBase.AttributeEnum attributeName) {
+	    public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-		    case CSMessageBase.AttributeEnum.Serializable: {
+		    case XmlManagedMsg.AttributeEnum.Serializable: {
 			    return new System.SerializableAttribute();
 		    }
-		    case CSMessageBase.AttributeEnum.XmlRoot: {
+		    case XmlManagedMsg.AttributeEnum.XmlRoot: {
 			    return new XmlRootAttribute("databrowse_BrowseResponseList") {Namespace = "", IsNullable = false};
 		    }
-		    case CSMessageBase.AttributeEnum.IMWSDataContract: {
-			    return (System.Attribute)  new CSMessageBase.IMWSDataContract();
+		    case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
+			    return (System.Attribute)  new XmlManagedMsg.IMWSDataContract();
 		    }
 		    default:
 			    return null;

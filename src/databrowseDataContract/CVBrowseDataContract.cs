@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using CVDotNetXMLBase.CVDotnetXMLBase;
 
 namespace databrowseDataContract
 {

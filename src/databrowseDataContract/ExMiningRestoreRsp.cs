@@ -191,14 +191,14 @@ namespace databrowseDataContract
 				switch (fieldId)
 				{
 				case 2052042:
-					return new Fdef("restoreJobId", PrimitiveType.t_long, 2052042u, minSpecified: false, maxSpecified: false);
+					return new Fdef("restoreJobId", PrimitiveType.t_long, 2052042u, false, false);
 				}
 				break;
 			case 7:
 				switch (fieldId)
 				{
 				case 15400967:
-					return new Fdef("message", PrimitiveType.t_class, 15400967u, minSpecified: false, maxSpecified: false);
+					return new Fdef("message", PrimitiveType.t_class, 15400967u, false, false);
 				}
 				break;
 			}
@@ -209,8 +209,8 @@ namespace databrowseDataContract
 		{
 			return new List<Fdef>
 			{
-				new Fdef("restoreJobId", PrimitiveType.t_long, 2052042u, minSpecified: false, maxSpecified: false),
-				new Fdef("message", PrimitiveType.t_class, 15400967u, minSpecified: false, maxSpecified: false)
+				new Fdef("restoreJobId", PrimitiveType.t_long, 2052042u, false, false),
+				new Fdef("message", PrimitiveType.t_class, 15400967u, false, false)
 			};
 		}
 

@@ -169,8 +169,8 @@ namespace databrowseDataContract
 				switch (fieldId)
 				{
 				case 10268693:
-					// The enum field alone declares maxSpecified true; errorMessage declares
-					// neither bound.
+					// The enum field alone is marked isEnum; errorMessage is marked
+					// neither isList nor isEnum.
 					return new Fdef("errorCode", PrimitiveType.t_Enum, 10268693u, false, true);
 				}
 				break;

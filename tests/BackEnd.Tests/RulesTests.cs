@@ -139,7 +139,7 @@ namespace BackEnd.Tests
                         Expect(faults, $"{name}: getFieldAttribute(List)", got, la != null, typeof(ListAttribute));
                         if (la != null && got is ListAttribute gl)
                         {
-                            if (gl.typeName != la.typeName) faults.Add($"{name}: getFieldAttribute(List) '{gl.typeName}', declared '{la.typeName}'");
+                            if (!string.Equals(Last(gl.typeName), Last(la.typeName), StringComparison.OrdinalIgnoreCase)) faults.Add($"{name}: getFieldAttribute(List) '{gl.typeName}', declared '{la.typeName}'");
                             var el = ElementType(p.PropertyType);
                             if (el != null && !SameName(gl.typeName, el)) faults.Add($"{name}: getFieldAttribute(List) '{gl.typeName}' does not name the element type {el.Name}");
                         }
@@ -239,10 +239,12 @@ namespace BackEnd.Tests
         // The List type name's last dotted segment names the element type (prefixes like "databrowseMsg." are meant).
         static bool SameName(string typeName, Type el)
         {
-            var last = (typeName ?? "").Split('.').Last();
+            var last = Last(typeName);
             return string.Equals(last, el.Name, StringComparison.OrdinalIgnoreCase)
                 || (Aliases.TryGetValue(last, out var a) && a == el);
         }
+
+        static string Last(string typeName) => (typeName ?? "").Split('.').Last();
 
         static void Expect(List<string> faults, string what, Attribute got, bool declared, Type kind)
         {

@@ -17,10 +17,10 @@ namespace databrowseDataContract
     public class ApplicationInfo : CSMessageBase
     {
         /// <summary>
-        /// Like GetDataBrowseInfo, this field starts at CTREE_INDEXING (the enum has no zero member,
-        /// which XmlSerializer could not write). It counts as absent until set.
+        /// Unlike GetDataBrowseInfo, this field takes the enum's zero value by default. Either way
+        /// it counts as absent until set.
         /// </summary>
-        private ApplicationType applicationTypeField = ApplicationType.CTREE_INDEXING;
+        private ApplicationType applicationTypeField;
         public bool applicationTypeFieldSpecified;
 
         private IndexingInfo indexingInfoField;

@@ -60,7 +60,7 @@ namespace databrowseDataContract
         public bool doCrossComponentBrowseNarrowingFieldSpecified;
         private bool fileSearchReportRequestField;
         public bool fileSearchReportRequestFieldSpecified;
-        private CompareBackupsRequestType compareBackupsReqTypeField = CompareBackupsRequestType.VIEW_RESULTS;
+        private CompareBackupsRequestType compareBackupsReqTypeField;
         public bool compareBackupsReqTypeFieldSpecified;
         private ApplicationMining applicationMiningField;
         public bool applicationMiningFieldSpecified;

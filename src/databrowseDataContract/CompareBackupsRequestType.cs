@@ -5,7 +5,7 @@ namespace databrowseDataContract
 {
     /// <summary>
     /// Numbering starts at 1, so default(CompareBackupsRequestType), which is 0, is not a named
-    /// member (XmlSerializer cannot write it). An unset field starts at VIEW_RESULTS.
+    /// member. An unset field holds 0.
     /// </summary>
     [XmlType]
     [DataContract]

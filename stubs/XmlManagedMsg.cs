@@ -156,7 +156,8 @@ namespace XmlManagedMsg
         uintType = 2,
         ulong_t = 2,
         UnsignedInt = 2,
-        // Float = 3 (FLOAT, below among the other kinds)
+        // Float = 3
+        FLOAT = 3,
         // Int64 = 5
         Int64 = 5,
         INT64 = 5,
@@ -499,7 +500,6 @@ namespace XmlManagedMsg
         Bytes = 19,
         CBuffer = 19,
         cdefstring = 19,
-        FLOAT = 3,
         PTbinaryDataType = 19,
     }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
+using CvEntitiesDataContract;
 using System.Runtime.Serialization;
 
 namespace WelmeRix {

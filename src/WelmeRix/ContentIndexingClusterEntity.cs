@@ -6,6 +6,7 @@ namespace WelmeRix
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using XmlManagedMsg;
+    using CvEntitiesDataContract;
 
     ///<summary>
     ///Entity for CI cluster.

@@ -1,6 +1,7 @@
 namespace WelmeRix
 {
     using WelmeRix;
+    using CvEntitiesDataContract;
     
     
     /// <remarks/>

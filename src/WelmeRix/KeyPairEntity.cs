@@ -4,7 +4,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
-using XmlManagedMsg.Helpers;
+using CvEntitiesDataContract;
 
 namespace WelmeRix
 {

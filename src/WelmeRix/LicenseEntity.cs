@@ -1,4 +1,5 @@
 using XmlManagedMsg;
+using CvEntitiesDataContract;
 using System;
 
 namespace WelmeRix

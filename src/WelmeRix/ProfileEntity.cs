@@ -1,3 +1,4 @@
+using CvEntitiesDataContract;
 namespace WelmeRix {
     
     
@@ -29,7 +30,7 @@ namespace WelmeRix {
         /// Starts as PROFILE_ENTITY, but _type_FieldSpecified stays false until the _type_ setter
         /// runs, so getFieldValue reports this default as not set.
         /// </summary>
-        private EntityType _type_Field = WelmeRix.EntityType.PROFILE_ENTITY;
+        private EntityType _type_Field = CvEntitiesDataContract.EntityType.PROFILE_ENTITY;
 
         public bool _type_FieldSpecified;
         

@@ -9,6 +9,7 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
+using CvEntitiesDataContract;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,5 +1,5 @@
 using XmlManagedMsg;
-using XmlManagedMsg.Runtime.Serialization;
+using CvEntitiesDataContract;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -3,7 +3,7 @@
 namespace WelmeRix {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using XmlManagedMsg.Runtime.Serialization;
+    using CvEntitiesDataContract;
     
     
     public partial class VMAllocationPolicyEntity : CSMessageBase {

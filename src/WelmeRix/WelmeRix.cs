@@ -3,6 +3,7 @@ namespace WelmeRix {
     using System;
     using System.Collections.Generic;
     using XmlManagedMsg;
+    using CvEntitiesDataContract;
     using System.Runtime.Serialization;
     
     /// <summary>

@@ -194,9 +194,7 @@ namespace WeldaBex
             switch (fieldId % 10)
             {
                 case 2:
-                    // This is declared as UINT32 even though the property is a signed int, so any
-                    // conversion between the two is left to the caller.
-                    if (fieldId == 2374442) return new Fdef("portNumber", PrimitiveType.UINT32, 2374442, false, false);
+                    if (fieldId == 2374442) return new Fdef("portNumber", PrimitiveType.INT32, 2374442, false, false);
                     break;
                 case 4:
                     if (fieldId == 11732214) return new Fdef("clientName", PrimitiveType.STRING, 11732214, false, false);
@@ -217,7 +215,7 @@ namespace WeldaBex
             {
                 new Fdef("hostName",PrimitiveType.STRING,1232979,false,false),
                 new Fdef("clientName",PrimitiveType.STRING,11732214,false,false),
-                new Fdef("portNumber",PrimitiveType.UINT32,2374442,false,false)
+                new Fdef("portNumber",PrimitiveType.INT32,2374442,false,false)
             };
         }
         /// <summary>

@@ -372,10 +372,7 @@ namespace WeldaBex
                     {
                         case 970741:
                             {
-                                // ErrorCode is declared ulong but described as INT here. Any
-                                // change to the type tag must be made here, in getAllFields and
-                                // wherever the serializer reads it.
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.INT, 970741, false, false);
+                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.UINT64, 970741, false, false);
                                 return fd;
                             }
                     }
@@ -431,7 +428,7 @@ namespace WeldaBex
             // The order here differs from the property order. It must still cover exactly the ids
             // that getFieldDef knows, with the same arguments.
             allFieldsInClass.Add(new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.INTEGER, 914074, false, false));
-            allFieldsInClass.Add(new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.INT, 970741, false, false));
+            allFieldsInClass.Add(new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.UINT64, 970741, false, false));
             allFieldsInClass.Add(new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.STRING, 3481625, false, false));
             allFieldsInClass.Add(new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.ENUM, 7593564, false, true));
             allFieldsInClass.Add(new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.STRING, 702862, true, false));

@@ -569,8 +569,7 @@ namespace WelmeRix {
                 case 9:
                     if ((fieldId == 9277909)) {
                         // The boxed value must be a uint. A boxed long throws
-                        // InvalidCastException, even though getFieldDef reports INT64 for this
-                        // field.
+                        // InvalidCastException.
                         this.volumeId = ((uint)(fieldValue));
                     }
                     break;
@@ -683,7 +682,7 @@ namespace WelmeRix {
                     return null;
                 case 9:
                     if ((fieldId == 9277909)) {
-                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.INT64, 9277909, false, false);
+                        return new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.UINT32, 9277909, false, false);
                     }
                     return null;
                 default:
@@ -704,7 +703,7 @@ namespace WelmeRix {
                     new XmlManagedMsg.Fdef("volumeName", XmlManagedMsg.PrimitiveType.STRING, 7518405, false, false),
                     new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.STRING, 2199177, false, false),
                     new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.STRING, 4872226, false, false),
-                    new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.INT64, 9277909, false, false),
+                    new XmlManagedMsg.Fdef("volumeId", XmlManagedMsg.PrimitiveType.UINT32, 9277909, false, false),
                     new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.LIST, 9835313, false, false),
                     new XmlManagedMsg.Fdef("storagePoolEntity", XmlManagedMsg.PrimitiveType.LIST, 877562, false, false),
                     new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.LIST, 13627015, false, false),

@@ -10,7 +10,7 @@ namespace WorkflowDataContract
         /// Each field has a public Specified flag that records whether the value was set, so an
         /// unset field can be told apart from one set to null, false or 0.
         /// </summary>
-        private WelmeRix.UserEntity submittedByField;
+        private CvEntitiesDataContract.UserEntity submittedByField;
         
         /// <summary>
         /// Public and writable, so code outside can clear it directly; the property setter only
@@ -22,7 +22,7 @@ namespace WorkflowDataContract
         
         public bool waitForResponseFieldSpecified;
         
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
         
         public bool clientFieldSpecified;
         
@@ -35,7 +35,7 @@ namespace WorkflowDataContract
         public bool timeoutFieldSpecified;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.UserEntity submittedBy {
+        public CvEntitiesDataContract.UserEntity submittedBy {
             get {
                 return this.submittedByField;
             }
@@ -75,7 +75,7 @@ namespace WorkflowDataContract
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMember]
-        public WelmeRix.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -149,7 +149,7 @@ namespace WorkflowDataContract
                             // and must go by the return value.
                             if(this.submittedBy == null)
                             {
-                                fieldValue = new WelmeRix.UserEntity();
+                                fieldValue = new CvEntitiesDataContract.UserEntity();
                                 return false;
                             }
                             fieldValue = this.submittedBy;
@@ -192,7 +192,7 @@ namespace WorkflowDataContract
                         case 1242059:
                             if(this.client == null)
                             {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             }
                             fieldValue = this.client;
@@ -225,7 +225,7 @@ namespace WorkflowDataContract
                     switch(fieldId)
                     {
                         case 5381810:
-                            this.submittedBy = (WelmeRix.UserEntity)fieldValue;
+                            this.submittedBy = (CvEntitiesDataContract.UserEntity)fieldValue;
                             break;
 
                     }
@@ -261,7 +261,7 @@ namespace WorkflowDataContract
                     switch(fieldId)
                     {
                         case 1242059:
-                            this.client = (WelmeRix.ClientEntity)fieldValue;
+                            this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                             break;
 
                         case 11488609:

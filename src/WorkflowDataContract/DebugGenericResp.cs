@@ -111,11 +111,11 @@ namespace WorkflowDataContract
         }
         public bool uniqueNameFieldSpecified;
 
-        private WelmeRix.WorkflowEntity workflowField;
+        private CvEntitiesDataContract.WorkflowEntity workflowField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.WorkflowEntity workflow {
+        public CvEntitiesDataContract.WorkflowEntity workflow {
             get {
                 return this.workflowField;
             }
@@ -135,11 +135,11 @@ namespace WorkflowDataContract
         }
         public bool workflowFieldSpecified;
 
-        private WelmeRix.CommCellEntity commCellField;
+        private CvEntitiesDataContract.CommCellEntity commCellField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.CommCellEntity commCell {
+        public CvEntitiesDataContract.CommCellEntity commCell {
             get {
                 return this.commCellField;
             }
@@ -179,11 +179,11 @@ namespace WorkflowDataContract
         }
         public bool errorMessageFieldSpecified;
 
-        private WelmeRix.ClientEntity clientField;
+        private CvEntitiesDataContract.ClientEntity clientField;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public WelmeRix.ClientEntity client {
+        public CvEntitiesDataContract.ClientEntity client {
             get {
                 return this.clientField;
             }
@@ -288,7 +288,7 @@ namespace WorkflowDataContract
                             // unset. Such a placeholder must not be treated as data that came from
                             // the message.
                             if ((object)this.commCell == null) {
-                                fieldValue = new WelmeRix.CommCellEntity();
+                                fieldValue = new CvEntitiesDataContract.CommCellEntity();
                                 return false;
                             } //if
                             fieldValue = this.commCell;
@@ -322,7 +322,7 @@ namespace WorkflowDataContract
                     switch (fieldId) {
                         case 1824703:
                             if ((object)this.workflow == null) {
-                                fieldValue = new WelmeRix.WorkflowEntity();
+                                fieldValue = new CvEntitiesDataContract.WorkflowEntity();
                                 return false;
                             } //if
                             fieldValue = this.workflow;
@@ -353,7 +353,7 @@ namespace WorkflowDataContract
                     switch (fieldId) {
                         case 1242059:
                             if ((object)this.client == null) {
-                                fieldValue = new WelmeRix.ClientEntity();
+                                fieldValue = new CvEntitiesDataContract.ClientEntity();
                                 return false;
                             } //if
                             fieldValue = this.client;
@@ -376,7 +376,7 @@ namespace WorkflowDataContract
                 case 0:
                     switch (fieldId) {
                         case 542350:
-                            this.commCell = (WelmeRix.CommCellEntity)fieldValue;
+                            this.commCell = (CvEntitiesDataContract.CommCellEntity)fieldValue;
                             return;
                     }
                     break;
@@ -406,7 +406,7 @@ namespace WorkflowDataContract
                 case 3:
                     switch (fieldId) {
                         case 1824703:
-                            this.workflow = (WelmeRix.WorkflowEntity)fieldValue;
+                            this.workflow = (CvEntitiesDataContract.WorkflowEntity)fieldValue;
                             return;
                         case 10268693:
                             this.errorCode = (System.Int32)fieldValue;
@@ -433,7 +433,7 @@ namespace WorkflowDataContract
                 case 9:
                     switch (fieldId) {
                         case 1242059:
-                            this.client = (WelmeRix.ClientEntity)fieldValue;
+                            this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                             return;
                     }
                     break;

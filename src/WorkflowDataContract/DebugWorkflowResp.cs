@@ -1225,7 +1225,7 @@ namespace WorkflowDataContract
                                 // is written as a repeated "activities" element with no wrapper.
                                 return new System.Xml.Serialization.XmlElementAttribute("activities") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.XmlListAttribute:
-                                return new XmlManagedMsg.List("WorkflowMsg.DebugActivity");
+                                return new XmlManagedMsg.ListAttribute("WorkflowMsg.DebugActivity");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
@@ -1281,7 +1281,7 @@ namespace WorkflowDataContract
                                 // each holding a String item.
                                 return new System.Xml.Serialization.XmlElementAttribute("debugLog") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.XmlListAttribute:
-                                return new XmlManagedMsg.List("String");
+                                return new XmlManagedMsg.ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:
@@ -1300,7 +1300,7 @@ namespace WorkflowDataContract
                                 // elements, each holding a String item.
                                 return new System.Xml.Serialization.XmlElementAttribute("transitions") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.XmlListAttribute:
-                                return new XmlManagedMsg.List("String");
+                                return new XmlManagedMsg.ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 return new IMWSDataMember();
                             default:

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using XmlManagedMsg;
-using CvEntitiesMsg;
-using MDEntities;
 
 namespace WorkflowDataContract
 {

@@ -1,4 +1,4 @@
-namespace WorkflowDataContract {
+using System; namespace WorkflowDataContract {
     
     
     [System.Serializable()]

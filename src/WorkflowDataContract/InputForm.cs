@@ -3,7 +3,7 @@ namespace WorkflowDataContract
     using System.Xml.Serialization;
     using System;
     using System.Collections.Generic;
-    using WelmeRix;
+    using CvEntitiesDataContract;
     using XmlManagedMsg;
     using AppDataContract;
 
@@ -832,7 +832,7 @@ namespace WorkflowDataContract
                     }
                     if (fieldId == 5930240)
                     {
-                        this.modifiedBy = ((WelmeRix.UserEntity)(fieldValue));
+                        this.modifiedBy = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -877,9 +877,9 @@ namespace WorkflowDataContract
                 case 3:
                     if (fieldId == 1824703)
                     {
-                        // The cast names WelmeRix.WorkflowEntity, the same type the workflow
-                        // property uses via the WelmeRix using directive.
-                        this.workflow = ((WelmeRix.WorkflowEntity)(fieldValue));
+                        // The cast names CvEntitiesDataContract.WorkflowEntity, the same type the workflow
+                        // property uses via the CvEntitiesDataContract using directive.
+                        this.workflow = ((CvEntitiesDataContract.WorkflowEntity)(fieldValue));
                         return;
                     }
                     if (fieldId == 4977423)
@@ -937,7 +937,7 @@ namespace WorkflowDataContract
                     }
                     if (fieldId == 11169119)
                     {
-                        this.createdBy = ((WelmeRix.UserEntity)(fieldValue));
+                        this.createdBy = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return;
                     }
                     break;

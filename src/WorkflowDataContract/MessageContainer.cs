@@ -1,7 +1,6 @@
 namespace WorkflowDataContract
 {
 	using System;
-	using XmlManagedMsg = com.imAging.XmlManagedMsg;
 	using System.Collections.Generic;
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;

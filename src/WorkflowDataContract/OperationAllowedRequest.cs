@@ -13,7 +13,7 @@ namespace WorkflowDataContract
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using WelmeRix;
+    using CvEntitiesDataContract;
 
     /// <summary>
     /// OperationAllowedRequest --  Class constructed from wsdl schema entitled: 'Workflow_OperationAllowedRequest'
@@ -255,7 +255,7 @@ namespace WorkflowDataContract
                         // a non-null object and learn from the result that nothing was set.
                         if (submittedBy == null)
                         {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = submittedBy;
@@ -276,7 +276,7 @@ namespace WorkflowDataContract
                     {
                         if (client == null)
                         {
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = client;
@@ -329,7 +329,7 @@ namespace WorkflowDataContract
                     {
                         // A value of another type throws InvalidCastException. A null value is
                         // accepted and still marks the field specified.
-                        submittedBy = ((WelmeRix.UserEntity)(fieldValue));
+                        submittedBy = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -344,7 +344,7 @@ namespace WorkflowDataContract
 
                     if (fieldId == 1242059)
                     {
-                        client = ((WelmeRix.ClientEntity)(fieldValue));
+                        client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                         return;
                     }
                     if (fieldId == 11488609)

@@ -1,4 +1,3 @@
-using CVXmlManagedHelper;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -3,7 +3,6 @@ using XmlManagedMsg;
 using System;
 using System.Collections.Generic;
 using System.Runtime.Serialization;
-using CSMsg;
 #pragma warning restore 108, 162
 
 namespace WorkflowDataContract

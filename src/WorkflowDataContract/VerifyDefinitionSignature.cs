@@ -12,7 +12,7 @@ namespace WorkflowDataContract
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using WelmeRix;
+    using CvEntitiesDataContract;
 
     /// <summary>
     /// VerifyDefinitionSignature --  Class constructed from wsdl schema entitled: 'Workflow_VerifyDefinitionSignature'
@@ -252,7 +252,7 @@ namespace WorkflowDataContract
                         // specified flag. The out value is therefore never null for object fields.
                         if (submittedBy == null)
                         {
-                            fieldValue = new WelmeRix.UserEntity();
+                            fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
                         fieldValue = submittedBy;
@@ -273,7 +273,7 @@ namespace WorkflowDataContract
                     {
                         if (client == null)
                         {
-                            fieldValue = new WelmeRix.ClientEntity();
+                            fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
                         fieldValue = client;
@@ -322,7 +322,7 @@ namespace WorkflowDataContract
                 case 0: 
                     if (fieldId == 5381810)
                     {
-                        submittedBy = ((WelmeRix.UserEntity)(fieldValue));
+                        submittedBy = ((CvEntitiesDataContract.UserEntity)(fieldValue));
                         return;
                     }
                     break;
@@ -337,7 +337,7 @@ namespace WorkflowDataContract
 
                     if (fieldId == 1242059)
                     {
-                        client = ((WelmeRix.ClientEntity)(fieldValue));
+                        client = ((CvEntitiesDataContract.ClientEntity)(fieldValue));
                         return;
                     }
                     if (fieldId == 11488609)

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
 using CvEntitiesDataContract;
-using OidEntityDataContractLib;
 using XmlManagedMsg;
 
 namespace WorkflowDataContract{

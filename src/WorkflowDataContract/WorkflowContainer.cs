@@ -30,7 +30,7 @@ private string descriptionField;
 public bool descriptionFieldSpecified;
 private string configSettingsField;
 public bool configSettingsFieldSpecified;
-private List<NorroFenDataContract.PermissionEntity> permissionsField;
+private List<CvEntitiesDataContract.PermissionEntity> permissionsField;
 public bool permissionsFieldSpecified;
 private string remoteRevisionField;
 public bool remoteRevisionFieldSpecified;
@@ -38,7 +38,7 @@ private int createdTimeField;
 public bool createdTimeFieldSpecified;
 private bool updateAvailableField;
 public bool updateAvailableFieldSpecified;
-private NorroFenDataContract.UserEntity creatorField;
+private CvEntitiesDataContract.UserEntity creatorField;
 public bool creatorFieldSpecified;
 private long capabilitiesField;
 public bool capabilitiesFieldSpecified;
@@ -46,7 +46,7 @@ private string whatsNewField;
 public bool whatsNewFieldSpecified;
 private WorkflowDefinition workflowField;
 public bool workflowFieldSpecified;
-private NorroFenDataContract.GlobalConfigInfo globalConfigInfoField;
+private CvEntitiesDataContract.GlobalConfigInfo globalConfigInfoField;
 public bool globalConfigInfoFieldSpecified;
 private uint versionField;
 public bool versionFieldSpecified;
@@ -64,7 +64,7 @@ private string uniqueGuidField;
 public bool uniqueGuidFieldSpecified;
 private int restrictedField;
 public bool restrictedFieldSpecified;
-private NorroFenDataContract.WorkflowEntity entityField;
+private CvEntitiesDataContract.WorkflowEntity entityField;
 public bool entityFieldSpecified;
 
 [System.Xml.Serialization.XmlAttribute]
@@ -147,9 +147,9 @@ public bool isconfigSettingsSet {
  set { }
 }
 [System.Xml.Serialization.XmlElement("permissions", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-[XmlManagedMsg.ListAttribute("NorroFenDataContract.PermissionEntity")]
+[XmlManagedMsg.ListAttribute("CvEntitiesDataContract.PermissionEntity")]
 [System.Runtime.Serialization.DataMember]
-public List<NorroFenDataContract.PermissionEntity> permissions {
+public List<CvEntitiesDataContract.PermissionEntity> permissions {
  get { return permissionsField; }
  set { permissionsField = value; permissionsFieldSpecified = true; }
 }
@@ -189,7 +189,7 @@ public bool isupdateAvailableSet {
 }
 [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [System.Runtime.Serialization.DataMember]
-public NorroFenDataContract.UserEntity creator {
+public CvEntitiesDataContract.UserEntity creator {
  get { return creatorField; }
  set { creatorField = value; creatorFieldSpecified = true; }
 }
@@ -229,7 +229,7 @@ public bool isworkflowSet {
 }
 [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [System.Runtime.Serialization.DataMember]
-public NorroFenDataContract.GlobalConfigInfo globalConfigInfo {
+public CvEntitiesDataContract.GlobalConfigInfo globalConfigInfo {
  get { return globalConfigInfoField; }
  set { globalConfigInfoField = value; globalConfigInfoFieldSpecified = true; }
 }
@@ -320,7 +320,7 @@ public bool isrestrictedSet {
 }
 [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 [System.Runtime.Serialization.DataMember]
-public NorroFenDataContract.WorkflowEntity entity {
+public CvEntitiesDataContract.WorkflowEntity entity {
  get { return entityField; }
  set { entityField = value; entityFieldSpecified = true; }
 }
@@ -350,7 +350,7 @@ switch(fieldId % 10) {
   if (fieldId == 5144620) {
     // A null creator yields a fresh UserEntity and false, even if creator was explicitly set to
     // null. In that case creatorFieldSpecified is true but this still returns false.
-    if (null == creator){ fieldValue = new NorroFenDataContract.UserEntity(); return false;}
+    if (null == creator){ fieldValue = new CvEntitiesDataContract.UserEntity(); return false;}
     fieldValue=creator;return creatorFieldSpecified;
   }
   if (fieldId == 4998650) {
@@ -365,7 +365,7 @@ switch(fieldId % 10) {
     fieldValue=tags;return tagsFieldSpecified;
   }
   if (fieldId == 10347491) {
-    if (null == entity){ fieldValue = new NorroFenDataContract.WorkflowEntity(); return false;}
+    if (null == entity){ fieldValue = new CvEntitiesDataContract.WorkflowEntity(); return false;}
     fieldValue=entity;return entityFieldSpecified;
   }
   break;
@@ -373,7 +373,7 @@ switch(fieldId % 10) {
   if (fieldId == 9630852) {
     // A null list yields a new empty list and false. The empty list is not stored in the field, so
     // filling it does not change this object.
-    if (null == permissions){ fieldValue = new List<NorroFenDataContract.PermissionEntity>(); return false;}
+    if (null == permissions){ fieldValue = new List<CvEntitiesDataContract.PermissionEntity>(); return false;}
     fieldValue=permissions;return permissionsFieldSpecified;
   }
   if (fieldId == 5574582) {
@@ -413,7 +413,7 @@ switch(fieldId % 10) {
     fieldValue=whatsNew;return whatsNewFieldSpecified;
   }
   if (fieldId == 12311315) {
-    if (null == globalConfigInfo){ fieldValue = new NorroFenDataContract.GlobalConfigInfo(); return false;}
+    if (null == globalConfigInfo){ fieldValue = new CvEntitiesDataContract.GlobalConfigInfo(); return false;}
     fieldValue=globalConfigInfo;return globalConfigInfoFieldSpecified;
   }
   break;
@@ -472,7 +472,7 @@ switch(fieldId % 10) {
   if (fieldId == 5144620) {
     // A null reference cast succeeds here, so creator becomes null while creatorFieldSpecified
     // becomes true.
-    creator = (NorroFenDataContract.UserEntity)fieldValue;
+    creator = (CvEntitiesDataContract.UserEntity)fieldValue;
     return;
   }
   if (fieldId == 4998650) {
@@ -490,13 +490,13 @@ switch(fieldId % 10) {
     return;
   }
   if (fieldId == 10347491) {
-    entity = (NorroFenDataContract.WorkflowEntity)fieldValue;
+    entity = (CvEntitiesDataContract.WorkflowEntity)fieldValue;
     return;
   }
   break;
  case 2: 
   if (fieldId == 9630852) {
-    permissions = (List<NorroFenDataContract.PermissionEntity>)fieldValue;
+    permissions = (List<CvEntitiesDataContract.PermissionEntity>)fieldValue;
     return;
   }
   if (fieldId == 5574582) {
@@ -538,7 +538,7 @@ switch(fieldId % 10) {
     return;
   }
   if (fieldId == 12311315) {
-    globalConfigInfo = (NorroFenDataContract.GlobalConfigInfo)fieldValue;
+    globalConfigInfo = (CvEntitiesDataContract.GlobalConfigInfo)fieldValue;
     return;
   }
   break;
@@ -599,7 +599,7 @@ public override object getElementInstance(int fieldId){
 switch(fieldId % 10) {
  case 2: 
   if (fieldId == 9630852) {
-    return new NorroFenDataContract.PermissionEntity();}
+    return new CvEntitiesDataContract.PermissionEntity();}
   break;
  case 4: 
   if (fieldId == 12361294) {

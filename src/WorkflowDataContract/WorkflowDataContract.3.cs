@@ -1,6 +1,5 @@
 namespace WorkflowDataContract {
     using System.Xml.Serialization;
-    using CvDotNetXMLBase.Managed;
     using System;
     using System.Runtime.Serialization;
     

@@ -5,7 +5,7 @@ namespace WorkflowDataContract {
     using System.Collections.Generic;
     using System;
     using XmlManagedMsg;
-    using WelmeRix;
+    using CvEntitiesDataContract;
 
     /// <summary>
     /// A workflow definition message. Every value has a public Specified flag that its property

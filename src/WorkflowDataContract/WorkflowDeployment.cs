@@ -26,7 +26,7 @@ namespace WorkflowDataContract
         private int flagsField; 
         /// <remarks/>
         public bool flagsFieldSpecified; 
-        private global::NorroFenDataContract.ClientEntity clientField; 
+        private global::CvEntitiesDataContract.ClientEntity clientField; 
         /// <remarks/>
         public bool clientFieldSpecified; 
         private string descriptionField; 
@@ -130,7 +130,7 @@ namespace WorkflowDataContract
         /// <remarks/> 
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)] 
         [DataMember]
-        public global::NorroFenDataContract.ClientEntity client
+        public global::CvEntitiesDataContract.ClientEntity client
         { 
             get 
             { 
@@ -384,7 +384,7 @@ namespace WorkflowDataContract
                     {
                         // A null client yields a new empty ClientEntity with false, which keeps
                         // callers free of null checks.
-                        if (this.client == null) { fieldValue = new NorroFenDataContract.ClientEntity(); return false; }
+                        if (this.client == null) { fieldValue = new CvEntitiesDataContract.ClientEntity(); return false; }
                         else { fieldValue = this.client; return this.clientFieldSpecified; }
                     }
                     return false;
@@ -477,7 +477,7 @@ namespace WorkflowDataContract
                     {
                         // A null client is stored and marked specified. getFieldValue then reports
                         // it unset, because its null check runs before the flag is read.
-                        this.client = (NorroFenDataContract.ClientEntity)fieldValue;
+                        this.client = (CvEntitiesDataContract.ClientEntity)fieldValue;
                         return;
                     }
                     break;

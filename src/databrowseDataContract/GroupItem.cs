@@ -9,7 +9,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_GroupItem", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class GroupItem : databrowseDataContract.CSMessageBase {
+    public class GroupItem : XmlManagedMsg.CSMessageBase {
         
         private string groupItemDisplayNameField;
         

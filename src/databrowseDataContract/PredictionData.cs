@@ -70,8 +70,8 @@ namespace databrowseDataContract {
 	    /// The class name, namespace and numeric ID returned here identify the type to generic
 	    /// handling; they must stay fixed for existing peers to keep matching it.
 	    /// </summary>
-	    public override CSMessageBase.Cdef getClassDef() {
-            return new CSMessageBase.Cdef("PredictionData", "databrowseDataContract", 1689868537);
+	    public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("PredictionData", "databrowseDataContract", 1689868537);
         }
 
 
@@ -179,12 +179,12 @@ namespace databrowseDataContract {
         }
 	}
 
-	    public override CSMessageBase.Fdef getFieldDef(int fieldId) {
+	    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
 		case 1: {
             switch(fieldId) {
 		    case 12714331: 
-			    return new CSMessageBase.Fdef("logicalMedia", CSMessageBase.PrimitiveType.PT_MESSAGE, 12714331, false, false);
+			    return new XmlManagedMsg.Fdef("logicalMedia", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 12714331, false, false);
 		    default:
 			    return null;
             }
@@ -194,7 +194,7 @@ namespace databrowseDataContract {
 		case 7: {
             switch(fieldId) {
 		    case 11439437: 
-			    return new CSMessageBase.Fdef("physicalMedia", CSMessageBase.PrimitiveType.PT_MESSAGE, 11439437, false, false);
+			    return new XmlManagedMsg.Fdef("physicalMedia", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 11439437, false, false);
 		    default:
 			    return null;
             }
@@ -211,10 +211,10 @@ namespace databrowseDataContract {
 	    /// The order here follows declaration order, not ID order; both entries must agree with the
 	    /// IDs in getNameToFieldId and getFieldDef.
 	    /// </summary>
-	    public override System.Collections.Generic.List<CSMessageBase.Fdef> getAllFields() {
+	    public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    return new System.Collections.Generic.List<Fdef>() 	{
-		        new CSMessageBase.Fdef("physicalMedia", CSMessageBase.PrimitiveType.PT_MESSAGE, 11439437, false, false)
-		        , new CSMessageBase.Fdef("logicalMedia", CSMessageBase.PrimitiveType.PT_MESSAGE, 12714331, false, false)
+		        new XmlManagedMsg.Fdef("physicalMedia", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 11439437, false, false)
+		        , new XmlManagedMsg.Fdef("logicalMedia", XmlManagedMsg.PrimitiveType.PT_MESSAGE, 12714331, false, false)
 		    };
 	}
 
@@ -222,17 +222,17 @@ namespace databrowseDataContract {
 	    /// Gives the per-field attributes that match the declared ones, so generic handling can
 	    /// apply them without reflection.
 	    /// </summary>
-	    public override System.Attribute getFieldAttribute(int fieldId, CSMessageBase.AttributeEnum attributeName) {
+	    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
 		case 1: {
             switch(fieldId) {
 		    case 12714331: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.Xsisimple: {
+			    case XmlManagedMsg.AttributeEnum.Xsisimple: {
 				    return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -248,11 +248,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 11439437: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.Xsisimple: {
+			    case XmlManagedMsg.AttributeEnum.Xsisimple: {
 				    return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -270,17 +270,17 @@ namespace databrowseDataContract {
 
 	}
 
-	    public override System.Attribute getClassAttribute(CSMessageBase.AttributeEnum attributeName) {
+	    public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-		    case CSMessageBase.AttributeEnum.Serializable: {
+		    case XmlManagedMsg.AttributeEnum.Serializable: {
 			    return new System.SerializableAttribute();
 		    }
-		    case CSMessageBase.AttributeEnum.XmlRoot: {
+		    case XmlManagedMsg.AttributeEnum.XmlRoot: {
 			    // Must stay in step with the XmlRoot attribute on the class declaration.
 			    return new XmlRootAttribute("databrowse_PredictionData") {Namespace = "", IsNullable = false};
 		    }
-		    case CSMessageBase.AttributeEnum.IMWSDataContract: {
-			    return (System.Attribute)  new CSMessageBase.IMWSDataContract();
+		    case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
+			    return (System.Attribute)  new XmlManagedMsg.IMWSDataContract();
 		    }
 		    default:
 			    return null;

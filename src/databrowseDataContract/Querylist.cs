@@ -5,7 +5,6 @@ namespace databrowseDataContract {
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using System.Collections.Generic;
-	using CSMessageBaseNS;
 
 
 	[System.Xml.Serialization.XmlRootAttribute("databrowse_Querylist", Namespace="", IsNullable=false)]

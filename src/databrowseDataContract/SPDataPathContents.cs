@@ -649,69 +649,69 @@ namespace databrowseDataContract
 				switch (fieldId)
 				{
 				case 9708120:
-					return new Fdef("title", PrimitiveType.t_string, 9708120u, minSpecified: false, maxSpecified: false);
+					return new Fdef("title", PrimitiveType.t_string, 9708120u, false, false);
 				case 11220900:
-					return new Fdef("sharePointItem", PrimitiveType.t_class, 11220900u, minSpecified: false, maxSpecified: false);
+					return new Fdef("sharePointItem", PrimitiveType.t_class, 11220900u, false, false);
 				}
 				break;
 			case 1:
 				switch (fieldId)
 				{
 				case 12006521:
-					return new Fdef("content", PrimitiveType.t_string, 12006521u, minSpecified: false, maxSpecified: false);
+					return new Fdef("content", PrimitiveType.t_string, 12006521u, false, false);
 				}
 				break;
 			case 2:
 				switch (fieldId)
 				{
 				case 10948802:
-					return new Fdef("utime", PrimitiveType.t_ulong, 10948802u, minSpecified: false, maxSpecified: false);
+					return new Fdef("utime", PrimitiveType.t_ulong, 10948802u, false, false);
 				case 2677462:
-					return new Fdef("fileType", PrimitiveType.t_ulong, 2677462u, minSpecified: false, maxSpecified: false);
+					return new Fdef("fileType", PrimitiveType.t_ulong, 2677462u, false, false);
 				}
 				break;
 			case 3:
 				switch (fieldId)
 				{
 				case 10268693:
-					return new Fdef("errorCode", PrimitiveType.t_ulong, 10268693u, minSpecified: false, maxSpecified: false);
+					return new Fdef("errorCode", PrimitiveType.t_ulong, 10268693u, false, false);
 				}
 				break;
 			case 4:
 				switch (fieldId)
 				{
 				case 12520334:
-					return new Fdef("itemId", PrimitiveType.t_ulong, 12520334u, minSpecified: false, maxSpecified: false);
+					return new Fdef("itemId", PrimitiveType.t_ulong, 12520334u, false, false);
 				case 16063704:
-					return new Fdef("version", PrimitiveType.t_ulong, 16063704u, minSpecified: false, maxSpecified: false);
+					return new Fdef("version", PrimitiveType.t_ulong, 16063704u, false, false);
 				}
 				break;
 			case 5:
 				switch (fieldId)
 				{
 				case 2632605:
-					return new Fdef("fileSize", PrimitiveType.t_long, 2632605u, minSpecified: false, maxSpecified: false);
+					return new Fdef("fileSize", PrimitiveType.t_long, 2632605u, false, false);
 				}
 				break;
 			case 6:
 				switch (fieldId)
 				{
 				case 13621156:
-					return new Fdef("uiVersion", PrimitiveType.t_string, 13621156u, minSpecified: false, maxSpecified: false);
+					return new Fdef("uiVersion", PrimitiveType.t_string, 13621156u, false, false);
 				}
 				break;
 			case 8:
 				switch (fieldId)
 				{
 				case 10812928:
-					return new Fdef("refTime", PrimitiveType.t_ulong, 10812928u, minSpecified: false, maxSpecified: false);
+					return new Fdef("refTime", PrimitiveType.t_ulong, 10812928u, false, false);
 				}
 				break;
 			case 9:
 				switch (fieldId)
 				{
 				case 11169119:
-					return new Fdef("createdBy", PrimitiveType.t_string, 11169119u, minSpecified: false, maxSpecified: false);
+					return new Fdef("createdBy", PrimitiveType.t_string, 11169119u, false, false);
 				}
 				break;
 			}
@@ -725,18 +725,18 @@ namespace databrowseDataContract
 		{
 			return new List<Fdef>
 			{
-				new Fdef("itemId", PrimitiveType.t_ulong, 12520334u, minSpecified: false, maxSpecified: false),
-				new Fdef("refTime", PrimitiveType.t_ulong, 10812928u, minSpecified: false, maxSpecified: false),
-				new Fdef("utime", PrimitiveType.t_ulong, 10948802u, minSpecified: false, maxSpecified: false),
-				new Fdef("fileSize", PrimitiveType.t_long, 2632605u, minSpecified: false, maxSpecified: false),
-				new Fdef("createdBy", PrimitiveType.t_string, 11169119u, minSpecified: false, maxSpecified: false),
-				new Fdef("errorCode", PrimitiveType.t_ulong, 10268693u, minSpecified: false, maxSpecified: false),
-				new Fdef("uiVersion", PrimitiveType.t_string, 13621156u, minSpecified: false, maxSpecified: false),
-				new Fdef("title", PrimitiveType.t_string, 9708120u, minSpecified: false, maxSpecified: false),
-				new Fdef("version", PrimitiveType.t_ulong, 16063704u, minSpecified: false, maxSpecified: false),
-				new Fdef("fileType", PrimitiveType.t_ulong, 2677462u, minSpecified: false, maxSpecified: false),
-				new Fdef("content", PrimitiveType.t_string, 12006521u, minSpecified: false, maxSpecified: false),
-				new Fdef("sharePointItem", PrimitiveType.t_class, 11220900u, minSpecified: false, maxSpecified: false)
+				new Fdef("itemId", PrimitiveType.t_ulong, 12520334u, false, false),
+				new Fdef("refTime", PrimitiveType.t_ulong, 10812928u, false, false),
+				new Fdef("utime", PrimitiveType.t_ulong, 10948802u, false, false),
+				new Fdef("fileSize", PrimitiveType.t_long, 2632605u, false, false),
+				new Fdef("createdBy", PrimitiveType.t_string, 11169119u, false, false),
+				new Fdef("errorCode", PrimitiveType.t_ulong, 10268693u, false, false),
+				new Fdef("uiVersion", PrimitiveType.t_string, 13621156u, false, false),
+				new Fdef("title", PrimitiveType.t_string, 9708120u, false, false),
+				new Fdef("version", PrimitiveType.t_ulong, 16063704u, false, false),
+				new Fdef("fileType", PrimitiveType.t_ulong, 2677462u, false, false),
+				new Fdef("content", PrimitiveType.t_string, 12006521u, false, false),
+				new Fdef("sharePointItem", PrimitiveType.t_class, 11220900u, false, false)
 			};
 		}
 

@@ -10,7 +10,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_StatsDateParameter", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class StatsDateParameter : databrowseDataContract.CSMessageBase {
+    public class StatsDateParameter : XmlManagedMsg.CSMessageBase {
         
         private System.Collections.Generic.List<StatsGroup> statsGroupField;
         

@@ -10,7 +10,7 @@ namespace databrowseDataContract {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_StatsStringParameter", Namespace="", IsNullable=false)]
     [System.Runtime.Serialization.DataContractAttribute()]
-    public class StatsStringParameter : databrowseDataContract.CSMessageBase {
+    public class StatsStringParameter : XmlManagedMsg.CSMessageBase {
         
         private System.Collections.Generic.List<StatsGroup> statsGroupField;
         

@@ -315,8 +315,8 @@ namespace databrowseDataContract {
 	    /// The numeric class ID is part of the wire identity and must not change without updating
 	    /// every peer.
 	    /// </summary>
-	    public override CSMessageBase.Cdef getClassDef() {
-            return new CSMessageBase.Cdef("WebServiceBrowseHeader", "databrowseDataContract", 1690548536);
+	    public override XmlManagedMsg.Cdef getClassDef() {
+            return new XmlManagedMsg.Cdef("WebServiceBrowseHeader", "databrowseDataContract", 1690548536);
         }
 
 
@@ -563,12 +563,12 @@ namespace databrowseDataContract {
 	    /// Each definition gives the wire type: PT_INT32 for numeric IDs and times, PT_STRING for
 	    /// names, the host, the ID string and the token.
 	    /// </summary>
-	    public override CSMessageBase.Fdef getFieldDef(int fieldId) {
+	    public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId%10) {
 		case 1: {
             switch(fieldId) {
 		    case 923771: 
-			    return new CSMessageBase.Fdef("backupSetId", CSMessageBase.PrimitiveType.PT_INT32, 923771, false, false);
+			    return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.PT_INT32, 923771, false, false);
 		    default:
 			    return null;
             }
@@ -578,7 +578,7 @@ namespace databrowseDataContract {
 		case 2: {
             switch(fieldId) {
 		    case 3547112: 
-			    return new CSMessageBase.Fdef("toTime", CSMessageBase.PrimitiveType.PT_INT32, 3547112, false, false);
+			    return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.PT_INT32, 3547112, false, false);
 		    default:
 			    return null;
             }
@@ -588,7 +588,7 @@ namespace databrowseDataContract {
 		case 4: {
             switch(fieldId) {
 		    case 11732214: 
-			    return new CSMessageBase.Fdef("clientName", CSMessageBase.PrimitiveType.PT_STRING, 11732214, false, false);
+			    return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PT_STRING, 11732214, false, false);
 		    default:
 			    return null;
             }
@@ -598,7 +598,7 @@ namespace databrowseDataContract {
 		case 5: {
             switch(fieldId) {
 		    case 12369525: 
-			    return new CSMessageBase.Fdef("impersonateUserToken", CSMessageBase.PrimitiveType.PT_STRING, 12369525, false, false);
+			    return new XmlManagedMsg.Fdef("impersonateUserToken", XmlManagedMsg.PrimitiveType.PT_STRING, 12369525, false, false);
 		    default:
 			    return null;
             }
@@ -608,9 +608,9 @@ namespace databrowseDataContract {
 		case 6: {
             switch(fieldId) {
 		    case 2438726: 
-			    return new CSMessageBase.Fdef("clientId", CSMessageBase.PrimitiveType.PT_INT32, 2438726, false, false);
+			    return new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT32, 2438726, false, false);
 		    case 7104696: 
-			    return new CSMessageBase.Fdef("referenceTime", CSMessageBase.PrimitiveType.PT_INT32, 7104696, false, false);
+			    return new XmlManagedMsg.Fdef("referenceTime", XmlManagedMsg.PrimitiveType.PT_INT32, 7104696, false, false);
 		    default:
 			    return null;
             }
@@ -620,11 +620,11 @@ namespace databrowseDataContract {
 		case 7: {
             switch(fieldId) {
 		    case 1167587: 
-			    return new CSMessageBase.Fdef("csHostName", CSMessageBase.PrimitiveType.PT_STRING, 1167587, false, false);
+			    return new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.PT_STRING, 1167587, false, false);
 		    case 3062187: 
-			    return new CSMessageBase.Fdef("csId", CSMessageBase.PrimitiveType.PT_STRING, 3062187, false, false);
+			    return new XmlManagedMsg.Fdef("csId", XmlManagedMsg.PrimitiveType.PT_STRING, 3062187, false, false);
 		    case 13629847: 
-			    return new CSMessageBase.Fdef("fromTime", CSMessageBase.PrimitiveType.PT_INT32, 13629847, false, false);
+			    return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.PT_INT32, 13629847, false, false);
 		    default:
 			    return null;
             }
@@ -634,11 +634,11 @@ namespace databrowseDataContract {
 		case 8: {
             switch(fieldId) {
 		    case 10794118: 
-			    return new CSMessageBase.Fdef("subclientId", CSMessageBase.PrimitiveType.PT_INT32, 10794118, false, false);
+			    return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.PT_INT32, 10794118, false, false);
 		    case 12831888: 
-			    return new CSMessageBase.Fdef("instanceId", CSMessageBase.PrimitiveType.PT_INT32, 12831888, false, false);
+			    return new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.PT_INT32, 12831888, false, false);
 		    case 6306678: 
-			    return new CSMessageBase.Fdef("appTypeId", CSMessageBase.PrimitiveType.PT_INT32, 6306678, false, false);
+			    return new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.PT_INT32, 6306678, false, false);
 		    default:
 			    return null;
             }
@@ -655,20 +655,20 @@ namespace databrowseDataContract {
 	    /// Listed in declaration order; a new field must be added here as well as in each switch
 	    /// above.
 	    /// </summary>
-	    public override System.Collections.Generic.List<CSMessageBase.Fdef> getAllFields() {
+	    public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 		    return new System.Collections.Generic.List<Fdef>() 	{
-		        new CSMessageBase.Fdef("csHostName", CSMessageBase.PrimitiveType.PT_STRING, 1167587, false, false)
-		        , new CSMessageBase.Fdef("subclientId", CSMessageBase.PrimitiveType.PT_INT32, 10794118, false, false)
-		        , new CSMessageBase.Fdef("clientId", CSMessageBase.PrimitiveType.PT_INT32, 2438726, false, false)
-		        , new CSMessageBase.Fdef("instanceId", CSMessageBase.PrimitiveType.PT_INT32, 12831888, false, false)
-		        , new CSMessageBase.Fdef("referenceTime", CSMessageBase.PrimitiveType.PT_INT32, 7104696, false, false)
-		        , new CSMessageBase.Fdef("csId", CSMessageBase.PrimitiveType.PT_STRING, 3062187, false, false)
-		        , new CSMessageBase.Fdef("clientName", CSMessageBase.PrimitiveType.PT_STRING, 11732214, false, false)
-		        , new CSMessageBase.Fdef("backupSetId", CSMessageBase.PrimitiveType.PT_INT32, 923771, false, false)
-		        , new CSMessageBase.Fdef("appTypeId", CSMessageBase.PrimitiveType.PT_INT32, 6306678, false, false)
-		        , new CSMessageBase.Fdef("fromTime", CSMessageBase.PrimitiveType.PT_INT32, 13629847, false, false)
-		        , new CSMessageBase.Fdef("impersonateUserToken", CSMessageBase.PrimitiveType.PT_STRING, 12369525, false, false)
-		        , new CSMessageBase.Fdef("toTime", CSMessageBase.PrimitiveType.PT_INT32, 3547112, false, false)
+		        new XmlManagedMsg.Fdef("csHostName", XmlManagedMsg.PrimitiveType.PT_STRING, 1167587, false, false)
+		        , new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.PT_INT32, 10794118, false, false)
+		        , new XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.PT_INT32, 2438726, false, false)
+		        , new XmlManagedMsg.Fdef("instanceId", XmlManagedMsg.PrimitiveType.PT_INT32, 12831888, false, false)
+		        , new XmlManagedMsg.Fdef("referenceTime", XmlManagedMsg.PrimitiveType.PT_INT32, 7104696, false, false)
+		        , new XmlManagedMsg.Fdef("csId", XmlManagedMsg.PrimitiveType.PT_STRING, 3062187, false, false)
+		        , new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.PT_STRING, 11732214, false, false)
+		        , new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.PT_INT32, 923771, false, false)
+		        , new XmlManagedMsg.Fdef("appTypeId", XmlManagedMsg.PrimitiveType.PT_INT32, 6306678, false, false)
+		        , new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.PT_INT32, 13629847, false, false)
+		        , new XmlManagedMsg.Fdef("impersonateUserToken", XmlManagedMsg.PrimitiveType.PT_STRING, 12369525, false, false)
+		        , new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.PT_INT32, 3547112, false, false)
 		    };
 	}
 
@@ -676,17 +676,17 @@ namespace databrowseDataContract {
 	    /// Every field reports XmlAttribute rather than an element form, matching the XmlAttribute
 	    /// on each property.
 	    /// </summary>
-	    public override System.Attribute getFieldAttribute(int fieldId, CSMessageBase.AttributeEnum attributeName) {
+	    public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId%10) {
 		case 1: {
             switch(fieldId) {
 		    case 923771: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -702,11 +702,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 3547112: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -722,11 +722,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 11732214: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -742,11 +742,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 12369525: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -762,11 +762,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 2438726: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -774,11 +774,11 @@ namespace databrowseDataContract {
 
 		    case 7104696: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -794,11 +794,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 1167587: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -806,11 +806,11 @@ namespace databrowseDataContract {
 
 		    case 3062187: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -818,11 +818,11 @@ namespace databrowseDataContract {
 
 		    case 13629847: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -838,11 +838,11 @@ namespace databrowseDataContract {
             switch(fieldId) {
 		    case 10794118: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -850,11 +850,11 @@ namespace databrowseDataContract {
 
 		    case 12831888: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -862,11 +862,11 @@ namespace databrowseDataContract {
 
 		    case 6306678: 
                 switch(attributeName) {
-			    case CSMessageBase.AttributeEnum.XmlAttribute: {
+			    case XmlManagedMsg.AttributeEnum.XmlAttribute: {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
-			    case CSMessageBase.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new CSMessageBase.IMWSDataMember();
+			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
+				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -884,18 +884,18 @@ namespace databrowseDataContract {
 
 	}
 
-	    public override System.Attribute getClassAttribute(CSMessageBase.AttributeEnum attributeName) {
+	    public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
-		    case CSMessageBase.AttributeEnum.Serializable: {
+		    case XmlManagedMsg.AttributeEnum.Serializable: {
 			    return new System.SerializableAttribute();
 		    }
-		    case CSMessageBase.AttributeEnum.XmlRoot: {
+		    case XmlManagedMsg.AttributeEnum.XmlRoot: {
 			    // Must match the XmlRoot on the class so generic and attribute-driven
 			    // serialisation produce the same root element.
 			    return new XmlRootAttribute("databrowse_WebServiceBrowseHeader") {Namespace = "", IsNullable = false};
 		    }
-		    case CSMessageBase.AttributeEnum.IMWSDataContract: {
-			    return (System.Attribute)  new CSMessageBase.IMWSDataContract();
+		    case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
+			    return (System.Attribute)  new XmlManagedMsg.IMWSDataContract();
 		    }
 		    default:
 			    return null;

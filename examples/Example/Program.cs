@@ -35,7 +35,8 @@ Console.WriteLine($"class {cd.nameSpace}.{cd.className} (id {cd.classId})");
 PrintFields(msg);
 var ser = new XmlSerializer(type);
 var xml = new StringWriter();
-ser.Serialize(xml, msg);
+try { ser.Serialize(xml, msg); }
+catch (InvalidOperationException e) { return Fail($"XmlSerializer cannot write it: {e.InnerException?.Message ?? e.Message}"); }
 Console.WriteLine("XML:");
 Console.WriteLine(xml);
 Console.WriteLine("read back:");

@@ -30,6 +30,14 @@ namespace BackEnd.Tests
                         .Select(n => new object[] { n });
         }
 
+        // Every message class's id, to find an id that names another class.
+        static readonly Lazy<Dictionary<Type, int>> ClassIds = new(() => MessageClasses()
+            .Select(n => Lib.GetType((string)n[0])).ToDictionary(t => t, t =>
+            {
+                try { return ((CSMessageBase)Activator.CreateInstance(t)).getClassDef()?.classId ?? 0; }
+                catch { return 0; }
+            }));
+
         [Theory]
         [MemberData(nameof(MessageClasses))]
         public void Rules(string className)
@@ -64,6 +72,8 @@ namespace BackEnd.Tests
                 if (cd == null) { faults.Add("getClassDef: null"); return; }
                 if (cd.className != t.Name) faults.Add($"getClassDef: className '{cd.className}', expected '{t.Name}'");
                 if (cd.nameSpace != t.Namespace) faults.Add($"getClassDef: nameSpace '{cd.nameSpace}', expected '{t.Namespace}'");
+                foreach (var other in ClassIds.Value.Where(o => o.Value == cd.classId && o.Key != t))
+                    faults.Add($"getClassDef: class id {cd.classId} is also {other.Key.FullName}'s");
             });
             Check("getClassAttribute", () =>
             {
@@ -279,8 +289,13 @@ namespace BackEnd.Tests
                 list.Add(e);
                 return list;
             }
-            if (t.IsClass && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null) return Activator.CreateInstance(t);
-            return null;
+            if (!t.IsClass || t.IsAbstract || t.GetConstructor(Type.EmptyTypes) == null) return null;
+            // A new nested object, its enums without a 0 member given a defined one, so that XmlSerializer can write it.
+            var o = Activator.CreateInstance(t);
+            foreach (var p in t.GetProperties(BindingFlags.Instance | BindingFlags.Public))
+                if (p.PropertyType.IsEnum && p.CanWrite && p.GetIndexParameters().Length == 0 && !Enum.IsDefined(p.PropertyType, p.GetValue(o)))
+                    p.SetValue(o, Sample(p.PropertyType));
+            return o;
         }
 
         // Read-back comparison: lists by count and element values, objects by type, the rest by value.

@@ -36,17 +36,17 @@ PrintFields(msg);
 var ser = new XmlSerializer(type);
 var xml = new StringWriter();
 try { ser.Serialize(xml, msg); }
-catch (InvalidOperationException e) { return Fail($"XmlSerializer cannot write it: {e.InnerException?.Message ?? e.Message}"); }
+catch (InvalidOperationException e) { return Fail($"XmlSerializer cannot write it: {e.InnerException?.Message ?? e.Message}", 1); }
 Console.WriteLine("XML:");
 Console.WriteLine(xml);
 Console.WriteLine("read back:");
 PrintFields((CSMessageBase)ser.Deserialize(new StringReader(xml.ToString())));
 return 0;
 
-static int Fail(string message)
+static int Fail(string message, int code = 2)
 {
     Console.Error.WriteLine(message);
-    return 2;
+    return code;
 }
 
 // The text as the property's type: string, the integer types, bool, enums.

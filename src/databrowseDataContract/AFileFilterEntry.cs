@@ -330,17 +330,14 @@ namespace databrowseDataContract
 					switch (fieldId)
 					{
 						case  542350:
-							// Described to the message layer as Int32 although the property is
-							// uint, so values above Int32.MaxValue depend on how the layer
-							// converts them.
-							return new Fdef("commCell", PrimitiveType.Int32, 542350, false, false);
+							return new Fdef("commCell", PrimitiveType.UInt32, 542350, false, false);
 					}
 					break;
 				case 1:
 					switch (fieldId)
 					{
 						case  7885181:
-							return new Fdef("aFile", PrimitiveType.Int32, 7885181, false, false);
+							return new Fdef("aFile", PrimitiveType.UInt32, 7885181, false, false);
 					}
 					break;
 				case 2:
@@ -378,8 +375,8 @@ namespace databrowseDataContract
 			// entries must stay in step with getFieldDef and getNameToFieldId.
 			return new List<Fdef>()
 			{
-				new Fdef("aFile", PrimitiveType.Int32, 7885181, false, false),
-				new Fdef("commCell", PrimitiveType.Int32, 542350, false, false),
+				new Fdef("aFile", PrimitiveType.UInt32, 7885181, false, false),
+				new Fdef("commCell", PrimitiveType.UInt32, 542350, false, false),
 				new Fdef("groupingGuid", PrimitiveType.String, 14970412, false, false),
 				new Fdef("fetchMountPoint", PrimitiveType.Boolean, 987985, false, false),
 				new Fdef("hasExtents", PrimitiveType.Boolean, 5302927, false, false)

@@ -600,7 +600,7 @@ namespace databrowseDataContract {
 
         /// <summary>
         /// The last two Fdef arguments appear to mark list fields (true only for tags) and
-        /// enum-like fields sent as strings (true for opType and threatOp). getAllFields repeats
+        /// enum fields (true for opType and threatOp). getAllFields repeats
         /// these definitions, so they must be changed together.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
@@ -609,7 +609,7 @@ namespace databrowseDataContract {
                 {
                     if (fieldId == 12335291) { // opType
 
-                        return new Fdef("opType", PrimitiveType.STRING, 12335291, false, true) ;
+                        return new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true) ;
                     }
                     else if (fieldId == 3552281) { // tags
 
@@ -669,7 +669,7 @@ namespace databrowseDataContract {
                     }
                     else if (fieldId == 14023067) { // threatOp
 
-                        return new Fdef("threatOp", PrimitiveType.STRING, 14023067, false, true) ;
+                        return new Fdef("threatOp", PrimitiveType.ENUM, 14023067, false, true) ;
                     }
                     break;
                 }
@@ -692,9 +692,9 @@ namespace databrowseDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> allFields = new List<Fdef>() {
                 new Fdef("doUpdateThreatStats", PrimitiveType.BOOLEAN, 6441169, false, false),
-                new Fdef("opType", PrimitiveType.STRING, 12335291, false, true),
+                new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true),
                 new Fdef("sendImmediateReply", PrimitiveType.BOOLEAN, 4808545, false, false),
-                new Fdef("threatOp", PrimitiveType.STRING, 14023067, false, true),
+                new Fdef("threatOp", PrimitiveType.ENUM, 14023067, false, true),
                 new Fdef("fileComment", PrimitiveType.T_NAMESPACE_databrowseMsg_FileComment, 13806915, false, false),
                 new Fdef("dummy1", PrimitiveType.T_NAMESPACE_databrowseMsg_BrowseAdvancedConfigLiveUpdateDummy1, 4755593, false, false),
                 new Fdef("dummy2", PrimitiveType.T_NAMESPACE_databrowseMsg_BrowseAdvancedConfigLiveUpdateDummy2, 4755594, false, false),

@@ -192,9 +192,7 @@ namespace databrowseDataContract {
 			switch ((fieldId % 10)) {
 				case 0:
 					if ((fieldId == 3575610)) {
-						// Type is described as CLASS with the last flag set, unlike the string and
-						// message fields.
-						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CLASS, 3575610, false, true);
+						return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true);
 					}
 					return null;
 				case 7:
@@ -220,7 +218,7 @@ namespace databrowseDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
 				new XmlManagedMsg.Fdef("rspFile", XmlManagedMsg.PrimitiveType.STRING, 1008747, false, false),
-				new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.CLASS, 3575610, false, true),
+				new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.ENUM, 3575610, false, true),
 				new XmlManagedMsg.Fdef("schemaTablesMap", XmlManagedMsg.PrimitiveType.MSG, 13879318, true, false)
 			};
 		}

@@ -658,7 +658,7 @@ namespace databrowseDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2374442)) {
-                        return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.INT, 2374442, false, false);
+                        return new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.INT64, 2374442, false, false);
                     }
                     return null;
                 case 6:
@@ -675,7 +675,7 @@ namespace databrowseDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.INT, 2374442, false, false));
+            def.Add(new XmlManagedMsg.Fdef("portNumber", XmlManagedMsg.PrimitiveType.INT64, 2374442, false, false));
             // The order here differs from the declaration order. Lookups use the id, so the order
             // is not relied on in the shown code.
             def.Add(new XmlManagedMsg.Fdef("browseResults", XmlManagedMsg.PrimitiveType.REF, 13213196, true, false));
@@ -861,7 +861,7 @@ namespace databrowseDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 2052042)) {
-                        return new XmlManagedMsg.Fdef("restoreJobId", XmlManagedMsg.PrimitiveType.UINT, 2052042, false, false);
+                        return new XmlManagedMsg.Fdef("restoreJobId", XmlManagedMsg.PrimitiveType.INT64, 2052042, false, false);
                     }
                     return null;
                 case 7:
@@ -876,7 +876,7 @@ namespace databrowseDataContract {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> def = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            def.Add(new XmlManagedMsg.Fdef("restoreJobId", XmlManagedMsg.PrimitiveType.UINT, 2052042, false, false));
+            def.Add(new XmlManagedMsg.Fdef("restoreJobId", XmlManagedMsg.PrimitiveType.INT64, 2052042, false, false));
             def.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.REF, 15400967, false, false));
             return def;
         }

@@ -282,7 +282,7 @@ namespace WorkflowDataContract
                             // The final false marks a single value, not a list. errorMessage uses
                             // LongString rather than String, so its own length rules may differ
                             // from interactionGuid's.
-                            return new Fdef("errorCode", PrimitiveType.uint32, 10268693, false);
+                            return new Fdef("errorCode", PrimitiveType.UInt32, 10268693, false);
                         default:
                             break;
                     }
@@ -325,7 +325,7 @@ namespace WorkflowDataContract
                     new Fdef("interactionId", PrimitiveType.int32, 7314125, false),
                     new Fdef("interactionGuid", PrimitiveType.String, 15957947, false),
                     new Fdef("errorMessage", PrimitiveType.LongString, 12053727, false),
-                    new Fdef("errorCode", PrimitiveType.uint32, 10268693, false)});
+                    new Fdef("errorCode", PrimitiveType.UInt32, 10268693, false)});
         }
 
         /// <summary>

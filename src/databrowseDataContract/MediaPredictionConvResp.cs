@@ -167,7 +167,7 @@ namespace databrowseDataContract {
             
                 case 3:
                         if (fieldId == 9891173) {
-                            return new Fdef("totalSize", PrimitiveType.UInt64, 9891173, false, false);
+                            return new Fdef("totalSize", PrimitiveType.Int64, 9891173, false, false);
                         }
                         break;
                     
@@ -184,7 +184,7 @@ namespace databrowseDataContract {
         public override List<Fdef> getAllFields() {
             List<Fdef> Fdefs = new List<Fdef>();
             
-            Fdefs.Add(new Fdef("totalSize", PrimitiveType.UInt64, 9891173, false, false));
+            Fdefs.Add(new Fdef("totalSize", PrimitiveType.Int64, 9891173, false, false));
             
             Fdefs.Add(new Fdef("predictionResult", PrimitiveType.Class, 2020748, true, false));
             return Fdefs;

@@ -579,7 +579,7 @@ namespace databrowseDataContract {
             
                 case 1:
                         if (fieldId == 12336991) {
-                            return new Fdef("copyPrecedence", PrimitiveType.Int32, 12336991, false, false);
+                            return new Fdef("copyPrecedence", PrimitiveType.UInt32, 12336991, false, false);
                         }
                         break;
                     
@@ -600,7 +600,7 @@ namespace databrowseDataContract {
                     
                 case 4:
                         if (fieldId == 9142044) {
-                            return new Fdef("appId", PrimitiveType.Enum, 9142044, false, false);
+                            return new Fdef("appId", PrimitiveType.Int32, 9142044, false, false);
                         }
                         if (fieldId == 1227884) {
                             return new Fdef("indexingV2", PrimitiveType.Bool, 1227884, false, false);
@@ -609,7 +609,7 @@ namespace databrowseDataContract {
                     
                 case 5:
                         if (fieldId == 11270185) {
-                            return new Fdef("commcellId", PrimitiveType.Enum, 11270185, false, false);
+                            return new Fdef("commcellId", PrimitiveType.Int32, 11270185, false, false);
                         }
                         if (fieldId == 11396625) {
                             return new Fdef("rawListMediaRequest", PrimitiveType.Bool, 11396625, false, false);
@@ -656,9 +656,9 @@ namespace databrowseDataContract {
             
             Fdefs.Add(new Fdef("backupSetGUID", PrimitiveType.String, 15257033, false, false));
             
-            Fdefs.Add(new Fdef("commcellId", PrimitiveType.Enum, 11270185, false, false));
+            Fdefs.Add(new Fdef("commcellId", PrimitiveType.Int32, 11270185, false, false));
             
-            Fdefs.Add(new Fdef("copyPrecedence", PrimitiveType.Int32, 12336991, false, false));
+            Fdefs.Add(new Fdef("copyPrecedence", PrimitiveType.UInt32, 12336991, false, false));
             
             Fdefs.Add(new Fdef("clientId", PrimitiveType.Int64, 2438726, false, false));
             
@@ -668,7 +668,7 @@ namespace databrowseDataContract {
             
             Fdefs.Add(new Fdef("instanceId", PrimitiveType.Int64, 12831888, false, false));
             
-            Fdefs.Add(new Fdef("appId", PrimitiveType.Enum, 9142044, false, false));
+            Fdefs.Add(new Fdef("appId", PrimitiveType.Int32, 9142044, false, false));
             
             Fdefs.Add(new Fdef("fromTime", PrimitiveType.Int64, 13629847, false, false));
             

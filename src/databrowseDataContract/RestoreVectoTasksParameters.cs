@@ -280,30 +280,28 @@ namespace databrowseDataContract
 					switch (fieldId)
 					{
 						case  1589200:
-							// The layer is told Int32 while the property is uint, so sizes above
-							// Int32.MaxValue depend on the layer's conversion.
-							return new Fdef("minimumSuggestedTaskSizeMB", PrimitiveType.Int32, 1589200, false, false);
+							return new Fdef("minimumSuggestedTaskSizeMB", PrimitiveType.UInt32, 1589200, false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId)
 					{
 						case  10841214:
-							return new Fdef("maximumSuggestedTaskSizeMB", PrimitiveType.Int32, 10841214, false, false);
+							return new Fdef("maximumSuggestedTaskSizeMB", PrimitiveType.UInt32, 10841214, false, false);
 					}
 					break;
 				case 5:
 					switch (fieldId)
 					{
 						case  13320785:
-							return new Fdef("restoreVectorTaskId", PrimitiveType.Int32, 13320785, false, false);
+							return new Fdef("restoreVectorTaskId", PrimitiveType.UInt32, 13320785, false, false);
 					}
 					break;
 				case 9:
 					switch (fieldId)
 					{
 						case  4014099:
-							return new Fdef("createRestoreVectorWithTasks", PrimitiveType.Int32, 4014099, false, false);
+							return new Fdef("createRestoreVectorWithTasks", PrimitiveType.UInt32, 4014099, false, false);
 					}
 					break;
 			}
@@ -319,10 +317,10 @@ namespace databrowseDataContract
 			// New list each call; it must list the same four fields and ids as the lookups above.
 			return new List<Fdef>()
 			{
-				new Fdef("minimumSuggestedTaskSizeMB", PrimitiveType.Int32, 1589200, false, false),
-				new Fdef("restoreVectorTaskId", PrimitiveType.Int32, 13320785, false, false),
-				new Fdef("maximumSuggestedTaskSizeMB", PrimitiveType.Int32, 10841214, false, false),
-				new Fdef("createRestoreVectorWithTasks", PrimitiveType.Int32, 4014099, false, false)
+				new Fdef("minimumSuggestedTaskSizeMB", PrimitiveType.UInt32, 1589200, false, false),
+				new Fdef("restoreVectorTaskId", PrimitiveType.UInt32, 13320785, false, false),
+				new Fdef("maximumSuggestedTaskSizeMB", PrimitiveType.UInt32, 10841214, false, false),
+				new Fdef("createRestoreVectorWithTasks", PrimitiveType.UInt32, 4014099, false, false)
 			};
 		}
         /// <summary>

@@ -159,10 +159,6 @@ namespace databrowseDataContract
             set {}
         }
 
-        /// <summary>
-        /// Declared as long here but reported as UINT64 in the field definitions. A negative value
-        /// may not survive a round trip through the generic layer.
-        /// </summary>
         private long offsetField;
 
         public bool offsetFieldSpecified;
@@ -525,7 +521,7 @@ namespace databrowseDataContract
                 case 1:
         if (fieldId == 6811691) {
             return new XmlManagedMsg.Fdef("totalCount",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      6811691, false
                                      , false
                         );
@@ -543,14 +539,14 @@ namespace databrowseDataContract
                 case 3:
         if (fieldId == 10965263) {
             return new XmlManagedMsg.Fdef("count",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      10965263, false
                                      , false
                         );
         }
         if (fieldId == 15195613) {
             return new XmlManagedMsg.Fdef("minCount",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      15195613, false
                                      , false
                         );
@@ -577,7 +573,7 @@ namespace databrowseDataContract
                 case 7:
         if (fieldId == 3630227) {
             return new XmlManagedMsg.Fdef("offset",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      3630227, false
                                      , false
                         );
@@ -613,12 +609,12 @@ namespace databrowseDataContract
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("offset",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  3630227, false
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("count",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  10965263, false
                                  , false
                     )
@@ -628,12 +624,12 @@ namespace databrowseDataContract
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("minCount",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  15195613, false
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("totalCount",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  6811691, false
                                  , false
                     )

@@ -356,7 +356,7 @@ namespace databrowseDataContract
         }
         if (fieldId == 100571) {
             return new XmlManagedMsg.Fdef("end",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      100571, false
                                      , false
                         );
@@ -365,14 +365,14 @@ namespace databrowseDataContract
                 case 2:
         if (fieldId == 102102) {
             return new XmlManagedMsg.Fdef("gap",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      102102, false
                                      , false
                         );
         }
         if (fieldId == 9094242) {
             return new XmlManagedMsg.Fdef("start",
-                                     XmlManagedMsg.PrimitiveType.UINT64, 
+                                     XmlManagedMsg.PrimitiveType.INT64, 
                                      9094242, false
                                      , false
                         );
@@ -412,17 +412,17 @@ namespace databrowseDataContract
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("gap",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  102102, false
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("start",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  9094242, false
                                  , false
                     )
                 ,new XmlManagedMsg.Fdef("end",
-                                 XmlManagedMsg.PrimitiveType.UINT64, 
+                                 XmlManagedMsg.PrimitiveType.INT64, 
                                  100571, false
                                  , false
                     )

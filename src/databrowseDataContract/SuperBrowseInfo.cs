@@ -229,7 +229,7 @@ public class SuperBrowseInfo : CSMessageBase {
                         // getAllFields; keep both places in agreement.
                         return new XmlManagedMsg.Fdef(
                             "conflictingObjs", 
-                            XmlManagedMsg.PrimitiveType.LIST, 
+                            XmlManagedMsg.PrimitiveType.INT64, 
                             (System.UInt32)2589004U, 
                             true, 
                             false);
@@ -279,7 +279,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 false, 
                 false), new XmlManagedMsg.Fdef(
                 "conflictingObjs", 
-                XmlManagedMsg.PrimitiveType.LIST, 
+                XmlManagedMsg.PrimitiveType.INT64, 
                 (System.UInt32)2589004U, 
                 true, 
                 false)};

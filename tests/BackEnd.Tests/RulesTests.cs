@@ -119,8 +119,12 @@ namespace BackEnd.Tests
                         if (d == null) faults.Add($"{f.fieldName}: getFieldDef({f.fieldId}) null");
                         else if (d.fieldName != f.fieldName || d.fieldId != f.fieldId || d.type != f.type || d.isList != f.isList || d.isEnum != f.isEnum)
                             faults.Add($"{f.fieldName}: getFieldDef({f.fieldId}) gives ({d.fieldName}, {(int)d.type}, {d.fieldId}, {d.isList}, {d.isEnum}), getAllFields ({f.fieldName}, {(int)f.type}, {f.fieldId}, {f.isList}, {f.isEnum})");
-                        if (props.TryGetValue(f.fieldName, out var p) && f.isList != IsList(p.PropertyType))
+                        if (!props.TryGetValue(f.fieldName, out var p)) return;
+                        if (f.isList != IsList(p.PropertyType))
                             faults.Add($"{f.fieldName}: isList {f.isList}, property type {p.PropertyType.Name}");
+                        var el = ElementType(p.PropertyType) ?? p.PropertyType;
+                        if (f.isEnum != el.IsEnum) faults.Add($"{f.fieldName}: isEnum {f.isEnum}, property type {p.PropertyType.Name}");
+                        if (!Kinds(el).Contains((int)f.type)) faults.Add($"{f.fieldName}: type kind {(int)f.type}, property type {p.PropertyType.Name}");
                     });
                 }
                 foreach (var n in flags.Keys.Where(n => !all.Any(f => f.fieldName == n)))
@@ -237,6 +241,12 @@ namespace BackEnd.Tests
         static bool IsList(Type t) => t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>);
 
         static Type ElementType(Type t) => IsList(t) ? t.GetGenericArguments()[0] : t.IsArray && t != typeof(byte[]) ? t.GetElementType() : null;
+
+        // The PrimitiveType kinds that describe a property of type t (9 is a second string kind).
+        static int[] Kinds(Type t) =>
+            t == typeof(string) ? new[] { 8, 9 } : t == typeof(int) ? new[] { 1 } : t == typeof(uint) ? new[] { 2 } : t == typeof(float) ? new[] { 3 }
+            : t == typeof(long) ? new[] { 5 } : t == typeof(ulong) ? new[] { 6 } : t == typeof(double) ? new[] { 7 } : t == typeof(bool) ? new[] { 11 }
+            : t == typeof(byte[]) ? new[] { 19 } : t.IsEnum ? new[] { 17 } : t.IsClass ? new[] { 13 } : new[] { -1 };
 
         static string Named(string elementName, string field) => string.IsNullOrEmpty(elementName) ? field : elementName;
 

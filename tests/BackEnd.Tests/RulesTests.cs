@@ -141,13 +141,13 @@ namespace BackEnd.Tests
                         var xa = p.GetCustomAttribute<XmlAttributeAttribute>();
                         var got = m.getFieldAttribute(id, AttributeEnum.XmlAttribute);
                         Expect(faults, $"{name}: getFieldAttribute(XmlAttribute)", got, xa != null, typeof(XmlAttributeAttribute));
+                        if (xa != null && got is XmlAttributeAttribute ga && (Named(ga.AttributeName, name) != Named(xa.AttributeName, name) || ga.Form != xa.Form || (ga.Namespace ?? "") != (xa.Namespace ?? "")))
+                            faults.Add($"{name}: getFieldAttribute(XmlAttribute) '{ga.AttributeName}' form {ga.Form} namespace '{ga.Namespace}', declared '{xa.AttributeName}' {xa.Form} '{xa.Namespace}'");
                         var xe = p.GetCustomAttributes<XmlElementAttribute>().FirstOrDefault();
                         got = m.getFieldAttribute(id, AttributeEnum.XmlElement);
                         Expect(faults, $"{name}: getFieldAttribute(XmlElement)", got, xe != null, typeof(XmlElementAttribute));
                         if (xe != null && got is XmlElementAttribute ge && (Named(ge.ElementName, name) != Named(xe.ElementName, name) || ge.Form != xe.Form || (ge.Namespace ?? "") != (xe.Namespace ?? "") || ge.IsNullable != xe.IsNullable))
                             faults.Add($"{name}: getFieldAttribute(XmlElement) '{ge.ElementName}' form {ge.Form} namespace '{ge.Namespace}' nullable {ge.IsNullable}, declared '{xe.ElementName}' {xe.Form} '{xe.Namespace}' {xe.IsNullable}");
-                        if (m.getFieldAttribute(id, AttributeEnum.XmlAttribute) is XmlAttributeAttribute ga && xa != null && (Named(ga.AttributeName, name) != Named(xa.AttributeName, name) || ga.Form != xa.Form || (ga.Namespace ?? "") != (xa.Namespace ?? "")))
-                            faults.Add($"{name}: getFieldAttribute(XmlAttribute) '{ga.AttributeName}' form {ga.Form} namespace '{ga.Namespace}', declared '{xa.AttributeName}' {xa.Form} '{xa.Namespace}'");
                         bool dm = p.IsDefined(typeof(DataMemberAttribute)) || p.IsDefined(typeof(IMWSDataMember));
                         Expect(faults, $"{name}: getFieldAttribute(IMWSDataMember)", m.getFieldAttribute(id, AttributeEnum.IMWSDataMember), dm, typeof(IMWSDataMember));
                         var la = p.GetCustomAttribute<ListAttribute>();

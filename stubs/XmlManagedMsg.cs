@@ -282,7 +282,6 @@ namespace XmlManagedMsg
         stringtype = 8,
         wstringPrimitiveType = 8,
         attribute = 8,
-        BYTE_ARRAY = 8,
         CfsPath = 8,
         CMTypeString = 8,
         CV_STRING = 8,

@@ -974,9 +974,7 @@ namespace WelmeRix {
                     break;
                 case 6:
                     if ((fieldId == 16220326)) {
-                        // The field is reported under this type code even though the property
-                        // holds a string. Callers converting values rely on this reported code.
-                        return new XmlManagedMsg.Fdef("scaleTargetName", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 16220326, false, false);
+                        return new XmlManagedMsg.Fdef("scaleTargetName", XmlManagedMsg.PrimitiveType.STRING, 16220326, false, false);
                     }
                     break;
             }
@@ -985,7 +983,7 @@ namespace WelmeRix {
         
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             return new System.Collections.Generic.List<Fdef>() {
-                new XmlManagedMsg.Fdef("scaleTargetName", XmlManagedMsg.PrimitiveType.BYTE_ARRAY, 16220326, false, false)
+                new XmlManagedMsg.Fdef("scaleTargetName", XmlManagedMsg.PrimitiveType.STRING, 16220326, false, false)
                 , new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.ENUM, 12041062, false, true)
                 , new XmlManagedMsg.Fdef("scaleTargetId", XmlManagedMsg.PrimitiveType.INTEGER, 11853302, false, false)
             };

@@ -286,7 +286,6 @@ namespace XmlManagedMsg
         CMTypeString = 8,
         CV_STRING = 8,
         cvStdString = 8,
-        DATETIME = 8,
         eString = 8,
         LongString = 8,
         NativeString = 8,

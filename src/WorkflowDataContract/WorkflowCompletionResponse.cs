@@ -580,7 +580,7 @@ namespace WorkflowDataContract
 				case (int)7:
 					if (fieldId == 12053727) 
 					{
-						return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.DATETIME, 12053727,false,false);
+						return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING, 12053727,false,false);
 					}
 					return null;
 			}
@@ -597,7 +597,7 @@ namespace WorkflowDataContract
 				{
 					new XmlManagedMsg.Fdef("outputs",XmlManagedMsg.PrimitiveType.STRING, 1181586, false, false),
 					new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64, 633272, false, false),
-					new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.DATETIME, 12053727, false, false),
+					new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING, 12053727, false, false),
 					new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.BYTE, 10268693, false, false),
 					new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.STRING, 12619562, false, false),
 					new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.BYTE, 1411663, false, false),

@@ -260,7 +260,6 @@ namespace XmlManagedMsg
         cdefinString = 8,
         cString = 8,
         CVSTRING = 8,
-        DateTime = 8,
         PTstring = 8,
         StringArray = 8,
         stringArrayPrim = 8,

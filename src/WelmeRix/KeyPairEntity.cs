@@ -612,7 +612,7 @@ namespace WelmeRix
 				case 3:
 					switch (fieldId) {
 						case 16304203:
-							return new Fdef("newName",PrimitiveType.DateTime,16304203,false,false);
+							return new Fdef("newName",PrimitiveType.String,16304203,false,false);
 						case 9835313:
 							return new Fdef("entityInfo",PrimitiveType.Custom,9835313,false,false);
 					}
@@ -628,13 +628,13 @@ namespace WelmeRix
 				case 6:
 					switch (fieldId) {
 						case 4872226:
-							return new Fdef("workloadRegionDisplayName",PrimitiveType.DateTime,4872226,false,false);
+							return new Fdef("workloadRegionDisplayName",PrimitiveType.String,4872226,false,false);
 					}
 					break;
 				case 7:
 					switch (fieldId) {
 						case 2199177:
-							return new Fdef("GUID",PrimitiveType.DateTime,2199177,false,false);
+							return new Fdef("GUID",PrimitiveType.String,2199177,false,false);
 					}
 					break;
 			}
@@ -649,9 +649,9 @@ namespace WelmeRix
 			var ret = new List<Fdef>();
 			ret.Add(new Fdef("workloadRegionId",PrimitiveType.Int,14146502,false,false));
 			ret.Add(new Fdef("_type_",PrimitiveType.Enum,12041062,false,true));
-			ret.Add(new Fdef("newName",PrimitiveType.DateTime,16304203,false,false));
-			ret.Add(new Fdef("GUID",PrimitiveType.DateTime,2199177,false,false));
-			ret.Add(new Fdef("workloadRegionDisplayName",PrimitiveType.DateTime,4872226,false,false));
+			ret.Add(new Fdef("newName",PrimitiveType.String,16304203,false,false));
+			ret.Add(new Fdef("GUID",PrimitiveType.String,2199177,false,false));
+			ret.Add(new Fdef("workloadRegionDisplayName",PrimitiveType.String,4872226,false,false));
 			ret.Add(new Fdef("RSAKeyExists",PrimitiveType.Bool,15909211,false,false));
 			ret.Add(new Fdef("keyPairId",PrimitiveType.Int,5186772,false,false));
 			ret.Add(new Fdef("keyPairName",PrimitiveType.String,1804292,false,false));

@@ -261,7 +261,6 @@ namespace XmlManagedMsg
         cString = 8,
         CVSTRING = 8,
         PTstring = 8,
-        StringArray = 8,
         stringArrayPrim = 8,
         TK_STRING = 8,
         tString = 8,

@@ -362,10 +362,7 @@ namespace WelmeRix {
             break;
             case 4:
               if (fieldId==8112534) {
-                // vCenterName is a string property but is described here as StringArray, while
-                // GUID, newName and workloadRegionDisplayName are String. Keep this in line with
-                // getAllFields.
-                return new XmlManagedMsg.Fdef("vCenterName",XmlManagedMsg.PrimitiveType.StringArray,8112534u, false, false);
+                return new XmlManagedMsg.Fdef("vCenterName",XmlManagedMsg.PrimitiveType.String,8112534u, false, false);
               }
               else if (fieldId==4728564) {
                 return new XmlManagedMsg.Fdef("region",XmlManagedMsg.PrimitiveType.Class,4728564u, false, false);
@@ -387,7 +384,7 @@ namespace WelmeRix {
                 return new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String,4872226u, false, false);
               }
               else if (fieldId==8406986) {
-                return new XmlManagedMsg.Fdef("dataCenterName",XmlManagedMsg.PrimitiveType.StringArray,8406986u, false, false);
+                return new XmlManagedMsg.Fdef("dataCenterName",XmlManagedMsg.PrimitiveType.String,8406986u, false, false);
               }
             break;
             case 7:
@@ -408,7 +405,7 @@ namespace WelmeRix {
             break;
             case 9:
               if (fieldId==3665979) {
-                return new XmlManagedMsg.Fdef("vmAllocPolicyName",XmlManagedMsg.PrimitiveType.StringArray,3665979u, false, false);
+                return new XmlManagedMsg.Fdef("vmAllocPolicyName",XmlManagedMsg.PrimitiveType.String,3665979u, false, false);
               }
             break;
             default:
@@ -425,9 +422,9 @@ namespace WelmeRix {
           return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
             new XmlManagedMsg.Fdef("GUID",XmlManagedMsg.PrimitiveType.String,2199177u, false, false),
             new XmlManagedMsg.Fdef("workloadRegionDisplayName",XmlManagedMsg.PrimitiveType.String,4872226u, false, false),
-            new XmlManagedMsg.Fdef("dataCenterName",XmlManagedMsg.PrimitiveType.StringArray,8406986u, false, false),
-            new XmlManagedMsg.Fdef("vmAllocPolicyName",XmlManagedMsg.PrimitiveType.StringArray,3665979u, false, false),
-            new XmlManagedMsg.Fdef("vCenterName",XmlManagedMsg.PrimitiveType.StringArray,8112534u, false, false),
+            new XmlManagedMsg.Fdef("dataCenterName",XmlManagedMsg.PrimitiveType.String,8406986u, false, false),
+            new XmlManagedMsg.Fdef("vmAllocPolicyName",XmlManagedMsg.PrimitiveType.String,3665979u, false, false),
+            new XmlManagedMsg.Fdef("vCenterName",XmlManagedMsg.PrimitiveType.String,8112534u, false, false),
             new XmlManagedMsg.Fdef("vmAllocPolicyId",XmlManagedMsg.PrimitiveType.Int32,405195u, false, false),
             new XmlManagedMsg.Fdef("workloadRegionId",XmlManagedMsg.PrimitiveType.Int32,14146502u, false, false),
             new XmlManagedMsg.Fdef("_type_",XmlManagedMsg.PrimitiveType.Enum,12041062u, false, true),

@@ -170,7 +170,6 @@ namespace XmlManagedMsg
         hiLong = 5,
         PTlong = 5,
         pType_long = 5,
-        XmlDouble = 5,
         DT_S8 = 5,
         I64 = 5,
         t_long = 5,

@@ -878,7 +878,7 @@ namespace databrowseDataContract
                         }
                         if (fieldId == 100571) //end
                         {
-                            return new Fdef("end", PrimitiveType.XmlDouble, 100571, false, false);
+                            return new Fdef("end", PrimitiveType.XmlLong, 100571, false, false);
                         }
 
                     }
@@ -888,11 +888,11 @@ namespace databrowseDataContract
                     {
                         if (fieldId == 102102) //gap
                         {
-                            return new Fdef("gap", PrimitiveType.XmlDouble, 102102, false, false);
+                            return new Fdef("gap", PrimitiveType.XmlLong, 102102, false, false);
                         }
                         if (fieldId == 9094242) //start
                         {
-                            return new Fdef("start", PrimitiveType.XmlDouble, 9094242, false, false);
+                            return new Fdef("start", PrimitiveType.XmlLong, 9094242, false, false);
                         }
                     }
                     break;
@@ -944,11 +944,11 @@ namespace databrowseDataContract
             List<Fdef> theFields = new List<Fdef>();
             theFields.Add(new Fdef("displayName", PrimitiveType.XmlString_, 2872941, false, false));
             theFields.Add(new Fdef("custom", PrimitiveType.XmlBoolean, 9866097, false, false));
-            theFields.Add(new Fdef("gap", PrimitiveType.XmlDouble, 102102, false, false));
+            theFields.Add(new Fdef("gap", PrimitiveType.XmlLong, 102102, false, false));
             theFields.Add(new Fdef("count", PrimitiveType.XmlLong, 10965263, false, false));
-            theFields.Add(new Fdef("start", PrimitiveType.XmlDouble, 9094242, false, false));
+            theFields.Add(new Fdef("start", PrimitiveType.XmlLong, 9094242, false, false));
             theFields.Add(new Fdef("minCount", PrimitiveType.XmlInt, 15195613, false, false));
-            theFields.Add(new Fdef("end", PrimitiveType.XmlDouble, 100571, false, false));
+            theFields.Add(new Fdef("end", PrimitiveType.XmlLong, 100571, false, false));
             theFields.Add(new Fdef("selected", PrimitiveType.XmlBoolean, 389787, false, false));
             theFields.Add(new Fdef("subFacets", PrimitiveType.VObject, 12762108, true, false));
             return theFields;

@@ -465,7 +465,6 @@ namespace XmlManagedMsg
         C_Enum = 17,
         cEnum = 17,
         CmEnum = 17,
-        CMT_STRING = 17,
         CMTypeDataBrowseCs__DBObjectLevelRestoreMode = 17,
         CS_ENUM_TYPE = 17,
         CvEntityArrayType = 17,

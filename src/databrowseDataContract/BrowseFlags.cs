@@ -44,7 +44,7 @@ namespace databrowseDataContract
         public System.Boolean browseFromCacheFieldSpecified;
         /// <summary>
         /// This is the one option whose type is findVersions rather than Boolean. Its field
-        /// definitions describe it as CMT_STRING with the last flag true, unlike all the Boolean
+        /// definitions describe it as Enum with the last flag true, unlike all the Boolean
         /// options.
         /// </summary>
         private findVersions includeVersionsField;
@@ -517,8 +517,6 @@ namespace databrowseDataContract
                     switch (fieldId)
                     {
                         case 10948451:
-                            // The findVersions value is boxed into fieldValue as that type, not
-                            // converted to text, even though its field definition says CMT_STRING.
                             fieldValue = this.includeVersions;
                             return this.includeVersionsFieldSpecified;
                         case 10326281:
@@ -844,10 +842,10 @@ namespace databrowseDataContract
                     switch (fieldId)
                     {
                         case 10948451:
-                            // This is the only entry typed CMT_STRING and the only one whose last
+                            // This is the only entry typed Enum and the only one whose last
                             // argument is true. The other options are all CMT_BOOLEAN with both
                             // trailing flags false.
-                            return new XmlManagedMsg.Fdef("includeVersions", XmlManagedMsg.PrimitiveType.CMT_STRING, 10948451, false, true);
+                            return new XmlManagedMsg.Fdef("includeVersions", XmlManagedMsg.PrimitiveType.Enum, 10948451, false, true);
                         case 10326281:
                             return new XmlManagedMsg.Fdef("instantSend", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 10326281, false, false);
                         default:
@@ -943,7 +941,7 @@ namespace databrowseDataContract
                 new XmlManagedMsg.Fdef("syntheticFull", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 1528692, false, false),
                 new XmlManagedMsg.Fdef("crossComponentWorker", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 3703419, false, false),
                 new XmlManagedMsg.Fdef("browseFromCache", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 9049742, false, false),
-                new XmlManagedMsg.Fdef("includeVersions", XmlManagedMsg.PrimitiveType.CMT_STRING, 10948451, false, true),
+                new XmlManagedMsg.Fdef("includeVersions", XmlManagedMsg.PrimitiveType.Enum, 10948451, false, true),
                 new XmlManagedMsg.Fdef("showFolderSize", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 11036780, false, false),
                 new XmlManagedMsg.Fdef("populateCache", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 11753656, false, false),
                 new XmlManagedMsg.Fdef("superBrowse", XmlManagedMsg.PrimitiveType.CMT_BOOLEAN, 11876837, false, false),

@@ -19,8 +19,8 @@ namespace databrowseDataContract
         private int pageCountField;
         
         /// <summary>
-        /// Public so XmlSerializer picks it up as the Specified flag for pageCount; when false the
-        /// attribute is left out of the XML.
+        /// Public, so XmlSerializer writes it as an element of its own, as it does every
+        /// ...FieldSpecified flag; the pageCount attribute is written whatever its value.
         /// </summary>
         public bool pageCountFieldSpecified;
 

@@ -19,8 +19,8 @@ namespace databrowseDataContract
         private int pageCountField;
         
         /// <summary>
-        /// Public so XmlSerializer treats it as the Specified flag for pageCount; false drops the
-        /// attribute from the XML.
+        /// Public, so XmlSerializer writes it as an element of its own, as it does every
+        /// ...FieldSpecified flag; the pageCount attribute is written whatever its value.
         /// </summary>
         public bool pageCountFieldSpecified;
 

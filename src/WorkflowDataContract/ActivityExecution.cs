@@ -510,52 +510,52 @@ namespace WorkflowDataContract {
                 case 1: 
                     switch(fieldId) {
                         case 0x2bd66d: 
-                            return new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 0x2bd66d, false, false);
+                            return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 0x2bd66d, false, false);
                         case 0x5cda51: 
-                            return new XmlManagedMsg.Fdef("parentStepId", (XmlManagedMsg.PrimitiveType)1, 0x5cda51, false, false);
+                            return new XmlManagedMsg.Fdef("parentStepId", XmlManagedMsg.PrimitiveType.Int32, 0x5cda51, false, false);
                         default: 
                             return null;
                     }
                 case 2: 
                     switch(fieldId) {
                         case 0x4f29fc: 
-                            return new XmlManagedMsg.Fdef("uniqueName", (XmlManagedMsg.PrimitiveType)8, 0x4f29fc, false, false);
+                            return new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 0x4f29fc, false, false);
                         case 0xdbd2bc: 
-                            return new XmlManagedMsg.Fdef("transitionStepId", (XmlManagedMsg.PrimitiveType)1, 0xdbd2bc, false, false);
+                            return new XmlManagedMsg.Fdef("transitionStepId", XmlManagedMsg.PrimitiveType.Int32, 0xdbd2bc, false, false);
                         default: 
                             return null;
                     }
                 case 3: 
                     switch(fieldId) {
                         case 0x4bf30f: 
-                            return new XmlManagedMsg.Fdef("activity", (XmlManagedMsg.PrimitiveType)13, 0x4bf30f, false, false);
+                            return new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.Class, 0x4bf30f, false, false);
                         case 0x158a4f: 
-                            return new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)1, 0x158a4f, false, false);
+                            return new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int32, 0x158a4f, false, false);
                         default: 
                             return null;
                     }
                 case 4: 
                     switch(fieldId) {
                         case 0x336a48: 
-                            return new XmlManagedMsg.Fdef("endTime", (XmlManagedMsg.PrimitiveType)1, 0x336a48, false, false);
+                            return new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Int32, 0x336a48, false, false);
                         case 0xcdcff2: 
-                            return new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)1, 0xcdcff2, false, false);
+                            return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 0xcdcff2, false, false);
                         default: 
                             return null;
                     }
                 case 5: 
                     switch(fieldId) {
                         case 0x6fa1e9: 
-                            return new XmlManagedMsg.Fdef("inputs", (XmlManagedMsg.PrimitiveType)8, 0x6fa1e9, false, false);
+                            return new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.String, 0x6fa1e9, false, false);
                         case 0xcf8d07: 
-                            return new XmlManagedMsg.Fdef("stepId", (XmlManagedMsg.PrimitiveType)1, 0xcf8d07, false, false);
+                            return new XmlManagedMsg.Fdef("stepId", XmlManagedMsg.PrimitiveType.Int32, 0xcf8d07, false, false);
                         default: 
                             return null;
                     }
                 case 6: 
                     switch(fieldId) {
                         case 0x120792: 
-                            return new XmlManagedMsg.Fdef("outputs", (XmlManagedMsg.PrimitiveType)8, 0x120792, false, false);
+                            return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.String, 0x120792, false, false);
                         default: 
                             return null;
                     }
@@ -570,17 +570,17 @@ namespace WorkflowDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>{
-                new XmlManagedMsg.Fdef("outputs", (XmlManagedMsg.PrimitiveType)8, 0x120792, false, false), 
-                new XmlManagedMsg.Fdef("uniqueName", (XmlManagedMsg.PrimitiveType)8, 0x4f29fc, false, false), 
-                new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 0x2bd66d, false, false), 
-                new XmlManagedMsg.Fdef("inputs", (XmlManagedMsg.PrimitiveType)8, 0x6fa1e9, false, false), 
-                new XmlManagedMsg.Fdef("transitionStepId", (XmlManagedMsg.PrimitiveType)1, 0xdbd2bc, false, false), 
-                new XmlManagedMsg.Fdef("stepId", (XmlManagedMsg.PrimitiveType)1, 0xcf8d07, false, false), 
-                new XmlManagedMsg.Fdef("startTime", (XmlManagedMsg.PrimitiveType)1, 0x158a4f, false, false), 
-                new XmlManagedMsg.Fdef("endTime", (XmlManagedMsg.PrimitiveType)1, 0x336a48, false, false), 
-                new XmlManagedMsg.Fdef("parentStepId", (XmlManagedMsg.PrimitiveType)1, 0x5cda51, false, false), 
-                new XmlManagedMsg.Fdef("status", (XmlManagedMsg.PrimitiveType)1, 0xcdcff2, false, false), 
-                new XmlManagedMsg.Fdef("activity", (XmlManagedMsg.PrimitiveType)13, 0x4bf30f, false, false)};
+                new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.String, 0x120792, false, false), 
+                new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 0x4f29fc, false, false), 
+                new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 0x2bd66d, false, false), 
+                new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.String, 0x6fa1e9, false, false), 
+                new XmlManagedMsg.Fdef("transitionStepId", XmlManagedMsg.PrimitiveType.Int32, 0xdbd2bc, false, false), 
+                new XmlManagedMsg.Fdef("stepId", XmlManagedMsg.PrimitiveType.Int32, 0xcf8d07, false, false), 
+                new XmlManagedMsg.Fdef("startTime", XmlManagedMsg.PrimitiveType.Int32, 0x158a4f, false, false), 
+                new XmlManagedMsg.Fdef("endTime", XmlManagedMsg.PrimitiveType.Int32, 0x336a48, false, false), 
+                new XmlManagedMsg.Fdef("parentStepId", XmlManagedMsg.PrimitiveType.Int32, 0x5cda51, false, false), 
+                new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Int32, 0xcdcff2, false, false), 
+                new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.Class, 0x4bf30f, false, false)};
         }
 
         /// <summary>

@@ -155,14 +155,14 @@ namespace WorkflowDataContract {
 				case 0:
 					switch(fieldId) {
 						case 6234260:
-							return new XmlManagedMsg.Fdef("workflows", (XmlManagedMsg.PrimitiveType)(13), 6234260, true, false);
+							return new XmlManagedMsg.Fdef("workflows", XmlManagedMsg.PrimitiveType.Class, 6234260, true, false);
 						default:
 							return null;
 					}
 				case 2:
 					switch(fieldId) {
 						case 4949512:
-							return new XmlManagedMsg.Fdef("clients", (XmlManagedMsg.PrimitiveType)(13), 4949512, true, false);
+							return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Class, 4949512, true, false);
 						default:
 							return null;
 					}
@@ -174,8 +174,8 @@ namespace WorkflowDataContract {
 		///Auto genereted method to support version of Cdef
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-				new XmlManagedMsg.Fdef("clients", (XmlManagedMsg.PrimitiveType)(13), 4949512, true, false),
-				new XmlManagedMsg.Fdef("workflows", (XmlManagedMsg.PrimitiveType)(13), 6234260, true, false),
+				new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.Class, 4949512, true, false),
+				new XmlManagedMsg.Fdef("workflows", XmlManagedMsg.PrimitiveType.Class, 6234260, true, false),
 			};
 		}
 

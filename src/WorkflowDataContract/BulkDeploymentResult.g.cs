@@ -208,9 +208,9 @@ namespace WorkflowDataContract {
 				case 3:
 					switch(fieldId) {
 						case 1824703:
-							return new XmlManagedMsg.Fdef("workflow", (XmlManagedMsg.PrimitiveType)(13), 1824703, false, false);
+							return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Class, 1824703, false, false);
 						case 10268693:
-							return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)(2), 10268693, false, false);
+							return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false);
 						default:
 							return null;
 					}
@@ -224,7 +224,7 @@ namespace WorkflowDataContract {
 				case 9:
 					switch(fieldId) {
 						case 1242059:
-							return new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)(13), 1242059, false, false);
+							return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Class, 1242059, false, false);
 						default:
 							return null;
 					}
@@ -237,9 +237,9 @@ namespace WorkflowDataContract {
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
 				new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)(9), 12053727, false, false),
-				new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)(2), 10268693, false, false),
-				new XmlManagedMsg.Fdef("workflow", (XmlManagedMsg.PrimitiveType)(13), 1824703, false, false),
-				new XmlManagedMsg.Fdef("client", (XmlManagedMsg.PrimitiveType)(13), 1242059, false, false),
+				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.UInt32, 10268693, false, false),
+				new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Class, 1824703, false, false),
+				new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Class, 1242059, false, false),
 			};
 		}
 

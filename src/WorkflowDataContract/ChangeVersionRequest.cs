@@ -114,7 +114,7 @@ namespace WorkflowDataContract {
                 case 2: 
                     switch(fieldId) {
                         case 0x9a9b8: 
-                            return new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)5, 0x9a9b8, false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 0x9a9b8, false, false);
                         default: 
                             return null;
                     }
@@ -125,7 +125,7 @@ namespace WorkflowDataContract {
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>{
-                new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)5, 0x9a9b8, false, false)};
+                new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 0x9a9b8, false, false)};
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

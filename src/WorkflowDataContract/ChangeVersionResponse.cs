@@ -145,9 +145,9 @@ namespace WorkflowDataContract {
                 case 1: 
                     switch(fieldId) {
                         case 0x24ef51: 
-                            return new XmlManagedMsg.Fdef("latestVersion", (XmlManagedMsg.PrimitiveType)1, 0x24ef51, false, false);
+                            return new XmlManagedMsg.Fdef("latestVersion", XmlManagedMsg.PrimitiveType.Int32, 0x24ef51, false, false);
                         case 0x75da5b: 
-                            return new XmlManagedMsg.Fdef("jobVersion", (XmlManagedMsg.PrimitiveType)1, 0x75da5b, false, false);
+                            return new XmlManagedMsg.Fdef("jobVersion", XmlManagedMsg.PrimitiveType.Int32, 0x75da5b, false, false);
                         default: 
                             return null;
                     }
@@ -161,8 +161,8 @@ namespace WorkflowDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>{
-                new XmlManagedMsg.Fdef("latestVersion", (XmlManagedMsg.PrimitiveType)1, 0x24ef51, false, false), 
-                new XmlManagedMsg.Fdef("jobVersion", (XmlManagedMsg.PrimitiveType)1, 0x75da5b, false, false)};
+                new XmlManagedMsg.Fdef("latestVersion", XmlManagedMsg.PrimitiveType.Int32, 0x24ef51, false, false), 
+                new XmlManagedMsg.Fdef("jobVersion", XmlManagedMsg.PrimitiveType.Int32, 0x75da5b, false, false)};
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -135,14 +135,14 @@ namespace WorkflowDataContract {
 				case 0:
 					switch(fieldId) {
 						case 8319360:
-							return new XmlManagedMsg.Fdef("taskId", (XmlManagedMsg.PrimitiveType)(1), 8319360, false, false);
+							return new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Int32, 8319360, false, false);
 						default:
 							return null;
 					}
 				case 1:
 					switch(fieldId) {
 						case 2854331:
-							return new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)(8), 2854331, true, false);
+							return new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.String, 2854331, true, false);
 						default:
 							return null;
 					}
@@ -154,8 +154,8 @@ namespace WorkflowDataContract {
 		///Auto genereted method to support version of Cdef
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-				new XmlManagedMsg.Fdef("taskId", (XmlManagedMsg.PrimitiveType)(1), 8319360, false, false),
-				new XmlManagedMsg.Fdef("jobIds", (XmlManagedMsg.PrimitiveType)(8), 2854331, true, false),
+				new XmlManagedMsg.Fdef("taskId", XmlManagedMsg.PrimitiveType.Int32, 8319360, false, false),
+				new XmlManagedMsg.Fdef("jobIds", XmlManagedMsg.PrimitiveType.String, 2854331, true, false),
 			};
 		}
 

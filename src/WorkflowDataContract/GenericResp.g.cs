@@ -198,16 +198,16 @@ namespace WorkflowDataContract {
 				case 2:
 					switch(fieldId) {
 						case 633272:
-							return new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)(5), 633272, false, false);
+							return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
 						case 12619562:
-							return new XmlManagedMsg.Fdef("contextId", (XmlManagedMsg.PrimitiveType)(8), 12619562, false, false);
+							return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562, false, false);
 						default:
 							return null;
 					}
 				case 3:
 					switch(fieldId) {
 						case 10268693:
-							return new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)(1), 10268693, false, false);
+							return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false);
 						default:
 							return null;
 					}
@@ -226,10 +226,10 @@ namespace WorkflowDataContract {
 		///Auto genereted method to support version of Cdef
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-				new XmlManagedMsg.Fdef("jobId", (XmlManagedMsg.PrimitiveType)(5), 633272, false, false),
+				new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false),
 				new XmlManagedMsg.Fdef("errorMessage", (XmlManagedMsg.PrimitiveType)(9), 12053727, false, false),
-				new XmlManagedMsg.Fdef("errorCode", (XmlManagedMsg.PrimitiveType)(1), 10268693, false, false),
-				new XmlManagedMsg.Fdef("contextId", (XmlManagedMsg.PrimitiveType)(8), 12619562, false, false),
+				new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.Int32, 10268693, false, false),
+				new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562, false, false),
 			};
 		}
 

@@ -275,20 +275,20 @@ namespace WorkflowDataContract
             switch(fieldId%10){
                 case 6:
                     if(fieldId==576376){
-                        return new XmlManagedMsg.Fdef("filter",(XmlManagedMsg.PrimitiveType)17,576376,false,true);
+                        return new XmlManagedMsg.Fdef("filter",XmlManagedMsg.PrimitiveType.Enum,576376,false,true);
                     }
                     break;
                 case 2:
                     if(fieldId==633272){
-                        return new XmlManagedMsg.Fdef("jobId",(XmlManagedMsg.PrimitiveType)5,633272,false,false);
+                        return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int64,633272,false,false);
                     }
                     if(fieldId==1158552){
-                        return new XmlManagedMsg.Fdef("allowAll",(XmlManagedMsg.PrimitiveType)11,1158552,false,false);
+                        return new XmlManagedMsg.Fdef("allowAll",XmlManagedMsg.PrimitiveType.Bool,1158552,false,false);
                     }
                     break;
                 case 3:
                     if(fieldId==1824703){
-                        return new XmlManagedMsg.Fdef("workflow",(XmlManagedMsg.PrimitiveType)13,1824703,false,false);
+                        return new XmlManagedMsg.Fdef("workflow",XmlManagedMsg.PrimitiveType.Class,1824703,false,false);
                     }
                     break;
             }
@@ -301,10 +301,10 @@ namespace WorkflowDataContract
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("filter",(XmlManagedMsg.PrimitiveType)17,576376,false,true),
-                new XmlManagedMsg.Fdef("jobId",(XmlManagedMsg.PrimitiveType)5,633272,false,false),
-                new XmlManagedMsg.Fdef("allowAll",(XmlManagedMsg.PrimitiveType)11,1158552,false,false),
-                new XmlManagedMsg.Fdef("workflow",(XmlManagedMsg.PrimitiveType)13,1824703,false,false)
+                new XmlManagedMsg.Fdef("filter",XmlManagedMsg.PrimitiveType.Enum,576376,false,true),
+                new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int64,633272,false,false),
+                new XmlManagedMsg.Fdef("allowAll",XmlManagedMsg.PrimitiveType.Bool,1158552,false,false),
+                new XmlManagedMsg.Fdef("workflow",XmlManagedMsg.PrimitiveType.Class,1824703,false,false)
             };
         }
         

@@ -206,16 +206,16 @@ namespace WorkflowDataContract
             switch(fieldId%10){
                 case 7:
                     if(fieldId==12053727){
-                        return new XmlManagedMsg.Fdef("errorMessage",(XmlManagedMsg.PrimitiveType)8,12053727,false,false);
+                        return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String,12053727,false,false);
                     }
                     break;
                 case 3:
                     if(fieldId==5173903){
                         // The true argument here marks request as the list field.
-                        return new XmlManagedMsg.Fdef("request",(XmlManagedMsg.PrimitiveType)13,5173903,true,false);
+                        return new XmlManagedMsg.Fdef("request",XmlManagedMsg.PrimitiveType.Class,5173903,true,false);
                     }
                     if(fieldId==10268693){
-                        return new XmlManagedMsg.Fdef("errorCode",(XmlManagedMsg.PrimitiveType)1,10268693,false,false);
+                        return new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693,false,false);
                     }
                     break;
             }
@@ -225,9 +225,9 @@ namespace WorkflowDataContract
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
                 // The order here differs from the declaration order, with request last.
-                new XmlManagedMsg.Fdef("errorMessage",(XmlManagedMsg.PrimitiveType)8,12053727,false,false),
-                new XmlManagedMsg.Fdef("errorCode",(XmlManagedMsg.PrimitiveType)1,10268693,false,false),
-                new XmlManagedMsg.Fdef("request",(XmlManagedMsg.PrimitiveType)13,5173903,true,false)
+                new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.String,12053727,false,false),
+                new XmlManagedMsg.Fdef("errorCode",XmlManagedMsg.PrimitiveType.Int32,10268693,false,false),
+                new XmlManagedMsg.Fdef("request",XmlManagedMsg.PrimitiveType.Class,5173903,true,false)
             };
         }
         

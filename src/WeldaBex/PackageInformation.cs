@@ -1038,11 +1038,11 @@ public bool clientSidePackageFieldSpecified;
 	     case 0:
 	     if ((int)fieldId == 16165360)
 	     {
-	        return new XmlManagedMsg.Fdef("postInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, (uint)16165360, false, false);
+	        return new XmlManagedMsg.Fdef("postInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, 16165360, false, false);
 	     }
 	     if ((int)fieldId == 4382000)
 	     {
-	        return new XmlManagedMsg.Fdef("installCommand", XmlManagedMsg.PrimitiveType.msg_String, (uint)4382000, false, false);
+	        return new XmlManagedMsg.Fdef("installCommand", XmlManagedMsg.PrimitiveType.msg_String, 4382000, false, false);
 	     }
 	     // Each case returns directly, so an id with the right remainder but no exact match yields
 	     // null without leaving the switch.
@@ -1050,32 +1050,32 @@ public bool clientSidePackageFieldSpecified;
 	     case 1:
 	     if ((int)fieldId == 4008031)
 	     {
-	        return new XmlManagedMsg.Fdef("releaseIdForPackage", XmlManagedMsg.PrimitiveType.msg_Int, (uint)4008031, false, false);
+	        return new XmlManagedMsg.Fdef("releaseIdForPackage", XmlManagedMsg.PrimitiveType.msg_Int, 4008031, false, false);
 	     }
 	     if ((int)fieldId == 3552281)
 	     {
 	        // tags is declared as msg_Message with the fourth argument set to true. Each entry is
 	        // a nested Tag message.
-	        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.msg_Message, (uint)3552281, true, false);
+	        return new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.msg_Message, 3552281, true, false);
 	     }
 	     return null;
 	     case 2:
 	     if ((int)fieldId == 14146502)
 	     {
-	        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.msg_Int, (uint)14146502, false, false);
+	        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.msg_Int, 14146502, false, false);
 	     }
 	     if ((int)fieldId == 12041062)
 	     {
 	        // _type_ is the only field marked msg_Enum.
-	        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.msg_Enum, (uint)12041062, false, true);
+	        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.msg_Enum, 12041062, false, true);
 	     }
 	     if ((int)fieldId == 5403912)
 	     {
-	        return new XmlManagedMsg.Fdef("ComponentName", XmlManagedMsg.PrimitiveType.msg_String, (uint)5403912, false, false);
+	        return new XmlManagedMsg.Fdef("ComponentName", XmlManagedMsg.PrimitiveType.msg_String, 5403912, false, false);
 	     }
 	     if ((int)fieldId == 8029732)
 	     {
-	        return new XmlManagedMsg.Fdef("clientSidePackage", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)8029732, false, false);
+	        return new XmlManagedMsg.Fdef("clientSidePackage", XmlManagedMsg.PrimitiveType.msg_Bool, 8029732, false, false);
 	     }
 	     return null;
 	     case 3:
@@ -1083,71 +1083,71 @@ public bool clientSidePackageFieldSpecified;
 	     {
 	        // Nested messages are described as msg_Message and are written as child elements
 	        // rather than XML attributes.
-	        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg_Message, (uint)9835313, false, false);
+	        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg_Message, 9835313, false, false);
 	     }
 	     if ((int)fieldId == 10893623)
 	     {
-	        return new XmlManagedMsg.Fdef("installedState", XmlManagedMsg.PrimitiveType.msg_Int, (uint)10893623, false, false);
+	        return new XmlManagedMsg.Fdef("installedState", XmlManagedMsg.PrimitiveType.msg_Int, 10893623, false, false);
 	     }
 	     if ((int)fieldId == 8108073)
 	     {
-	        return new XmlManagedMsg.Fdef("unInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, (uint)8108073, false, false);
+	        return new XmlManagedMsg.Fdef("unInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, 8108073, false, false);
 	     }
 	     if ((int)fieldId == 16304203)
 	     {
-	        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.msg_String, (uint)16304203, false, false);
+	        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.msg_String, 16304203, false, false);
 	     }
 	     return null;
 	     case 4:
 	     if ((int)fieldId == 2553634)
 	     {
-	        return new XmlManagedMsg.Fdef("removePackage", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)2553634, false, false);
+	        return new XmlManagedMsg.Fdef("removePackage", XmlManagedMsg.PrimitiveType.msg_Bool, 2553634, false, false);
 	     }
 	     if ((int)fieldId == 15105854)
 	     {
-	        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.msg_String, (uint)15105854, false, false);
+	        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.msg_String, 15105854, false, false);
 	     }
 	     return null;
 	     case 5:
 	     if ((int)fieldId == 13627015)
 	     {
-	        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg_Message, (uint)13627015, false, false);
+	        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg_Message, 13627015, false, false);
 	     }
 	     if ((int)fieldId == 12311315)
 	     {
-	        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg_Message, (uint)12311315, false, false);
+	        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg_Message, 12311315, false, false);
 	     }
 	     if ((int)fieldId == 5893285)
 	     {
-	        return new XmlManagedMsg.Fdef("consumeLicense", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)5893285, false, false);
+	        return new XmlManagedMsg.Fdef("consumeLicense", XmlManagedMsg.PrimitiveType.msg_Bool, 5893285, false, false);
 	     }
 	     return null;
 	     case 6:
 	     if ((int)fieldId == 4872226)
 	     {
-	        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.msg_String, (uint)4872226, false, false);
+	        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.msg_String, 4872226, false, false);
 	     }
 	     if ((int)fieldId == 10846936)
 	     {
-	        return new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.msg_Int, (uint)10846936, false, false);
+	        return new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.msg_Int, 10846936, false, false);
 	     }
 	     return null;
 	     case 7:
 	     if ((int)fieldId == 2199177)
 	     {
-	        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.msg_String, (uint)2199177, false, false);
+	        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.msg_String, 2199177, false, false);
 	     }
 	     return null;
 	     case 8:
 	     if ((int)fieldId == 1559918)
 	     {
-	        return new XmlManagedMsg.Fdef("NoApplicationRequired", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)1559918, false, false);
+	        return new XmlManagedMsg.Fdef("NoApplicationRequired", XmlManagedMsg.PrimitiveType.msg_Bool, 1559918, false, false);
 	     }
 	     return null;
 	     case 9:
 	     if ((int)fieldId == 4154149)
 	     {
-	        return new XmlManagedMsg.Fdef("saveCommands", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)4154149, false, false);
+	        return new XmlManagedMsg.Fdef("saveCommands", XmlManagedMsg.PrimitiveType.msg_Bool, 4154149, false, false);
 	     }
 	     return null;
        }
@@ -1163,28 +1163,28 @@ public bool clientSidePackageFieldSpecified;
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 	   List<XmlManagedMsg.Fdef> flds = new List<XmlManagedMsg.Fdef>();
-        flds.Add( new XmlManagedMsg.Fdef("releaseIdForPackage", XmlManagedMsg.PrimitiveType.msg_Int, (uint)4008031, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("removePackage", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)2553634, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("postInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, (uint)16165360, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.msg_String, (uint)2199177, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.msg_String, (uint)4872226, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.msg_Int, (uint)14146502, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("installedState", XmlManagedMsg.PrimitiveType.msg_Int, (uint)10893623, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.msg_Enum, (uint)12041062, false, true));
-        flds.Add( new XmlManagedMsg.Fdef("installCommand", XmlManagedMsg.PrimitiveType.msg_String, (uint)4382000, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("unInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, (uint)8108073, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.msg_String, (uint)16304203, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.msg_String, (uint)15105854, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("NoApplicationRequired", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)1559918, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("ComponentName", XmlManagedMsg.PrimitiveType.msg_String, (uint)5403912, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("saveCommands", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)4154149, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("consumeLicense", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)5893285, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.msg_Int, (uint)10846936, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("clientSidePackage", XmlManagedMsg.PrimitiveType.msg_Bool, (uint)8029732, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg_Message, (uint)9835313, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg_Message, (uint)13627015, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg_Message, (uint)12311315, false, false));
-        flds.Add( new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.msg_Message, (uint)3552281, true, false));
+        flds.Add( new XmlManagedMsg.Fdef("releaseIdForPackage", XmlManagedMsg.PrimitiveType.msg_Int, 4008031, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("removePackage", XmlManagedMsg.PrimitiveType.msg_Bool, 2553634, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("postInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, 16165360, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.msg_String, 2199177, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.msg_String, 4872226, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.msg_Int, 14146502, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("installedState", XmlManagedMsg.PrimitiveType.msg_Int, 10893623, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.msg_Enum, 12041062, false, true));
+        flds.Add( new XmlManagedMsg.Fdef("installCommand", XmlManagedMsg.PrimitiveType.msg_String, 4382000, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("unInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, 8108073, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.msg_String, 16304203, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.msg_String, 15105854, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("NoApplicationRequired", XmlManagedMsg.PrimitiveType.msg_Bool, 1559918, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("ComponentName", XmlManagedMsg.PrimitiveType.msg_String, 5403912, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("saveCommands", XmlManagedMsg.PrimitiveType.msg_Bool, 4154149, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("consumeLicense", XmlManagedMsg.PrimitiveType.msg_Bool, 5893285, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.msg_Int, 10846936, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("clientSidePackage", XmlManagedMsg.PrimitiveType.msg_Bool, 8029732, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg_Message, 9835313, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg_Message, 13627015, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg_Message, 12311315, false, false));
+        flds.Add( new XmlManagedMsg.Fdef("tags", XmlManagedMsg.PrimitiveType.msg_Message, 3552281, true, false));
        return flds;
 	}
 

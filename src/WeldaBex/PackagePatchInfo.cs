@@ -383,7 +383,7 @@ namespace WeldaBex
             switch (fieldId) {
             case 12033145:
                 return new XmlManagedMsg.Fdef("transactionID", 
-                  XmlManagedMsg.PrimitiveType.Int32, (uint)12033145, 
+                  XmlManagedMsg.PrimitiveType.Int32, 12033145, 
                   false, false);
             default:
                 return null;
@@ -396,7 +396,7 @@ namespace WeldaBex
                 // Type code 8 is shared with spVersion. The list flag is what tells a string list
                 // apart from a single string.
                 return new XmlManagedMsg.Fdef("additionalPatches", 
-                  XmlManagedMsg.PrimitiveType.String, (uint)15708367, 
+                  XmlManagedMsg.PrimitiveType.String, 15708367, 
                   true, false);
             default:
                 return null;
@@ -407,7 +407,7 @@ namespace WeldaBex
             switch (fieldId) {
             case 14684848:
                 return new XmlManagedMsg.Fdef("missingPatches", 
-                  XmlManagedMsg.PrimitiveType.String, (uint)14684848, 
+                  XmlManagedMsg.PrimitiveType.String, 14684848, 
                   true, false);
             default:
                 return null;
@@ -418,11 +418,11 @@ namespace WeldaBex
             switch (fieldId) {
             case 7287739:
                 return new XmlManagedMsg.Fdef("spVersion", 
-                  XmlManagedMsg.PrimitiveType.String, (uint)7287739, 
+                  XmlManagedMsg.PrimitiveType.String, 7287739, 
                   false, false);
             case 6060039:
                 return new XmlManagedMsg.Fdef("pkgId", 
-                  XmlManagedMsg.PrimitiveType.Int32, (uint)6060039, 
+                  XmlManagedMsg.PrimitiveType.Int32, 6060039, 
                   false, false);
             default:
                 return null;
@@ -444,19 +444,19 @@ namespace WeldaBex
         return new List<XmlManagedMsg.Fdef>
         {
             new XmlManagedMsg.Fdef("spVersion", 
-             XmlManagedMsg.PrimitiveType.String, (uint)7287739, 
+             XmlManagedMsg.PrimitiveType.String, 7287739, 
              false, false), 
             new XmlManagedMsg.Fdef("pkgId", 
-             XmlManagedMsg.PrimitiveType.Int32, (uint)6060039, 
+             XmlManagedMsg.PrimitiveType.Int32, 6060039, 
              false, false), 
             new XmlManagedMsg.Fdef("transactionID", 
-             XmlManagedMsg.PrimitiveType.Int32, (uint)12033145, 
+             XmlManagedMsg.PrimitiveType.Int32, 12033145, 
              false, false), 
             new XmlManagedMsg.Fdef("additionalPatches", 
-             XmlManagedMsg.PrimitiveType.String, (uint)15708367, 
+             XmlManagedMsg.PrimitiveType.String, 15708367, 
              true, false), 
             new XmlManagedMsg.Fdef("missingPatches", 
-             XmlManagedMsg.PrimitiveType.String, (uint)14684848, 
+             XmlManagedMsg.PrimitiveType.String, 14684848, 
              true, false)
         };
     }

@@ -383,7 +383,7 @@ namespace WeldaBex
             switch (fieldId) {
             case 13638440:
                 return new XmlManagedMsg.Fdef("checkForJobsRunning", 
-                  XmlManagedMsg.PrimitiveType.Bool, (uint)13638440, 
+                  XmlManagedMsg.PrimitiveType.Bool, 13638440, 
                   false, false);
             default:
                 return null;
@@ -394,7 +394,7 @@ namespace WeldaBex
             switch (fieldId) {
             case 5832431:
                 return new XmlManagedMsg.Fdef("checkForJobsAtClientLevel", 
-                  XmlManagedMsg.PrimitiveType.Bool, (uint)5832431, 
+                  XmlManagedMsg.PrimitiveType.Bool, 5832431, 
                   false, false);
             default:
                 return null;
@@ -405,11 +405,11 @@ namespace WeldaBex
             switch (fieldId) {
             case 6587036:
                 return new XmlManagedMsg.Fdef("performClusterWideCheck", 
-                  XmlManagedMsg.PrimitiveType.Bool, (uint)6587036, 
+                  XmlManagedMsg.PrimitiveType.Bool, 6587036, 
                   false, false);
             case 2964916:
                 return new XmlManagedMsg.Fdef("existingPlatType", 
-                  XmlManagedMsg.PrimitiveType.Int32, (uint)2964916, 
+                  XmlManagedMsg.PrimitiveType.Int32, 2964916, 
                   false, false);
             default:
                 return null;
@@ -420,7 +420,7 @@ namespace WeldaBex
             switch (fieldId) {
             case 14188457:
                 return new XmlManagedMsg.Fdef("ignoreCSLevelJobForCSClient", 
-                  XmlManagedMsg.PrimitiveType.Bool, (uint)14188457, 
+                  XmlManagedMsg.PrimitiveType.Bool, 14188457, 
                   false, false);
             default:
                 return null;
@@ -442,19 +442,19 @@ namespace WeldaBex
         return new List<XmlManagedMsg.Fdef>
         {
             new XmlManagedMsg.Fdef("ignoreCSLevelJobForCSClient", 
-             XmlManagedMsg.PrimitiveType.Bool, (uint)14188457, 
+             XmlManagedMsg.PrimitiveType.Bool, 14188457, 
              false, false), 
             new XmlManagedMsg.Fdef("checkForJobsAtClientLevel", 
-             XmlManagedMsg.PrimitiveType.Bool, (uint)5832431, 
+             XmlManagedMsg.PrimitiveType.Bool, 5832431, 
              false, false), 
             new XmlManagedMsg.Fdef("checkForJobsRunning", 
-             XmlManagedMsg.PrimitiveType.Bool, (uint)13638440, 
+             XmlManagedMsg.PrimitiveType.Bool, 13638440, 
              false, false), 
             new XmlManagedMsg.Fdef("performClusterWideCheck", 
-             XmlManagedMsg.PrimitiveType.Bool, (uint)6587036, 
+             XmlManagedMsg.PrimitiveType.Bool, 6587036, 
              false, false), 
             new XmlManagedMsg.Fdef("existingPlatType", 
-             XmlManagedMsg.PrimitiveType.Int32, (uint)2964916, 
+             XmlManagedMsg.PrimitiveType.Int32, 2964916, 
              false, false)
         };
     }

@@ -661,7 +661,7 @@ namespace WorkflowDataContract
                 case 0: // transitionTo
                     if (fieldId == 1406640)
                     {
-                        return new Fdef("transitionTo", PrimitiveType.StringType, (uint)1406640, false, false);
+                        return new Fdef("transitionTo", PrimitiveType.StringType, 1406640, false, false);
                     }
                     break;
                 case 1:
@@ -669,55 +669,55 @@ namespace WorkflowDataContract
                 case 2: // restarts, uniqueName, commented
                     if (fieldId == 15279172)
                     {
-                        return new Fdef("restarts", PrimitiveType.Int32Type, (uint)15279172, false, false);
+                        return new Fdef("restarts", PrimitiveType.Int32Type, 15279172, false, false);
                     }
                     if (fieldId == 5188092)
                     {
-                        return new Fdef("uniqueName", PrimitiveType.StringType, (uint)5188092, false, false);
+                        return new Fdef("uniqueName", PrimitiveType.StringType, 5188092, false, false);
                     }
                     if (fieldId == 14933822)
                     {
-                        return new Fdef("commented", PrimitiveType.BooleanType, (uint)14933822, false, false);
+                        return new Fdef("commented", PrimitiveType.BooleanType, 14933822, false, false);
                     }
                     break;
                 case 3: // startTime
                     if (fieldId == 1411663)
                     {
-                        return new Fdef("startTime", PrimitiveType.Int32Type, (uint)1411663, false, false);
+                        return new Fdef("startTime", PrimitiveType.Int32Type, 1411663, false, false);
                     }
                     break;
                 case 4: // processStepId, endTime, attempts, status, trackingId
                     if (fieldId == 13027414)
                     {
-                        return new Fdef("processStepId", PrimitiveType.Int32Type, (uint)13027414, false, false);
+                        return new Fdef("processStepId", PrimitiveType.Int32Type, 13027414, false, false);
                     }
                     if (fieldId == 3369544)
                     {
-                        return new Fdef("endTime", PrimitiveType.Int32Type, (uint)3369544, false, false);
+                        return new Fdef("endTime", PrimitiveType.Int32Type, 3369544, false, false);
                     }
                     if (fieldId == 5867334)
                     {
-                        return new Fdef("attempts", PrimitiveType.Int32Type, (uint)5867334, false, false);
+                        return new Fdef("attempts", PrimitiveType.Int32Type, 5867334, false, false);
                     }
                     if (fieldId == 13488114)
                     {
-                        return new Fdef("status", PrimitiveType.Int32Type, (uint)13488114, false, false);
+                        return new Fdef("status", PrimitiveType.Int32Type, 13488114, false, false);
                     }
                     if (fieldId == 11359794)
                     {
-                        return new Fdef("trackingId", PrimitiveType.Int32Type, (uint)11359794, false, false);
+                        return new Fdef("trackingId", PrimitiveType.Int32Type, 11359794, false, false);
                     }
                     break;
                 case 5: // inputs
                     if (fieldId == 7315945)
                     {
-                        return new Fdef("inputs", PrimitiveType.StringType, (uint)7315945, false, false);
+                        return new Fdef("inputs", PrimitiveType.StringType, 7315945, false, false);
                     }
                     break;
                 case 6: // outputs
                     if (fieldId == 1181586)
                     {
-                        return new Fdef("outputs", PrimitiveType.StringType, (uint)1181586, false, false);
+                        return new Fdef("outputs", PrimitiveType.StringType, 1181586, false, false);
                     }
                     break;
                 case 7:
@@ -728,13 +728,13 @@ namespace WorkflowDataContract
                         // Unlike every other field, the fourth argument is true here. This is the
                         // only field backed by a List<string>, so the element type StringType
                         // describes each entry rather than the whole value.
-                        return new Fdef("failureReason", PrimitiveType.StringType, (uint)5890158, true, false);
+                        return new Fdef("failureReason", PrimitiveType.StringType, 5890158, true, false);
                     }
                     break;
                 case 9: // state
                     if (fieldId == 9094289)
                     {
-                        return new Fdef("state", PrimitiveType.Int32Type, (uint)9094289, false, false);
+                        return new Fdef("state", PrimitiveType.Int32Type, 9094289, false, false);
                     }
                     break;
             } // End of switch:
@@ -752,20 +752,20 @@ namespace WorkflowDataContract
         public override List<Fdef> getAllFields()
         {
             return new List<Fdef>{
-                new Fdef("outputs", PrimitiveType.StringType, (uint)1181586, false, false),
-                new Fdef("transitionTo", PrimitiveType.StringType, (uint)1406640, false, false),
-                new Fdef("inputs", PrimitiveType.StringType, (uint)7315945, false, false),
-                new Fdef("restarts", PrimitiveType.Int32Type, (uint)15279172, false, false),
-                new Fdef("processStepId", PrimitiveType.Int32Type, (uint)13027414, false, false),
-                new Fdef("uniqueName", PrimitiveType.StringType, (uint)5188092, false, false),
-                new Fdef("startTime", PrimitiveType.Int32Type, (uint)1411663, false, false),
-                new Fdef("state", PrimitiveType.Int32Type, (uint)9094289, false, false),
-                new Fdef("endTime", PrimitiveType.Int32Type, (uint)3369544, false, false),
-                new Fdef("commented", PrimitiveType.BooleanType, (uint)14933822, false, false),
-                new Fdef("attempts", PrimitiveType.Int32Type, (uint)5867334, false, false),
-                new Fdef("status", PrimitiveType.Int32Type, (uint)13488114, false, false),
-                new Fdef("trackingId", PrimitiveType.Int32Type, (uint)11359794, false, false),
-                new Fdef("failureReason", PrimitiveType.StringType, (uint)5890158, true, false)
+                new Fdef("outputs", PrimitiveType.StringType, 1181586, false, false),
+                new Fdef("transitionTo", PrimitiveType.StringType, 1406640, false, false),
+                new Fdef("inputs", PrimitiveType.StringType, 7315945, false, false),
+                new Fdef("restarts", PrimitiveType.Int32Type, 15279172, false, false),
+                new Fdef("processStepId", PrimitiveType.Int32Type, 13027414, false, false),
+                new Fdef("uniqueName", PrimitiveType.StringType, 5188092, false, false),
+                new Fdef("startTime", PrimitiveType.Int32Type, 1411663, false, false),
+                new Fdef("state", PrimitiveType.Int32Type, 9094289, false, false),
+                new Fdef("endTime", PrimitiveType.Int32Type, 3369544, false, false),
+                new Fdef("commented", PrimitiveType.BooleanType, 14933822, false, false),
+                new Fdef("attempts", PrimitiveType.Int32Type, 5867334, false, false),
+                new Fdef("status", PrimitiveType.Int32Type, 13488114, false, false),
+                new Fdef("trackingId", PrimitiveType.Int32Type, 11359794, false, false),
+                new Fdef("failureReason", PrimitiveType.StringType, 5890158, true, false)
                 };
         }
 

@@ -114,7 +114,7 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					// jobId and status use the same ids as in WorkflowCompletionResponse, so a
 					// name maps to one id in both messages.
 					if (fieldId == 633272) 
@@ -123,14 +123,14 @@ namespace WorkflowDataContract
 						return this.jobIdFieldSpecified;
 					}
 					return false;
-				case (int)4:
+				case 4:
 					if (fieldId == 13488114) 
 					{
 						fieldValue = this.status;
 						return this.statusFieldSpecified;
 					}
 					return false;
-				case (int)8:
+				case 8:
 					if (fieldId == 5890158) 
 					{
 						fieldValue = this.failureReason;
@@ -151,21 +151,21 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						this.jobId = (long)fieldValue;
 						return;
 					}
 					break;
-				case (int)4:
+				case 4:
 					if (fieldId == 13488114) 
 					{
 						this.status = (int)fieldValue;
 						return;
 					}
 					break;
-				case (int)8:
+				case 8:
 					if (fieldId == 5890158) 
 					{
 						this.failureReason = (string)fieldValue;
@@ -208,19 +208,19 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64, 633272,false,false);
 					}
 					return null;
-				case (int)4:
+				case 4:
 					if (fieldId == 13488114) 
 					{
 						return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.BYTE, 13488114,false,false);
 					}
 					return null;
-				case (int)8:
+				case 8:
 					if (fieldId == 5890158) 
 					{
 						return new XmlManagedMsg.Fdef("failureReason",XmlManagedMsg.PrimitiveType.STRING, 5890158,false,false);
@@ -250,7 +250,7 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						switch (attributeName) 
@@ -264,7 +264,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)4:
+				case 4:
 					if (fieldId == 13488114) 
 					{
 						switch (attributeName) 
@@ -278,7 +278,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)8:
+				case 8:
 					if (fieldId == 5890158) 
 					{
 						switch (attributeName) 

@@ -201,14 +201,14 @@ using System; namespace WorkflowDataContract {
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
-                        fieldValue = (object) this.client;
+                        fieldValue = this.client;
                         // A non-null client whose flag is false can only come from assigning the
                         // field directly; the return follows the flag, not the null check.
                         return this.clientFieldSpecified;
                     case 11488609:
                         // timeout is boxed as int; the caller must unbox it as int, not as an
                         // unsigned type, despite the unsigned field definition.
-                        fieldValue = (object) this.timeout;
+                        fieldValue = this.timeout;
                         return this.timeoutFieldSpecified;
                 }
                     // An id with a matching last digit but no exact match falls through to here
@@ -225,7 +225,7 @@ using System; namespace WorkflowDataContract {
                             fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
-                        fieldValue = (object) this.submittedBy;
+                        fieldValue = this.submittedBy;
                         return this.submittedByFieldSpecified;
                 }
                     return false;
@@ -234,7 +234,7 @@ using System; namespace WorkflowDataContract {
                 switch (fieldId)
                 {
                     case 12619562:
-                        fieldValue = (object) this.contextId;
+                        fieldValue = this.contextId;
                         return this.contextIdFieldSpecified;
                 }
                     return false;
@@ -243,7 +243,7 @@ using System; namespace WorkflowDataContract {
                 switch (fieldId)
                 {
                     case 11548533:
-                        fieldValue = (object) this.waitForResponse;
+                        fieldValue = this.waitForResponse;
                         return this.waitForResponseFieldSpecified;
                 }
                     return false;
@@ -751,10 +751,10 @@ public partial class GetWorkflowExecutionReq : CSMessageBase {
                             fieldValue = new CvEntitiesDataContract.ClientEntity();
                             return false;
                         }
-                        fieldValue = (object) this.client;
+                        fieldValue = this.client;
                         return this.clientFieldSpecified;
                     case 11488609:
-                        fieldValue = (object) this.timeout;
+                        fieldValue = this.timeout;
                         return this.timeoutFieldSpecified;
                 }
                     return false;
@@ -767,7 +767,7 @@ public partial class GetWorkflowExecutionReq : CSMessageBase {
                             fieldValue = new CvEntitiesDataContract.UserEntity();
                             return false;
                         }
-                        fieldValue = (object) this.submittedBy;
+                        fieldValue = this.submittedBy;
                         return this.submittedByFieldSpecified;
                 }
                     return false;
@@ -777,10 +777,10 @@ public partial class GetWorkflowExecutionReq : CSMessageBase {
                 {
                     case 633272:
                         // jobId is boxed as long, so a reader must unbox it as long.
-                        fieldValue = (object) this.jobId;
+                        fieldValue = this.jobId;
                         return this.jobIdFieldSpecified;
                     case 12619562:
-                        fieldValue = (object) this.contextId;
+                        fieldValue = this.contextId;
                         return this.contextIdFieldSpecified;
                 }
                     return false;
@@ -789,7 +789,7 @@ public partial class GetWorkflowExecutionReq : CSMessageBase {
                 switch (fieldId)
                 {
                     case 11548533:
-                        fieldValue = (object) this.waitForResponse;
+                        fieldValue = this.waitForResponse;
                         return this.waitForResponseFieldSpecified;
                 }
                     return false;
@@ -800,7 +800,7 @@ public partial class GetWorkflowExecutionReq : CSMessageBase {
                     case 1107017:
                         // commCellId is the only field with last digit 7, so it has a bucket of
                         // its own.
-                        fieldValue = (object) this.commCellId;
+                        fieldValue = this.commCellId;
                         return this.commCellIdFieldSpecified;
                 }
                     return false;
@@ -1169,7 +1169,7 @@ public partial class GetWorkflowExecutionResp : CSMessageBase {
                             fieldValue = new WorkflowExecution();
                             return false;
                         }
-                        fieldValue = (object) this.execution;
+                        fieldValue = this.execution;
                         return this.executionFieldSpecified;
                 }
                     return false;

@@ -89,8 +89,7 @@ public override  void setFieldValue(int fieldId, object fieldValue){
 /// This message has no element fields, so this always returns null.
 /// </summary>
 public override  object getElementInstance(int fieldId){
-int element= fieldId % 10;
-		switch (element) {
+		switch (fieldId % 10) {
 		}
 		return null;
 }

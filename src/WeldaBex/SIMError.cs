@@ -372,8 +372,7 @@ namespace WeldaBex
                     {
                         case 970741:
                             {
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.UINT64, 970741, false, false);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("ErrorCode", XmlManagedMsg.PrimitiveType.UINT64, 970741, false, false);
                             }
                     }
                     break;
@@ -382,8 +381,7 @@ namespace WeldaBex
                     {
                         case 702862:
                             {
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.STRING, 702862, true, false);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("ErrorParams", XmlManagedMsg.PrimitiveType.STRING, 702862, true, false);
                             }
                     }
                     break;
@@ -392,15 +390,13 @@ namespace WeldaBex
                     {
                         case 914074:
                             {
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.INTEGER, 914074, false, false);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("percentage", XmlManagedMsg.PrimitiveType.INTEGER, 914074, false, false);
                             }
                         case 7593564:
                             {
                                 // errorLevel is the only field in this class with true as the last
                                 // argument, and it is the only enum field.
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.ENUM, 7593564, false, true);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("errorLevel", XmlManagedMsg.PrimitiveType.ENUM, 7593564, false, true);
                             }
                     }
                     break;
@@ -409,8 +405,7 @@ namespace WeldaBex
                     {
                         case 3481625:
                             {
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.STRING, 3481625, false, false);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("ErrorString", XmlManagedMsg.PrimitiveType.STRING, 3481625, false, false);
                             }
                     }
                     break;
@@ -455,13 +450,11 @@ namespace WeldaBex
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute attribute = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return attribute;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -483,14 +476,11 @@ namespace WeldaBex
                                     {
                                         // The element type name "String" must match the
                                         // ListAttribute on the ErrorParams property.
-                                        XmlManagedMsg.ListAttribute attribute = new XmlManagedMsg.ListAttribute("String");
-
-                                        return attribute;
+                                        return new XmlManagedMsg.ListAttribute("String");
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -504,13 +494,11 @@ namespace WeldaBex
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute attribute = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return attribute;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -519,13 +507,11 @@ namespace WeldaBex
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute attribute = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return attribute;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -539,13 +525,11 @@ namespace WeldaBex
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute attribute = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return attribute;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -566,8 +550,7 @@ namespace WeldaBex
             {
                 case AttributeEnum.Serializable:
                     {
-                        System.SerializableAttribute attribute = new SerializableAttribute();
-                        return attribute;
+                        return new SerializableAttribute();
                     }
                 case AttributeEnum.XmlRoot:
                     {
@@ -580,8 +563,7 @@ namespace WeldaBex
                     }
                 case AttributeEnum.IMWSDataContract:
                     {
-                        XmlManagedMsg.IMWSDataContract attribute = new XmlManagedMsg.IMWSDataContract();
-                        return attribute;
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
             }
             return null;

@@ -207,8 +207,7 @@ namespace WeldaBex
                             {
                                 // The id and type tag must match getAllFields and
                                 // getNameToFieldId.
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("serverName", XmlManagedMsg.PrimitiveType.STRING, 2606190, false, false);
                             }
                     }
                     break;
@@ -217,8 +216,7 @@ namespace WeldaBex
                     {
                         case 16063704:
                             {
-                                XmlManagedMsg.Fdef fd = new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INTEGER, 16063704, false, false);
-                                return fd;
+                                return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.INTEGER, 16063704, false, false);
                             }
                     }
                     break;
@@ -259,13 +257,11 @@ namespace WeldaBex
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute attribute = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return attribute;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -279,13 +275,11 @@ namespace WeldaBex
                             {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute attribute = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return attribute;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember attribute = new XmlManagedMsg.IMWSDataMember();
-                                        return attribute;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                             }
                             break;
@@ -306,8 +300,7 @@ namespace WeldaBex
             {
                 case AttributeEnum.Serializable:
                     {
-                        System.SerializableAttribute attribute = new SerializableAttribute();
-                        return attribute;
+                        return new SerializableAttribute();
                     }
                 case AttributeEnum.XmlRoot:
                     {
@@ -320,8 +313,7 @@ namespace WeldaBex
                     }
                 case AttributeEnum.IMWSDataContract:
                     {
-                        XmlManagedMsg.IMWSDataContract attribute = new XmlManagedMsg.IMWSDataContract();
-                        return attribute;
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
             }
             return null;

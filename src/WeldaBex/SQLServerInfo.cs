@@ -206,9 +206,7 @@ namespace WeldaBex {
         /// ids below must stay in step with getAllFields, getFieldDef and getNameToFieldId.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef result;
-            result = new XmlManagedMsg.Cdef("SQLServerInfo", "WeldaBex", 143461087);
-            return result;
+            return new XmlManagedMsg.Cdef("SQLServerInfo", "WeldaBex", 143461087);
         }
         /// <summary>
         /// Writes the field's current value into fieldValue and returns whether it counts as
@@ -385,61 +383,47 @@ namespace WeldaBex {
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             if ((fieldId % 10 == 0)) {
                 if ((fieldId == 4623860)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("pAccess", XmlManagedMsg.PrimitiveType.STRING, 4623860, false
+                    return new XmlManagedMsg.Fdef("pAccess", XmlManagedMsg.PrimitiveType.STRING, 4623860, false
                                 , false);
-                    return result;
                 }
                 if ((fieldId == 12252380)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("sqlServerName", XmlManagedMsg.PrimitiveType.STRING, 12252380, false
+                    return new XmlManagedMsg.Fdef("sqlServerName", XmlManagedMsg.PrimitiveType.STRING, 12252380, false
                                 , false);
-                    return result;
                 }
                 return null;
             }
             if ((fieldId % 10 == 3)) {
                 if ((fieldId == 9284893)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("pDM2Access", XmlManagedMsg.PrimitiveType.STRING, 9284893, false
+                    return new XmlManagedMsg.Fdef("pDM2Access", XmlManagedMsg.PrimitiveType.STRING, 9284893, false
                                 , false);
-                    return result;
                 }
                 return null;
             }
             if ((fieldId % 10 == 4)) {
                 if ((fieldId == 16063704)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false
+                    return new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false
                                 , false);
-                    return result;
                 }
                 return null;
             }
             if ((fieldId % 10 == 5)) {
                 if ((fieldId == 8904055)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("pMETRICSAccess", XmlManagedMsg.PrimitiveType.STRING, 8904055, false
+                    return new XmlManagedMsg.Fdef("pMETRICSAccess", XmlManagedMsg.PrimitiveType.STRING, 8904055, false
                                 , false);
-                    return result;
                 }
                 return null;
             }
             if ((fieldId % 10 == 7)) {
                 if ((fieldId == 5896677)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("pExecAccess", XmlManagedMsg.PrimitiveType.STRING, 5896677, false
+                    return new XmlManagedMsg.Fdef("pExecAccess", XmlManagedMsg.PrimitiveType.STRING, 5896677, false
                                 , false);
-                    return result;
                 }
                 return null;
             }
             if ((fieldId % 10 == 8)) {
                 if ((fieldId == 3890318)) {
-                    XmlManagedMsg.Fdef result;
-                    result = new XmlManagedMsg.Fdef("pDM2ExecAccess", XmlManagedMsg.PrimitiveType.STRING, 3890318, false
+                    return new XmlManagedMsg.Fdef("pDM2ExecAccess", XmlManagedMsg.PrimitiveType.STRING, 3890318, false
                                 , false);
-                    return result;
                 }
                 return null;
             }
@@ -451,8 +435,7 @@ namespace WeldaBex {
         /// lookups.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> result;
-            result = new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
         new XmlManagedMsg.Fdef("pDM2Access", XmlManagedMsg.PrimitiveType.STRING, 9284893, false, false),
         new XmlManagedMsg.Fdef("pMETRICSAccess", XmlManagedMsg.PrimitiveType.STRING, 8904055, false, false),
         new XmlManagedMsg.Fdef("pAccess", XmlManagedMsg.PrimitiveType.STRING, 4623860, false, false),
@@ -460,7 +443,6 @@ namespace WeldaBex {
         new XmlManagedMsg.Fdef("sqlServerName", XmlManagedMsg.PrimitiveType.STRING, 12252380, false, false),
         new XmlManagedMsg.Fdef("pExecAccess", XmlManagedMsg.PrimitiveType.STRING, 5896677, false, false),
         new XmlManagedMsg.Fdef("version", XmlManagedMsg.PrimitiveType.STRING, 16063704, false, false)};
-            return result;
         }
         /// <summary>
         /// Every field reports XmlAttribute and the layer's own data-member attribute. Any other
@@ -470,27 +452,19 @@ namespace WeldaBex {
             if ((fieldId % 10 == 0)) {
                 if ((fieldId == 4623860)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
                 if ((fieldId == 12252380)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -499,14 +473,10 @@ namespace WeldaBex {
             if ((fieldId % 10 == 3)) {
                 if ((fieldId == 9284893)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -515,14 +485,10 @@ namespace WeldaBex {
             if ((fieldId % 10 == 4)) {
                 if ((fieldId == 16063704)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -531,14 +497,10 @@ namespace WeldaBex {
             if ((fieldId % 10 == 5)) {
                 if ((fieldId == 8904055)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -547,14 +509,10 @@ namespace WeldaBex {
             if ((fieldId % 10 == 7)) {
                 if ((fieldId == 5896677)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -563,14 +521,10 @@ namespace WeldaBex {
             if ((fieldId % 10 == 8)) {
                 if ((fieldId == 3890318)) {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.xmlAttribute)) {
-                        System.Attribute result;
-                        result = new System.Xml.Serialization.XmlAttributeAttribute();
-                        return result;
+                        return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataMember)) {
-                        System.Attribute result;
-                        result = new XmlManagedMsg.IMWSDataMember();
-                        return result;
+                        return new XmlManagedMsg.IMWSDataMember();
                     }
                     return null;
                 }
@@ -585,20 +539,14 @@ namespace WeldaBex {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             if ((attributeName == XmlManagedMsg.AttributeEnum.xmlSerializable)) {
-                System.Attribute result;
-                result = new System.SerializableAttribute();
-                return result;
+                return new System.SerializableAttribute();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.xmlRoot)) {
-                System.Attribute result;
-                result = new System.Xml.Serialization.XmlRootAttribute("NorviRo_SQLServerInfo")
+                return new System.Xml.Serialization.XmlRootAttribute("NorviRo_SQLServerInfo")
                             { Namespace="", IsNullable=false };
-                return result;
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.runtimeDataContract)) {
-                System.Attribute result;
-                result = new XmlManagedMsg.IMWSDataContract();
-                return result;
+                return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

@@ -408,13 +408,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -428,13 +426,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -445,13 +441,11 @@ namespace WeldaBex {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return tmpAttr;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                        return tmpAttr;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                                 default:
                                     return null;
@@ -466,13 +460,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -486,13 +478,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -506,13 +496,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -523,13 +511,11 @@ namespace WeldaBex {
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                     {
-                                        System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                        return tmpAttr;
+                                        return new System.Xml.Serialization.XmlAttributeAttribute();
                                     }
                                 case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                     {
-                                        XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                        return tmpAttr;
+                                        return new XmlManagedMsg.IMWSDataMember();
                                     }
                                 default:
                                     return null;
@@ -552,8 +538,7 @@ namespace WeldaBex {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     {
-                        System.SerializableAttribute tmpAttr = new System.SerializableAttribute();
-                        return tmpAttr;
+                        return new System.SerializableAttribute();
                     }
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     {
@@ -564,8 +549,7 @@ namespace WeldaBex {
                     }
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     {
-                        XmlManagedMsg.IMWSDataContract tmpAttr = new XmlManagedMsg.IMWSDataContract();
-                        return tmpAttr;
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
                 default:
                     return null;

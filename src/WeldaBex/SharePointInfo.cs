@@ -311,8 +311,7 @@ namespace WeldaBex {
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -326,13 +325,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -352,8 +349,7 @@ namespace WeldaBex {
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -367,13 +363,11 @@ namespace WeldaBex {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 {
-                                    System.Xml.Serialization.XmlAttributeAttribute tmpAttr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return tmpAttr;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
                                 {
-                                    XmlManagedMsg.IMWSDataMember tmpAttr = new XmlManagedMsg.IMWSDataMember();
-                                    return tmpAttr;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                 }
                             default:
                                 return null;
@@ -395,8 +389,7 @@ namespace WeldaBex {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
                     {
-                        System.SerializableAttribute tmpAttr = new System.SerializableAttribute();
-                        return tmpAttr;
+                        return new System.SerializableAttribute();
                     }
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     {
@@ -407,8 +400,7 @@ namespace WeldaBex {
                     }
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
                     {
-                        XmlManagedMsg.IMWSDataContract tmpAttr = new XmlManagedMsg.IMWSDataContract();
-                        return tmpAttr;
+                        return new XmlManagedMsg.IMWSDataContract();
                     }
                 default:
                     return null;

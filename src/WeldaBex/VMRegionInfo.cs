@@ -126,8 +126,7 @@ namespace WeldaBex {
         public override
         object getElementInstance(int fieldId)
         {
-            int index = fieldId % 10;
-            switch (index) {
+            switch (fieldId % 10) {
             default:
                     return null;
             }

@@ -618,11 +618,9 @@ namespace WelmeRix {
                     if(fieldId == 5035940)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                 case 1:
@@ -636,42 +634,34 @@ namespace WelmeRix {
                                 // This class-info name differs from the WelmeRix.Tag given in the
                                 // ListAttribute on the tags property. Whatever reads one or the
                                 // other gets a different name.
-                                XmlManagedMsg.ListAttribute attr25 = new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
-                                return attr25;
+                                return new XmlManagedMsg.ListAttribute("NorroFenMsg.Tag");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                         break;
                 case 2:
                     if(fieldId == 14146502)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     if(fieldId == 12041062)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     break;
                 case 3:
                     if(fieldId == 16304203)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     if(fieldId == 9835313)
                         switch(attributeName) {
@@ -680,8 +670,7 @@ namespace WelmeRix {
                                 attr37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attr37;
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     break;
                 case 5:
@@ -692,8 +681,7 @@ namespace WelmeRix {
                                 attr37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attr37;
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     if(fieldId == 12311315)
                         switch(attributeName) {
@@ -702,41 +690,34 @@ namespace WelmeRix {
                                 attr37.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return attr37;
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     break;
                 case 6:
                     if(fieldId == 4872226)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     break;
                 case 7:
                     if(fieldId == 2199177)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     break;
                 case 8:
                     if(fieldId == 13622388)
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute attr36 = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return attr36;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMemberAttr:
-                                XmlManagedMsg.IMWSDataMember attr40 = new XmlManagedMsg.IMWSDataMember();
-                                return attr40;
+                                return new XmlManagedMsg.IMWSDataMember();
                         }
                     break;
             }
@@ -751,8 +732,7 @@ namespace WelmeRix {
             // requested returns null.
             switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    System.SerializableAttribute attr34 = new System.SerializableAttribute();
-                    return attr34;
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     // The root element name and the empty, non-nullable namespace must stay equal
                     // to the XmlRootAttribute declared on the class.
@@ -761,8 +741,7 @@ namespace WelmeRix {
                     attr35.IsNullable = false;
                     return attr35;
                 case XmlManagedMsg.AttributeEnum.IMWSDataContractAttr:
-                    XmlManagedMsg.IMWSDataContract attr39 = new XmlManagedMsg.IMWSDataContract();
-                    return attr39;
+                    return new XmlManagedMsg.IMWSDataContract();
             }
             return null;
         }

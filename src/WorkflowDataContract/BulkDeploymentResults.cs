@@ -159,8 +159,7 @@ set{;}
                                     return new ListAttribute("WorkflowMsg.BulkDeploymentResult")
                                     ;}
                             case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                             default: return null;
                             }
                         } 
@@ -188,8 +187,7 @@ set{;}
                     res.IsNullable = false;
                     return res;}
                 case AttributeEnum.DataContract: {
-                    IMWSDataContract res = new IMWSDataContract();
-                    return res;}
+                    return new IMWSDataContract();}
             }
             return(null); 
          }
@@ -536,8 +534,7 @@ set{;}
                                         res.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return res;}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -550,11 +547,9 @@ set{;}
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttributeAttribute: 
                                     { 
-                                        XmlAttributeAttribute res = new XmlAttributeAttribute();
-                                        return res;}
+                                        return new XmlAttributeAttribute();}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -571,8 +566,7 @@ set{;}
                                         res.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return res;}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -580,11 +574,9 @@ set{;}
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttributeAttribute: 
                                     { 
-                                        XmlAttributeAttribute res = new XmlAttributeAttribute();
-                                        return res;}
+                                        return new XmlAttributeAttribute();}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -597,11 +589,9 @@ set{;}
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttributeAttribute: 
                                     { 
-                                        XmlAttributeAttribute res = new XmlAttributeAttribute();
-                                        return res;}
+                                        return new XmlAttributeAttribute();}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -618,8 +608,7 @@ set{;}
                                         res.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                         return res;}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -627,11 +616,9 @@ set{;}
                             switch (attributeName) {
                                 case AttributeEnum.XmlAttributeAttribute: 
                                     { 
-                                        XmlAttributeAttribute res = new XmlAttributeAttribute();
-                                        return res;}
+                                        return new XmlAttributeAttribute();}
                                 case AttributeEnum.DataMember: {
-                                    IMWSDataMember res = new IMWSDataMember();
-                                    return res;}
+                                    return new IMWSDataMember();}
                                 default: return null;
                                 }
                             } 
@@ -655,8 +642,7 @@ set{;}
                     res.IsNullable = false;
                     return res;}
                 case AttributeEnum.DataContract: {
-                    IMWSDataContract res = new IMWSDataContract();
-                    return res;}
+                    return new IMWSDataContract();}
             }
             return(null); 
          }

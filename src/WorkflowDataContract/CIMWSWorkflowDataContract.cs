@@ -493,8 +493,7 @@ namespace WorkflowDataContract
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
                     // This mirrors the bare XmlAttributeAttribute on waitForResponse. It takes no
                     // name, so the attribute is named after the property.
-                    var xmlAttribute11548533_1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute11548533_1;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }
@@ -507,8 +506,7 @@ namespace WorkflowDataContract
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                  var xmlAttribute16063704_1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                  return xmlAttribute16063704_1;
+                  return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                   return new XmlManagedMsg.IMWSDataMember();
             }
@@ -535,8 +533,7 @@ namespace WorkflowDataContract
               switch (attributeName)
               {
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                    var xmlAttribute961007_1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute961007_1;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }
@@ -550,8 +547,7 @@ namespace WorkflowDataContract
               switch (attributeName)
               {
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                    var xmlAttribute12619562_1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute12619562_1;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }
@@ -576,8 +572,7 @@ namespace WorkflowDataContract
               switch (attributeName)
               {
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                    var xmlAttribute11488609_1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute11488609_1;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }
@@ -813,8 +808,7 @@ namespace WorkflowDataContract
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                  var xmlAttribute10268693_1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                  return xmlAttribute10268693_1;
+                  return new System.Xml.Serialization.XmlAttributeAttribute();
                 case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                   return new XmlManagedMsg.IMWSDataMember();
             }
@@ -1239,8 +1233,7 @@ namespace WorkflowDataContract
               switch (attributeName)
               {
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                    var xmlAttribute11548533_2 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute11548533_2;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }
@@ -1268,8 +1261,7 @@ namespace WorkflowDataContract
               switch (attributeName)
               {
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                    var xmlAttribute12619562_2 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute12619562_2;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }
@@ -1294,8 +1286,7 @@ namespace WorkflowDataContract
               switch (attributeName)
               {
                   case XmlManagedMsg.AttributeEnum.enumXmlAttribute:
-                    var xmlAttribute11488609_2 = new System.Xml.Serialization.XmlAttributeAttribute();
-                    return xmlAttribute11488609_2;
+                    return new System.Xml.Serialization.XmlAttributeAttribute();
                   case XmlManagedMsg.AttributeEnum.enumIMWSMember:
                     return new XmlManagedMsg.IMWSDataMember();
               }

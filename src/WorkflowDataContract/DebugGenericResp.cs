@@ -271,8 +271,7 @@ namespace WorkflowDataContract
         /// match the class's own name and namespace.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef clsDef = new XmlManagedMsg.Cdef("DebugGenericResp", "WorkflowDataContract", 679823892);
-            return clsDef;
+            return new XmlManagedMsg.Cdef("DebugGenericResp", "WorkflowDataContract", 679823892);
         } //Message.getClassDef
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
             // Two-level dispatch. The outer switch selects a bucket by the id's last digit, and

@@ -593,8 +593,7 @@ namespace WorkflowDataContract
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef()
 		{
-			XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("DebugWorkflowInputsResp", "WorkflowDataContract", 677708299u);
-			return cdef;
+			return new XmlManagedMsg.Cdef("DebugWorkflowInputsResp", "WorkflowDataContract", 677708299u);
 		}
 		/// <summary>
 		/// Returns the field's value through fieldValue and its "specified" flag as the result. Ids
@@ -994,95 +993,79 @@ namespace WorkflowDataContract
 			case 0:
 				if(fieldId == 10030200)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workflowVariables", XmlManagedMsg.PrimitiveType.String, 10030200u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("workflowVariables", XmlManagedMsg.PrimitiveType.String, 10030200u, false, false);
 				}
 				if(fieldId == 542350)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Reference, 542350u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Reference, 542350u, false, false);
 				}
 				break;
 			case 1:
 				if(fieldId == 3817041)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041u, false, false);
 				}
 				if(fieldId == 8348371)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workflowOutputs", XmlManagedMsg.PrimitiveType.String, 8348371u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("workflowOutputs", XmlManagedMsg.PrimitiveType.String, 8348371u, false, false);
 				}
 				break;
 			case 2:
 				if(fieldId == 12619562)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562u, false, false);
 				}
 				if(fieldId == 633272)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I64, 633272u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I64, 633272u, false, false);
 				}
 				if(fieldId == 5188092)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 5188092u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 5188092u, false, false);
 				}
 				break;
 			case 3:
 				if(fieldId == 1824703)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Reference, 1824703u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Reference, 1824703u, false, false);
 				}
 				if(fieldId == 10268693)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.I32, 10268693u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.I32, 10268693u, false, false);
 				}
 				if(fieldId == 1784813)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("activities", XmlManagedMsg.PrimitiveType.Reference, 1784813u, true, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("activities", XmlManagedMsg.PrimitiveType.Reference, 1784813u, true, false);
 				}
 				break;
 			case 4:
 				if(fieldId == 13027414)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.I32, 13027414u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.I32, 13027414u, false, false);
 				}
 				if(fieldId == 5864104)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, 5864104u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, 5864104u, false, false);
 				}
 				if(fieldId == 12051374)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Reference, 12051374u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Reference, 12051374u, false, false);
 				}
 				if(fieldId == 13488114)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I32, 13488114u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I32, 13488114u, false, false);
 				}
 				break;
 			case 5:
 				if(fieldId == 10915825)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("debugLog", XmlManagedMsg.PrimitiveType.String, 10915825u, true, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("debugLog", XmlManagedMsg.PrimitiveType.String, 10915825u, true, false);
 				}
 				break;
 			case 6:
 				if(fieldId == 3292606)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("transitions", XmlManagedMsg.PrimitiveType.String, 3292606u, true, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("transitions", XmlManagedMsg.PrimitiveType.String, 3292606u, true, false);
 				}
 				break;
 			case 7:
@@ -1090,32 +1073,27 @@ namespace WorkflowDataContract
 				{
 					// errorMessage is the only string described as String16; every other string
 					// field uses String. Keep this type in step with getAllFields.
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String16, 12053727u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String16, 12053727u, false, false);
 				}
 				break;
 			case 8:
 				if(fieldId == 15084238)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workflowSystem", XmlManagedMsg.PrimitiveType.String, 15084238u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("workflowSystem", XmlManagedMsg.PrimitiveType.String, 15084238u, false, false);
 				}
 				if(fieldId == 3758728)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("workflowInputs", XmlManagedMsg.PrimitiveType.String, 3758728u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("workflowInputs", XmlManagedMsg.PrimitiveType.String, 3758728u, false, false);
 				}
 				break;
 			case 9:
 				if(fieldId == 10404849)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.String, 10404849u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.String, 10404849u, false, false);
 				}
 				if(fieldId == 1242059)
 				{
-					XmlManagedMsg.Fdef fdef = new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Reference, 1242059u, false, false);
-					return fdef;
+					return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Reference, 1242059u, false, false);
 				}
 				break;
 			}
@@ -1128,8 +1106,7 @@ namespace WorkflowDataContract
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
-			System.Collections.Generic.List<XmlManagedMsg.Fdef> list = new System.Collections.Generic.List<XmlManagedMsg.Fdef>{new XmlManagedMsg.Fdef("workflowVariables", XmlManagedMsg.PrimitiveType.String, 10030200u, false, false), new XmlManagedMsg.Fdef("workflowSystem", XmlManagedMsg.PrimitiveType.String, 15084238u, false, false), new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String16, 12053727u, false, false), new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.I32, 10268693u, false, false), new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562u, false, false), new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041u, false, false), new XmlManagedMsg.Fdef("workflowOutputs", XmlManagedMsg.PrimitiveType.String, 8348371u, false, false), new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.String, 10404849u, false, false), new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.I32, 13027414u, false, false), new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I64, 633272u, false, false), new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, 5864104u, false, false), new XmlManagedMsg.Fdef("workflowInputs", XmlManagedMsg.PrimitiveType.String, 3758728u, false, false), new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 5188092u, false, false), new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I32, 13488114u, false, false), new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Reference, 1824703u, false, false), new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Reference, 542350u, false, false), new XmlManagedMsg.Fdef("transitions", XmlManagedMsg.PrimitiveType.String, 3292606u, true, false), new XmlManagedMsg.Fdef("activities", XmlManagedMsg.PrimitiveType.Reference, 1784813u, true, false), new XmlManagedMsg.Fdef("debugLog", XmlManagedMsg.PrimitiveType.String, 10915825u, true, false), new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Reference, 1242059u, false, false), new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Reference, 12051374u, false, false)};
-			return list;
+			return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{new XmlManagedMsg.Fdef("workflowVariables", XmlManagedMsg.PrimitiveType.String, 10030200u, false, false), new XmlManagedMsg.Fdef("workflowSystem", XmlManagedMsg.PrimitiveType.String, 15084238u, false, false), new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.String16, 12053727u, false, false), new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.I32, 10268693u, false, false), new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562u, false, false), new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041u, false, false), new XmlManagedMsg.Fdef("workflowOutputs", XmlManagedMsg.PrimitiveType.String, 8348371u, false, false), new XmlManagedMsg.Fdef("breakpoint", XmlManagedMsg.PrimitiveType.String, 10404849u, false, false), new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.I32, 13027414u, false, false), new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.I64, 633272u, false, false), new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, 5864104u, false, false), new XmlManagedMsg.Fdef("workflowInputs", XmlManagedMsg.PrimitiveType.String, 3758728u, false, false), new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 5188092u, false, false), new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.I32, 13488114u, false, false), new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Reference, 1824703u, false, false), new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Reference, 542350u, false, false), new XmlManagedMsg.Fdef("transitions", XmlManagedMsg.PrimitiveType.String, 3292606u, true, false), new XmlManagedMsg.Fdef("activities", XmlManagedMsg.PrimitiveType.Reference, 1784813u, true, false), new XmlManagedMsg.Fdef("debugLog", XmlManagedMsg.PrimitiveType.String, 10915825u, true, false), new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Reference, 1242059u, false, false), new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Reference, 12051374u, false, false)};
 		}
 		/// <summary>
 		/// Returns attribute instances that mirror the member declarations. Attribute-serialized

@@ -299,8 +299,7 @@ namespace WorkflowDataContract {
         /// and this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int typeId = fieldId % 10;
-            switch(typeId) {
+            switch(fieldId % 10) {
                 default: 
                     return null;
             }

@@ -81,8 +81,7 @@ namespace WorkflowDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-            return l;
+            return new List<XmlManagedMsg.Fdef>();
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -68,8 +68,7 @@ namespace WorkflowDataContract
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-            var fields = new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            return fields;
+            return new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         }
 
         public override global::System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -485,41 +485,41 @@ namespace WorkflowDataContract
             switch(fieldId%10){
                 case 0:
                     if(fieldId==542350){
-                        return new XmlManagedMsg.Fdef("commCell",(XmlManagedMsg.PrimitiveType)13,542350,false,false);
+                        return new XmlManagedMsg.Fdef("commCell",XmlManagedMsg.PrimitiveType.Class,542350,false,false);
                     }
                     break;
                 case 1:
                     if(fieldId==3817041){
-                        return new XmlManagedMsg.Fdef("sessionId",(XmlManagedMsg.PrimitiveType)8,3817041,false,false);
+                        return new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.String,3817041,false,false);
                     }
                     break;
                 case 2:
                     if(fieldId==633272){
-                        return new XmlManagedMsg.Fdef("jobId",(XmlManagedMsg.PrimitiveType)5,633272,false,false);
+                        return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int64,633272,false,false);
                     }
                     if(fieldId==5188092){
-                        return new XmlManagedMsg.Fdef("uniqueName",(XmlManagedMsg.PrimitiveType)8,5188092,false,false);
+                        return new XmlManagedMsg.Fdef("uniqueName",XmlManagedMsg.PrimitiveType.String,5188092,false,false);
                     }
                     if(fieldId==12619562){
-                        return new XmlManagedMsg.Fdef("contextId",(XmlManagedMsg.PrimitiveType)8,12619562,false,false);
+                        return new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.String,12619562,false,false);
                     }
                     break;
                 case 3:
                     if(fieldId==1824703){
-                        return new XmlManagedMsg.Fdef("workflow",(XmlManagedMsg.PrimitiveType)13,1824703,false,false);
+                        return new XmlManagedMsg.Fdef("workflow",XmlManagedMsg.PrimitiveType.Class,1824703,false,false);
                     }
                     break;
                 case 4:
                     if(fieldId==13027414){
-                        return new XmlManagedMsg.Fdef("processStepId",(XmlManagedMsg.PrimitiveType)1,13027414,false,false);
+                        return new XmlManagedMsg.Fdef("processStepId",XmlManagedMsg.PrimitiveType.Int32,13027414,false,false);
                     }
                     if(fieldId==5864104){
-                        return new XmlManagedMsg.Fdef("enableOTP",(XmlManagedMsg.PrimitiveType)11,5864104,false,false);
+                        return new XmlManagedMsg.Fdef("enableOTP",XmlManagedMsg.PrimitiveType.Bool,5864104,false,false);
                     }
                     break;
                 case 9:
                     if(fieldId==1242059){
-                        return new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13,1242059,false,false);
+                        return new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Class,1242059,false,false);
                     }
                     break;
             }
@@ -532,15 +532,15 @@ namespace WorkflowDataContract
         /// </summary>
         public override global::System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new global::System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("processStepId",(XmlManagedMsg.PrimitiveType)1,13027414,false,false),
-                new XmlManagedMsg.Fdef("jobId",(XmlManagedMsg.PrimitiveType)5,633272,false,false),
-                new XmlManagedMsg.Fdef("enableOTP",(XmlManagedMsg.PrimitiveType)11,5864104,false,false),
-                new XmlManagedMsg.Fdef("uniqueName",(XmlManagedMsg.PrimitiveType)8,5188092,false,false),
-                new XmlManagedMsg.Fdef("contextId",(XmlManagedMsg.PrimitiveType)8,12619562,false,false),
-                new XmlManagedMsg.Fdef("sessionId",(XmlManagedMsg.PrimitiveType)8,3817041,false,false),
-                new XmlManagedMsg.Fdef("workflow",(XmlManagedMsg.PrimitiveType)13,1824703,false,false),
-                new XmlManagedMsg.Fdef("commCell",(XmlManagedMsg.PrimitiveType)13,542350,false,false),
-                new XmlManagedMsg.Fdef("client",(XmlManagedMsg.PrimitiveType)13,1242059,false,false)
+                new XmlManagedMsg.Fdef("processStepId",XmlManagedMsg.PrimitiveType.Int32,13027414,false,false),
+                new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.Int64,633272,false,false),
+                new XmlManagedMsg.Fdef("enableOTP",XmlManagedMsg.PrimitiveType.Bool,5864104,false,false),
+                new XmlManagedMsg.Fdef("uniqueName",XmlManagedMsg.PrimitiveType.String,5188092,false,false),
+                new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.String,12619562,false,false),
+                new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.String,3817041,false,false),
+                new XmlManagedMsg.Fdef("workflow",XmlManagedMsg.PrimitiveType.Class,1824703,false,false),
+                new XmlManagedMsg.Fdef("commCell",XmlManagedMsg.PrimitiveType.Class,542350,false,false),
+                new XmlManagedMsg.Fdef("client",XmlManagedMsg.PrimitiveType.Class,1242059,false,false)
             };
         }
         

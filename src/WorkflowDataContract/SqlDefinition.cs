@@ -191,16 +191,16 @@ namespace WorkflowDataContract {
                 case 0: 
                     switch(fieldId) {
                         case 0x8468e: 
-                            return new XmlManagedMsg.Fdef("commCell", (XmlManagedMsg.PrimitiveType)8, 0x8468e, false, false);
+                            return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.String, 0x8468e, false, false);
                         case 0x6f18c8: 
-                            return new XmlManagedMsg.Fdef("query", (XmlManagedMsg.PrimitiveType)8, 0x6f18c8, false, false);
+                            return new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.String, 0x6f18c8, false, false);
                         default: 
                             return null;
                     }
                 case 6: 
                     switch(fieldId) {
                         case 0xd0143a: 
-                            return new XmlManagedMsg.Fdef("useMetricServer", (XmlManagedMsg.PrimitiveType)11, 0xd0143a, false, false);
+                            return new XmlManagedMsg.Fdef("useMetricServer", XmlManagedMsg.PrimitiveType.Bool, 0xd0143a, false, false);
                         default: 
                             return null;
                     }
@@ -214,9 +214,9 @@ namespace WorkflowDataContract {
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>{
-                new XmlManagedMsg.Fdef("commCell", (XmlManagedMsg.PrimitiveType)8, 0x8468e, false, false), 
-                new XmlManagedMsg.Fdef("query", (XmlManagedMsg.PrimitiveType)8, 0x6f18c8, false, false), 
-                new XmlManagedMsg.Fdef("useMetricServer", (XmlManagedMsg.PrimitiveType)11, 0xd0143a, false, false)};
+                new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.String, 0x8468e, false, false), 
+                new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.String, 0x6f18c8, false, false), 
+                new XmlManagedMsg.Fdef("useMetricServer", XmlManagedMsg.PrimitiveType.Bool, 0xd0143a, false, false)};
         }
 
         public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

@@ -940,46 +940,46 @@ namespace WorkflowDataContract {
                     if ((fieldId == 6823520)) {
                         // The numeric primitive-type code is the same for every string field here.
                         // Int fields share a different code.
-                        return new XmlManagedMsg.Fdef("originalStyle", ((XmlManagedMsg.PrimitiveType)(8)), 6823520, false, false);
+                        return new XmlManagedMsg.Fdef("originalStyle", XmlManagedMsg.PrimitiveType.String, 6823520, false, false);
                     }
                     if ((fieldId == 11873830)) {
-                        return new XmlManagedMsg.Fdef("offsetY", ((XmlManagedMsg.PrimitiveType)(1)), 11873830, false, false);
+                        return new XmlManagedMsg.Fdef("offsetY", XmlManagedMsg.PrimitiveType.Int32, 11873830, false, false);
                     }
                     if ((fieldId == 120)) {
-                        return new XmlManagedMsg.Fdef("x", ((XmlManagedMsg.PrimitiveType)(1)), 120, false, false);
+                        return new XmlManagedMsg.Fdef("x", XmlManagedMsg.PrimitiveType.Int32, 120, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 8166301)) {
-                        return new XmlManagedMsg.Fdef("sourceX", ((XmlManagedMsg.PrimitiveType)(1)), 8166301, false, false);
+                        return new XmlManagedMsg.Fdef("sourceX", XmlManagedMsg.PrimitiveType.Int32, 8166301, false, false);
                     }
                     if ((fieldId == 2872941)) {
-                        return new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType)(8)), 2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                     }
                     if ((fieldId == 2759591)) {
-                        return new XmlManagedMsg.Fdef("webProperties", ((XmlManagedMsg.PrimitiveType)(8)), 2759591, false, false);
+                        return new XmlManagedMsg.Fdef("webProperties", XmlManagedMsg.PrimitiveType.String, 2759591, false, false);
                     }
                     if ((fieldId == 121)) {
-                        return new XmlManagedMsg.Fdef("y", ((XmlManagedMsg.PrimitiveType)(1)), 121, false, false);
+                        return new XmlManagedMsg.Fdef("y", XmlManagedMsg.PrimitiveType.Int32, 121, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 8166302)) {
-                        return new XmlManagedMsg.Fdef("sourceY", ((XmlManagedMsg.PrimitiveType)(1)), 8166302, false, false);
+                        return new XmlManagedMsg.Fdef("sourceY", XmlManagedMsg.PrimitiveType.Int32, 8166302, false, false);
                     }
                     if ((fieldId == 14933822)) {
-                        return new XmlManagedMsg.Fdef("commented", ((XmlManagedMsg.PrimitiveType)(11)), 14933822, false, false);
+                        return new XmlManagedMsg.Fdef("commented", XmlManagedMsg.PrimitiveType.Bool, 14933822, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 4977423)) {
-                        return new XmlManagedMsg.Fdef("activity", ((XmlManagedMsg.PrimitiveType)(8)), 4977423, false, false);
+                        return new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.String, 4977423, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 13488114)) {
                         // status is the only field whose last Fdef argument is true.
-                        return new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(17)), 13488114, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                     }
                     break;
                 case 5:
@@ -987,44 +987,44 @@ namespace WorkflowDataContract {
                         // inputs is the only field whose fourth Fdef argument is true. It is also
                         // the only List-typed field. Its type code is the same one the string
                         // fields use.
-                        return new XmlManagedMsg.Fdef("inputs", ((XmlManagedMsg.PrimitiveType)(8)), 7315945, true, false);
+                        return new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.String, 7315945, true, false);
                     }
                     if ((fieldId == 11103515)) {
                         // condition is the only field whose value is a ScriptDefinition, and it
                         // uses its own type code.
-                        return new XmlManagedMsg.Fdef("condition", ((XmlManagedMsg.PrimitiveType)(13)), 11103515, false, false);
+                        return new XmlManagedMsg.Fdef("condition", XmlManagedMsg.PrimitiveType.Class, 11103515, false, false);
                     }
                     if ((fieldId == 9117105)) {
-                        return new XmlManagedMsg.Fdef("style", ((XmlManagedMsg.PrimitiveType)(8)), 9117105, false, false);
+                        return new XmlManagedMsg.Fdef("style", XmlManagedMsg.PrimitiveType.String, 9117105, false, false);
                     }
                     if ((fieldId == 11309425)) {
-                        return new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false);
+                        return new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 3507196)) {
-                        return new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType)(8)), 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 5226727)) {
-                        return new XmlManagedMsg.Fdef("targetX", ((XmlManagedMsg.PrimitiveType)(1)), 5226727, false, false);
+                        return new XmlManagedMsg.Fdef("targetX", XmlManagedMsg.PrimitiveType.Int32, 5226727, false, false);
                     }
                     if ((fieldId == 7101667)) {
-                        return new XmlManagedMsg.Fdef("points", ((XmlManagedMsg.PrimitiveType)(8)), 7101667, false, false);
+                        return new XmlManagedMsg.Fdef("points", XmlManagedMsg.PrimitiveType.String, 7101667, false, false);
                     }
                     if ((fieldId == 2414717)) {
-                        return new XmlManagedMsg.Fdef("transitionIndex", ((XmlManagedMsg.PrimitiveType)(1)), 2414717, false, false);
+                        return new XmlManagedMsg.Fdef("transitionIndex", XmlManagedMsg.PrimitiveType.Int32, 2414717, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 5226728)) {
-                        return new XmlManagedMsg.Fdef("targetY", ((XmlManagedMsg.PrimitiveType)(1)), 5226728, false, false);
+                        return new XmlManagedMsg.Fdef("targetY", XmlManagedMsg.PrimitiveType.Int32, 5226728, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 11873829)) {
-                        return new XmlManagedMsg.Fdef("offsetX", ((XmlManagedMsg.PrimitiveType)(1)), 11873829, false, false);
+                        return new XmlManagedMsg.Fdef("offsetX", XmlManagedMsg.PrimitiveType.Int32, 11873829, false, false);
                     }
                     break;
             }
@@ -1040,27 +1040,27 @@ namespace WorkflowDataContract {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fdefs = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
             // The ids and type codes must stay identical to those in getFieldDef, or the two views
             // of a field disagree.
-            fdefs.Add(new XmlManagedMsg.Fdef("sourceX", ((XmlManagedMsg.PrimitiveType)(1)), 8166301, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("sourceY", ((XmlManagedMsg.PrimitiveType)(1)), 8166302, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("activity", ((XmlManagedMsg.PrimitiveType)(8)), 4977423, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("displayName", ((XmlManagedMsg.PrimitiveType)(8)), 2872941, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("targetY", ((XmlManagedMsg.PrimitiveType)(1)), 5226728, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("targetX", ((XmlManagedMsg.PrimitiveType)(1)), 5226727, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("originalStyle", ((XmlManagedMsg.PrimitiveType)(8)), 6823520, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType)(8)), 3507196, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("webProperties", ((XmlManagedMsg.PrimitiveType)(8)), 2759591, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("points", ((XmlManagedMsg.PrimitiveType)(8)), 7101667, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("offsetX", ((XmlManagedMsg.PrimitiveType)(1)), 11873829, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("offsetY", ((XmlManagedMsg.PrimitiveType)(1)), 11873830, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("x", ((XmlManagedMsg.PrimitiveType)(1)), 120, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("y", ((XmlManagedMsg.PrimitiveType)(1)), 121, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("transitionIndex", ((XmlManagedMsg.PrimitiveType)(1)), 2414717, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("style", ((XmlManagedMsg.PrimitiveType)(8)), 9117105, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("value", ((XmlManagedMsg.PrimitiveType)(8)), 11309425, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("commented", ((XmlManagedMsg.PrimitiveType)(11)), 14933822, false, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("status", ((XmlManagedMsg.PrimitiveType)(17)), 13488114, false, true));
-            fdefs.Add(new XmlManagedMsg.Fdef("inputs", ((XmlManagedMsg.PrimitiveType)(8)), 7315945, true, false));
-            fdefs.Add(new XmlManagedMsg.Fdef("condition", ((XmlManagedMsg.PrimitiveType)(13)), 11103515, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("sourceX", XmlManagedMsg.PrimitiveType.Int32, 8166301, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("sourceY", XmlManagedMsg.PrimitiveType.Int32, 8166302, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("activity", XmlManagedMsg.PrimitiveType.String, 4977423, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("targetY", XmlManagedMsg.PrimitiveType.Int32, 5226728, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("targetX", XmlManagedMsg.PrimitiveType.Int32, 5226727, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("originalStyle", XmlManagedMsg.PrimitiveType.String, 6823520, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("webProperties", XmlManagedMsg.PrimitiveType.String, 2759591, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("points", XmlManagedMsg.PrimitiveType.String, 7101667, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("offsetX", XmlManagedMsg.PrimitiveType.Int32, 11873829, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("offsetY", XmlManagedMsg.PrimitiveType.Int32, 11873830, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("x", XmlManagedMsg.PrimitiveType.Int32, 120, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("y", XmlManagedMsg.PrimitiveType.Int32, 121, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("transitionIndex", XmlManagedMsg.PrimitiveType.Int32, 2414717, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("style", XmlManagedMsg.PrimitiveType.String, 9117105, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("commented", XmlManagedMsg.PrimitiveType.Bool, 14933822, false, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true));
+            fdefs.Add(new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.String, 7315945, true, false));
+            fdefs.Add(new XmlManagedMsg.Fdef("condition", XmlManagedMsg.PrimitiveType.Class, 11103515, false, false));
             return fdefs;
         }
         

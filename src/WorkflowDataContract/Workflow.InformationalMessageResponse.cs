@@ -780,9 +780,9 @@ public Boolean propertiesFieldSpecified;
 			                    // The Fdef arguments are name, type code, id, list flag and a
 			                    // final flag. Type 13 is used for every entity, list and form
 			                    // field here.
-			                    return new Fdef("commCell",(PrimitiveType)13,542350,false,false);
+			                    return new Fdef("commCell",PrimitiveType.Class,542350,false,false);
 			                case 9708120:
-			                    return new Fdef("title",(PrimitiveType)8,9708120,false,false);
+			                    return new Fdef("title",PrimitiveType.String,9708120,false,false);
                            default:
 				            break;
                         }
@@ -790,7 +790,7 @@ public Boolean propertiesFieldSpecified;
 			case 1 :	switch(fieldId)
                         {
 			                case 3817041:
-			                    return new Fdef("sessionId",(PrimitiveType)8,3817041,false,false);
+			                    return new Fdef("sessionId",PrimitiveType.String,3817041,false,false);
                            default:
 				            break;
                         }
@@ -798,11 +798,11 @@ public Boolean propertiesFieldSpecified;
 			case 2 :	switch(fieldId)
                         {
 			                case 12619562:
-			                    return new Fdef("contextId",(PrimitiveType)8,12619562,false,false);
+			                    return new Fdef("contextId",PrimitiveType.String,12619562,false,false);
                             case 633272:
-			                    return new Fdef("jobId",(PrimitiveType)5,633272,false,false);
+			                    return new Fdef("jobId",PrimitiveType.Int64,633272,false,false);
 			                case 5188092:
-			                    return new Fdef("uniqueName",(PrimitiveType)8,5188092,false,false);
+			                    return new Fdef("uniqueName",PrimitiveType.String,5188092,false,false);
                          default:
 				            break;
                         }
@@ -810,11 +810,11 @@ public Boolean propertiesFieldSpecified;
 			case 3 :	switch(fieldId)
                         {
                             case 1824703:
-			                    return new Fdef("workflow",(PrimitiveType)13,1824703,false,false);
+			                    return new Fdef("workflow",PrimitiveType.Class,1824703,false,false);
 			                case 285523:
 			                    // The final flag is true only for the two enum-typed fields,
 			                    // iconType and dialogType, which both use type 17.
-			                    return new Fdef("iconType",(PrimitiveType)17,285523,false,true);
+			                    return new Fdef("iconType",PrimitiveType.Enum,285523,false,true);
                            default:
 				            break;
                         }
@@ -822,11 +822,11 @@ public Boolean propertiesFieldSpecified;
 			case 4 :	switch(fieldId)
                         {
 			                case 13027414:
-			                    return new Fdef("processStepId",(PrimitiveType)1,13027414,false,false);
+			                    return new Fdef("processStepId",PrimitiveType.Int32,13027414,false,false);
 			                case 7478434:
-			                    return new Fdef("dialogType",(PrimitiveType)17,7478434,false,true);
+			                    return new Fdef("dialogType",PrimitiveType.Enum,7478434,false,true);
 			                case 5864104:
-			                    return new Fdef("enableOTP",(PrimitiveType)11,5864104,false,false);
+			                    return new Fdef("enableOTP",PrimitiveType.Bool,5864104,false,false);
 			                                       default:
 				            break;
 			}
@@ -834,17 +834,17 @@ public Boolean propertiesFieldSpecified;
 			case 7 :	switch(fieldId)
                         {
 			                case 33507:
-			                    return new Fdef("reactForm",(PrimitiveType)8,33507,false,false);
+			                    return new Fdef("reactForm",PrimitiveType.String,33507,false,false);
 			                case 15400967:
-			                    return new Fdef("message",(PrimitiveType)8,15400967,false,false);
+			                    return new Fdef("message",PrimitiveType.String,15400967,false,false);
 			                case 3213227:
-			                    return new Fdef("html",(PrimitiveType)11,3213227,false,false);
+			                    return new Fdef("html",PrimitiveType.Bool,3213227,false,false);
 			                case 12601597:
 			                    // The list flag is true only for actions, the one List-typed
 			                    // field. getElementInstance supplies its elements.
-			                    return new Fdef("actions",(PrimitiveType)13,12601597,true,false);
+			                    return new Fdef("actions",PrimitiveType.Class,12601597,true,false);
                             case 13471027:
-                                return new Fdef("properties",(PrimitiveType)13,13471027,false,false);
+                                return new Fdef("properties",PrimitiveType.Class,13471027,false,false);
                             default:
 				            break;
                         }
@@ -852,7 +852,7 @@ public Boolean propertiesFieldSpecified;
 			case 9 :	switch(fieldId)
                         {
                             case 1242059:
-                                return new Fdef("client",(PrimitiveType)13,1242059,false,false);
+                                return new Fdef("client",PrimitiveType.Class,1242059,false,false);
                            default:
 				            break;
 			}
@@ -873,23 +873,23 @@ public Boolean propertiesFieldSpecified;
 		// Order here does not follow the property order or the id order. Each entry must match the
 		// single-field definition that getFieldDef returns for the same id.
 		return new List<Fdef>() {
-		new Fdef("reactForm",(PrimitiveType)8,33507,false,false),
-		new Fdef("contextId",(PrimitiveType)8,12619562,false,false),
-		new Fdef("sessionId",(PrimitiveType)8,3817041,false,false),
-		new Fdef("message",(PrimitiveType)8,15400967,false,false),
-		new Fdef("title",(PrimitiveType)8,9708120,false,false),
-		new Fdef("processStepId",(PrimitiveType)1,13027414,false,false),
-		new Fdef("dialogType",(PrimitiveType)17,7478434,false,true),
-		new Fdef("jobId",(PrimitiveType)5,633272,false,false),
-		new Fdef("enableOTP",(PrimitiveType)11,5864104,false,false),
-		new Fdef("uniqueName",(PrimitiveType)8,5188092,false,false),
-		new Fdef("iconType",(PrimitiveType)17,285523,false,true),
-		new Fdef("html",(PrimitiveType)11,3213227,false,false),
-		new Fdef("workflow",(PrimitiveType)13,1824703,false,false),
-		new Fdef("commCell",(PrimitiveType)13,542350,false,false),
-		new Fdef("client",(PrimitiveType)13,1242059,false,false),
-		new Fdef("actions",(PrimitiveType)13,12601597,true,false),
-		new Fdef("properties",(PrimitiveType)13,13471027,false,false)};}
+		new Fdef("reactForm",PrimitiveType.String,33507,false,false),
+		new Fdef("contextId",PrimitiveType.String,12619562,false,false),
+		new Fdef("sessionId",PrimitiveType.String,3817041,false,false),
+		new Fdef("message",PrimitiveType.String,15400967,false,false),
+		new Fdef("title",PrimitiveType.String,9708120,false,false),
+		new Fdef("processStepId",PrimitiveType.Int32,13027414,false,false),
+		new Fdef("dialogType",PrimitiveType.Enum,7478434,false,true),
+		new Fdef("jobId",PrimitiveType.Int64,633272,false,false),
+		new Fdef("enableOTP",PrimitiveType.Bool,5864104,false,false),
+		new Fdef("uniqueName",PrimitiveType.String,5188092,false,false),
+		new Fdef("iconType",PrimitiveType.Enum,285523,false,true),
+		new Fdef("html",PrimitiveType.Bool,3213227,false,false),
+		new Fdef("workflow",PrimitiveType.Class,1824703,false,false),
+		new Fdef("commCell",PrimitiveType.Class,542350,false,false),
+		new Fdef("client",PrimitiveType.Class,1242059,false,false),
+		new Fdef("actions",PrimitiveType.Class,12601597,true,false),
+		new Fdef("properties",PrimitiveType.Class,13471027,false,false)};}
 
 
 	/// <summary>

@@ -1219,13 +1219,13 @@ namespace WorkflowDataContract
                 case 0:
                     if ((fieldId == 542350))
                     {
-                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Class, ((uint)(542350)), false, false);
+                        return new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Class, 542350, false, false);
                     }
                     else
                     {
                         if ((fieldId == 1229370))
                         {
-                            return new XmlManagedMsg.Fdef("activityName", XmlManagedMsg.PrimitiveType.String, ((uint)(1229370)), false, false);
+                            return new XmlManagedMsg.Fdef("activityName", XmlManagedMsg.PrimitiveType.String, 1229370, false, false);
                         }
                         else
                         {
@@ -1236,13 +1236,13 @@ namespace WorkflowDataContract
                 case 1:
                     if ((fieldId == 14762981))
                     {
-                        return new XmlManagedMsg.Fdef("actionExecuted", XmlManagedMsg.PrimitiveType.String, ((uint)(14762981)), false, false);
+                        return new XmlManagedMsg.Fdef("actionExecuted", XmlManagedMsg.PrimitiveType.String, 14762981, false, false);
                     }
                     else
                     {
                         if ((fieldId == 3817041))
                         {
-                            return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, ((uint)(3817041)), false, false);
+                            return new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041, false, false);
                         }
                         else
                         {
@@ -1253,19 +1253,19 @@ namespace WorkflowDataContract
                 case 2:
                     if ((fieldId == 12619562))
                     {
-                        return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, ((uint)(12619562)), false, false);
+                        return new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562, false, false);
                     }
                     else
                     {
                         if ((fieldId == 633272))
                         {
-                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, ((uint)(633272)), false, false);
+                            return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false);
                         }
                         else
                         {
                             if ((fieldId == 5188092))
                             {
-                                return new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, ((uint)(5188092)), false, false);
+                                return new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 5188092, false, false);
                             }
                             else
                             {
@@ -1277,7 +1277,7 @@ namespace WorkflowDataContract
                 case 3:
                     if ((fieldId == 1824703))
                     {
-                        return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Class, ((uint)(1824703)), false, false);
+                        return new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Class, 1824703, false, false);
                     }
                     else
                     {
@@ -1287,25 +1287,25 @@ namespace WorkflowDataContract
                 case 4:
                     if ((fieldId == 11162924))
                     {
-                        return new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.String, ((uint)(11162924)), false, false);
+                        return new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.String, 11162924, false, false);
                     }
                     else
                     {
                         if ((fieldId == 13027414))
                         {
-                            return new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.Int32, ((uint)(13027414)), false, false);
+                            return new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.Int32, 13027414, false, false);
                         }
                         else
                         {
                             if ((fieldId == 5864104))
                             {
-                                return new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, ((uint)(5864104)), false, false);
+                                return new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, 5864104, false, false);
                             }
                             else
                             {
                                 if ((fieldId == 12051374))
                                 {
-                                    return new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Class, ((uint)(12051374)), false, false);
+                                    return new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Class, 12051374, false, false);
                                 }
                                 else
                                 {
@@ -1314,7 +1314,7 @@ namespace WorkflowDataContract
                                         // status is the only field whose last flag is true. It is
                                         // also the only field with type code 17, which matches its
                                         // enum type InteractionStatus.
-                                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, ((uint)(13488114)), false, true);
+                                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true);
                                     }
                                     else
                                     {
@@ -1328,19 +1328,19 @@ namespace WorkflowDataContract
                 case 5:
                     if ((fieldId == 7314125))
                     {
-                        return new XmlManagedMsg.Fdef("interactionId", XmlManagedMsg.PrimitiveType.Int32, ((uint)(7314125)), false, false);
+                        return new XmlManagedMsg.Fdef("interactionId", XmlManagedMsg.PrimitiveType.Int32, 7314125, false, false);
                     }
                     else
                     {
                         if ((fieldId == 13627015))
                         {
-                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, ((uint)(13627015)), false, false);
+                            return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false);
                         }
                         else
                         {
                             if ((fieldId == 3692975))
                             {
-                                return new XmlManagedMsg.Fdef("completedForm", XmlManagedMsg.PrimitiveType.Class, ((uint)(3692975)), false, false);
+                                return new XmlManagedMsg.Fdef("completedForm", XmlManagedMsg.PrimitiveType.Class, 3692975, false, false);
                             }
                             else
                             {
@@ -1352,13 +1352,13 @@ namespace WorkflowDataContract
                 case 6:
                     if ((fieldId == 5144296))
                     {
-                        return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.Int32, ((uint)(5144296)), false, false);
+                        return new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.Int32, 5144296, false, false);
                     }
                     else
                     {
                         if ((fieldId == 3507196))
                         {
-                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, ((uint)(3507196)), false, false);
+                            return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false);
                         }
                         else
                         {
@@ -1367,13 +1367,13 @@ namespace WorkflowDataContract
                                 // responses is the only field whose fourth argument is true. That
                                 // matches it being the only List member, the one
                                 // getElementInstance builds elements for.
-                                return new XmlManagedMsg.Fdef("responses", XmlManagedMsg.PrimitiveType.Class, ((uint)(2847826)), true, false);
+                                return new XmlManagedMsg.Fdef("responses", XmlManagedMsg.PrimitiveType.Class, 2847826, true, false);
                             }
                             else
                             {
                                 if ((fieldId == 16553986))
                                 {
-                                    return new XmlManagedMsg.Fdef("completedBy", XmlManagedMsg.PrimitiveType.Class, ((uint)(16553986)), false, false);
+                                    return new XmlManagedMsg.Fdef("completedBy", XmlManagedMsg.PrimitiveType.Class, 16553986, false, false);
                                 }
                                 else
                                 {
@@ -1386,13 +1386,13 @@ namespace WorkflowDataContract
                 case 7:
                     if ((fieldId == 6354507))
                     {
-                        return new XmlManagedMsg.Fdef("completed", XmlManagedMsg.PrimitiveType.Int32, ((uint)(6354507)), false, false);
+                        return new XmlManagedMsg.Fdef("completed", XmlManagedMsg.PrimitiveType.Int32, 6354507, false, false);
                     }
                     else
                     {
                         if ((fieldId == 3599307))
                         {
-                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, ((uint)(3599307)), false, false);
+                            return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, 3599307, false, false);
                         }
                         else
                         {
@@ -1403,7 +1403,7 @@ namespace WorkflowDataContract
                 case 9:
                     if ((fieldId == 1242059))
                     {
-                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Class, ((uint)(1242059)), false, false);
+                        return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Class, 1242059, false, false);
                     }
                     else
                     {
@@ -1425,29 +1425,29 @@ namespace WorkflowDataContract
             // as getFieldDef. A field added in one place has to be added in both.
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>()
             {
-                new XmlManagedMsg.Fdef("interactionId", XmlManagedMsg.PrimitiveType.Int32, ((uint)(7314125)), false, false),
-                new XmlManagedMsg.Fdef("actionExecuted", XmlManagedMsg.PrimitiveType.String, ((uint)(14762981)), false, false),
-                new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.Int32, ((uint)(5144296)), false, false),
-                new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.String, ((uint)(11162924)), false, false),
-                new XmlManagedMsg.Fdef("activityName", XmlManagedMsg.PrimitiveType.String, ((uint)(1229370)), false, false),
-                new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, ((uint)(13627015)), false, false),
-                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, ((uint)(3507196)), false, false),
-                new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, ((uint)(12619562)), false, false),
-                new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, ((uint)(3817041)), false, false),
-                new XmlManagedMsg.Fdef("completed", XmlManagedMsg.PrimitiveType.Int32, ((uint)(6354507)), false, false),
-                new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.Int32, ((uint)(13027414)), false, false),
-                new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, ((uint)(633272)), false, false),
-                new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, ((uint)(5864104)), false, false),
-                new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, ((uint)(5188092)), false, false),
-                new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, ((uint)(13488114)), false, true),
-                new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Class, ((uint)(1824703)), false, false),
-                new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Class, ((uint)(542350)), false, false),
-                new XmlManagedMsg.Fdef("completedForm", XmlManagedMsg.PrimitiveType.Class, ((uint)(3692975)), false, false),
-                new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Class, ((uint)(1242059)), false, false),
-                new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Class, ((uint)(12051374)), false, false),
-                new XmlManagedMsg.Fdef("responses", XmlManagedMsg.PrimitiveType.Class, ((uint)(2847826)), true, false),
-                new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, ((uint)(3599307)), false, false),
-                new XmlManagedMsg.Fdef("completedBy", XmlManagedMsg.PrimitiveType.Class, ((uint)(16553986)), false, false)
+                new XmlManagedMsg.Fdef("interactionId", XmlManagedMsg.PrimitiveType.Int32, 7314125, false, false),
+                new XmlManagedMsg.Fdef("actionExecuted", XmlManagedMsg.PrimitiveType.String, 14762981, false, false),
+                new XmlManagedMsg.Fdef("created", XmlManagedMsg.PrimitiveType.Int32, 5144296, false, false),
+                new XmlManagedMsg.Fdef("subject", XmlManagedMsg.PrimitiveType.String, 11162924, false, false),
+                new XmlManagedMsg.Fdef("activityName", XmlManagedMsg.PrimitiveType.String, 1229370, false, false),
+                new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.Int32, 13627015, false, false),
+                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.String, 3507196, false, false),
+                new XmlManagedMsg.Fdef("contextId", XmlManagedMsg.PrimitiveType.String, 12619562, false, false),
+                new XmlManagedMsg.Fdef("sessionId", XmlManagedMsg.PrimitiveType.String, 3817041, false, false),
+                new XmlManagedMsg.Fdef("completed", XmlManagedMsg.PrimitiveType.Int32, 6354507, false, false),
+                new XmlManagedMsg.Fdef("processStepId", XmlManagedMsg.PrimitiveType.Int32, 13027414, false, false),
+                new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.Int64, 633272, false, false),
+                new XmlManagedMsg.Fdef("enableOTP", XmlManagedMsg.PrimitiveType.Bool, 5864104, false, false),
+                new XmlManagedMsg.Fdef("uniqueName", XmlManagedMsg.PrimitiveType.String, 5188092, false, false),
+                new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.Enum, 13488114, false, true),
+                new XmlManagedMsg.Fdef("workflow", XmlManagedMsg.PrimitiveType.Class, 1824703, false, false),
+                new XmlManagedMsg.Fdef("commCell", XmlManagedMsg.PrimitiveType.Class, 542350, false, false),
+                new XmlManagedMsg.Fdef("completedForm", XmlManagedMsg.PrimitiveType.Class, 3692975, false, false),
+                new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.Class, 1242059, false, false),
+                new XmlManagedMsg.Fdef("inputForm", XmlManagedMsg.PrimitiveType.Class, 12051374, false, false),
+                new XmlManagedMsg.Fdef("responses", XmlManagedMsg.PrimitiveType.Class, 2847826, true, false),
+                new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.Class, 3599307, false, false),
+                new XmlManagedMsg.Fdef("completedBy", XmlManagedMsg.PrimitiveType.Class, 16553986, false, false)
             };
         }
 		

@@ -482,7 +482,7 @@ namespace WorkflowDataContract {
             {
                 case 0:
                     {
-                        if (fieldId == (int)5381810)
+                        if (fieldId == 5381810)
                         {
                             bool ret = submittedByFieldSpecified;
                             // A null entity is reported as not given even when the flag says it
@@ -497,7 +497,7 @@ namespace WorkflowDataContract {
                             fieldValue = submittedBy;
                             return ret;
                         }
-                        if (fieldId == (int)542350)
+                        if (fieldId == 542350)
                         {
                             bool ret = commCellFieldSpecified;
                             // Same rule as submittedBy: a null commCell returns an empty
@@ -510,7 +510,7 @@ namespace WorkflowDataContract {
                             fieldValue = commCell;
                             return ret;
                         }
-                        if (fieldId == (int)3029410)
+                        if (fieldId == 3029410)
                         {
                             bool ret = bodyFieldSpecified;
                             // Strings are handed back as they are, null included. For a string the
@@ -519,7 +519,7 @@ namespace WorkflowDataContract {
                             fieldValue = body;
                             return ret;
                         }
-                        if (fieldId == (int)3148010)
+                        if (fieldId == 3148010)
                         {
                             bool ret = fromAddressFieldSpecified;
                             fieldValue = fromAddress;
@@ -529,7 +529,7 @@ namespace WorkflowDataContract {
                     }
                 case 1:
                     {
-                        if (fieldId == (int)3817041)
+                        if (fieldId == 3817041)
                         {
                             bool ret = sessionIdFieldSpecified;
                             fieldValue = sessionId;
@@ -539,7 +539,7 @@ namespace WorkflowDataContract {
                     }
                 case 2:
                     {
-                        if (fieldId == (int)12619562)
+                        if (fieldId == 12619562)
                         {
                             bool ret = contextIdFieldSpecified;
                             fieldValue = contextId;
@@ -547,7 +547,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)633272)
+                            if (fieldId == 633272)
                             {
                                 bool ret = jobIdFieldSpecified;
                                 // jobId is a long, so fieldValue receives a boxed long. Readers
@@ -558,7 +558,7 @@ namespace WorkflowDataContract {
                             }
                             else
                             {
-                                if (fieldId == (int)3112502)
+                                if (fieldId == 3112502)
                                 {
                                     bool ret = actionFieldSpecified;
                                     fieldValue = action;
@@ -570,7 +570,7 @@ namespace WorkflowDataContract {
                     }
                 case 3:
                     {
-                        if (fieldId == (int)11548533)
+                        if (fieldId == 11548533)
                         {
                             bool ret = waitForResponseFieldSpecified;
                             // Value-type fields always produce a value, false or 0 when never
@@ -581,7 +581,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)5049003)
+                            if (fieldId == 5049003)
                             {
                                 bool ret = okClickedFieldSpecified;
                                 fieldValue = okClicked;
@@ -592,7 +592,7 @@ namespace WorkflowDataContract {
                     }
                 case 4:
                     {
-                        if (fieldId == (int)11162924)
+                        if (fieldId == 11162924)
                         {
                             bool ret = subjectFieldSpecified;
                             fieldValue = subject;
@@ -600,7 +600,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)13027414)
+                            if (fieldId == 13027414)
                             {
                                 bool ret = processStepIdFieldSpecified;
                                 fieldValue = processStepId;
@@ -611,7 +611,7 @@ namespace WorkflowDataContract {
                     }
                 case 6:
                     {
-                        if (fieldId == (int)10311836)
+                        if (fieldId == 10311836)
                         {
                             bool ret = disconnectFieldSpecified;
                             fieldValue = disconnect;
@@ -621,7 +621,7 @@ namespace WorkflowDataContract {
                     }
                 case 7:
                     {
-                        if (fieldId == (int)13521747)
+                        if (fieldId == 13521747)
                         {
                             bool ret = contentTypeFieldSpecified;
                             fieldValue = contentType;
@@ -631,7 +631,7 @@ namespace WorkflowDataContract {
                     }
                 case 8:
                     {
-                        if (fieldId == (int)4682408)
+                        if (fieldId == 4682408)
                         {
                             bool ret = verificationCodeFieldSpecified;
                             fieldValue = verificationCode;
@@ -641,7 +641,7 @@ namespace WorkflowDataContract {
                     }
                 case 9:
                     {
-                        if (fieldId == (int)7664889)
+                        if (fieldId == 7664889)
                         {
                             bool ret = toAddressFieldSpecified;
                             fieldValue = toAddress;
@@ -649,7 +649,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)11488609)
+                            if (fieldId == 11488609)
                             {
                                 bool ret = timeoutFieldSpecified;
                                 fieldValue = timeout;
@@ -657,7 +657,7 @@ namespace WorkflowDataContract {
                             }
                             else
                             {
-                                if (fieldId == (int)1242059)
+                                if (fieldId == 1242059)
                                 {
                                     bool ret = clientFieldSpecified;
                                     // Same rule as the other entity fields: a null client returns
@@ -694,7 +694,7 @@ namespace WorkflowDataContract {
             {
                 case 0:
                     {
-                        if (fieldId == (int)5381810)
+                        if (fieldId == 5381810)
                         {
                             // The casts here are strict. A value of the wrong type throws
                             // InvalidCastException, and a null entity or string is accepted and
@@ -702,17 +702,17 @@ namespace WorkflowDataContract {
                             submittedBy = (UserEntity)fieldValue;
                             return;
                         }
-                        if (fieldId == (int)542350)
+                        if (fieldId == 542350)
                         {
                             commCell = (CommCellEntity)fieldValue;
                             return;
                         }
-                        if (fieldId == (int)3029410)
+                        if (fieldId == 3029410)
                         {
                             body = (string)fieldValue;
                             return;
                         }
-                        if (fieldId == (int)3148010)
+                        if (fieldId == 3148010)
                         {
                             fromAddress = (string)fieldValue;
                             return;
@@ -721,7 +721,7 @@ namespace WorkflowDataContract {
                     }
                 case 1:
                     {
-                        if (fieldId == (int)3817041)
+                        if (fieldId == 3817041)
                         {
                             sessionId = (string)fieldValue;
                             return;
@@ -730,14 +730,14 @@ namespace WorkflowDataContract {
                     }
                 case 2:
                     {
-                        if (fieldId == (int)12619562)
+                        if (fieldId == 12619562)
                         {
                             contextId = (string)fieldValue;
                             return;
                         }
                         else
                         {
-                            if (fieldId == (int)633272)
+                            if (fieldId == 633272)
                             {
                                 // Unboxing to long needs a boxed long exactly. A boxed int or uint
                                 // throws InvalidCastException, and null throws
@@ -747,7 +747,7 @@ namespace WorkflowDataContract {
                             }
                             else
                             {
-                                if (fieldId == (int)3112502)
+                                if (fieldId == 3112502)
                                 {
                                     action = (string)fieldValue;
                                     return;
@@ -758,7 +758,7 @@ namespace WorkflowDataContract {
                     }
                 case 3:
                     {
-                        if (fieldId == (int)11548533)
+                        if (fieldId == 11548533)
                         {
                             // Unboxing to bool needs a boxed bool, and null throws
                             // NullReferenceException. The same holds for okClicked and disconnect.
@@ -767,7 +767,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)5049003)
+                            if (fieldId == 5049003)
                             {
                                 okClicked = (bool)fieldValue;
                                 return;
@@ -777,14 +777,14 @@ namespace WorkflowDataContract {
                     }
                 case 4:
                     {
-                        if (fieldId == (int)11162924)
+                        if (fieldId == 11162924)
                         {
                             subject = (string)fieldValue;
                             return;
                         }
                         else
                         {
-                            if (fieldId == (int)13027414)
+                            if (fieldId == 13027414)
                             {
                                 // Unboxing to int needs a boxed int. A boxed long or short throws
                                 // InvalidCastException, and the same holds for timeout.
@@ -796,7 +796,7 @@ namespace WorkflowDataContract {
                     }
                 case 6:
                     {
-                        if (fieldId == (int)10311836)
+                        if (fieldId == 10311836)
                         {
                             disconnect = (bool)fieldValue;
                             return;
@@ -805,7 +805,7 @@ namespace WorkflowDataContract {
                     }
                 case 7:
                     {
-                        if (fieldId == (int)13521747)
+                        if (fieldId == 13521747)
                         {
                             contentType = (string)fieldValue;
                             return;
@@ -814,7 +814,7 @@ namespace WorkflowDataContract {
                     }
                 case 8:
                     {
-                        if (fieldId == (int)4682408)
+                        if (fieldId == 4682408)
                         {
                             verificationCode = (string)fieldValue;
                             return;
@@ -823,21 +823,21 @@ namespace WorkflowDataContract {
                     }
                 case 9:
                     {
-                        if (fieldId == (int)7664889)
+                        if (fieldId == 7664889)
                         {
                             toAddress = (string)fieldValue;
                             return;
                         }
                         else
                         {
-                            if (fieldId == (int)11488609)
+                            if (fieldId == 11488609)
                             {
                                 timeout = (int)fieldValue;
                                 return;
                             }
                             else
                             {
-                                if (fieldId == (int)1242059)
+                                if (fieldId == 1242059)
                                 {
                                     client = (ClientEntity)fieldValue;
                                     return;
@@ -943,53 +943,53 @@ namespace WorkflowDataContract {
             {
                 case 0:
                     {
-                        if (fieldId == (int)5381810)
+                        if (fieldId == 5381810)
                         {
-                            return new Fdef("submittedBy", PrimitiveType.None, (uint)5381810, false, false);
+                            return new Fdef("submittedBy", PrimitiveType.None, 5381810, false, false);
                         }
-                        if (fieldId == (int)542350)
+                        if (fieldId == 542350)
                         {
-                            return new Fdef("commCell", PrimitiveType.None, (uint)542350, false, false);
+                            return new Fdef("commCell", PrimitiveType.None, 542350, false, false);
                         }
-                        if (fieldId == (int)3029410)
+                        if (fieldId == 3029410)
                         {
-                            return new Fdef("body", PrimitiveType.String, (uint)3029410, false, false);
+                            return new Fdef("body", PrimitiveType.String, 3029410, false, false);
                         }
-                        if (fieldId == (int)3148010)
+                        if (fieldId == 3148010)
                         {
-                            return new Fdef("fromAddress", PrimitiveType.String, (uint)3148010, false, false);
+                            return new Fdef("fromAddress", PrimitiveType.String, 3148010, false, false);
                         }
                         // None of the four ids for last digit 0 matched.
                         return null;
                     }
                 case 1:
                     {
-                        if (fieldId == (int)3817041)
+                        if (fieldId == 3817041)
                         {
-                            return new Fdef("sessionId", PrimitiveType.String, (uint)3817041, false, false);
+                            return new Fdef("sessionId", PrimitiveType.String, 3817041, false, false);
                         }
                         return null;
                     }
                 case 2:
                     {
-                        if (fieldId == (int)12619562)
+                        if (fieldId == 12619562)
                         {
-                            return new Fdef("contextId", PrimitiveType.String, (uint)12619562, false, false);
+                            return new Fdef("contextId", PrimitiveType.String, 12619562, false, false);
                         }
                         else
                         {
-                            if (fieldId == (int)633272)
+                            if (fieldId == 633272)
                             {
                                 // jobId is described as U32 although its property holds a long.
                                 // Code that relies on this descriptor should expect the long
                                 // produced by getFieldValue.
-                                return new Fdef("jobId", PrimitiveType.U32, (uint)633272, false, false);
+                                return new Fdef("jobId", PrimitiveType.U32, 633272, false, false);
                             }
                             else
                             {
-                                if (fieldId == (int)3112502)
+                                if (fieldId == 3112502)
                                 {
-                                    return new Fdef("action", PrimitiveType.String, (uint)3112502, false, false);
+                                    return new Fdef("action", PrimitiveType.String, 3112502, false, false);
                                 }
                             }
                         }
@@ -997,75 +997,75 @@ namespace WorkflowDataContract {
                     }
                 case 3:
                     {
-                        if (fieldId == (int)11548533)
+                        if (fieldId == 11548533)
                         {
-                            return new Fdef("waitForResponse", PrimitiveType.Boolean, (uint)11548533, false, false);
+                            return new Fdef("waitForResponse", PrimitiveType.Boolean, 11548533, false, false);
                         }
                         else
                         {
-                            if (fieldId == (int)5049003)
+                            if (fieldId == 5049003)
                             {
-                                return new Fdef("okClicked", PrimitiveType.Boolean, (uint)5049003, false, false);
+                                return new Fdef("okClicked", PrimitiveType.Boolean, 5049003, false, false);
                             }
                         }
                         return null;
                     }
                 case 4:
                     {
-                        if (fieldId == (int)11162924)
+                        if (fieldId == 11162924)
                         {
-                            return new Fdef("subject", PrimitiveType.String, (uint)11162924, false, false);
+                            return new Fdef("subject", PrimitiveType.String, 11162924, false, false);
                         }
                         else
                         {
-                            if (fieldId == (int)13027414)
+                            if (fieldId == 13027414)
                             {
-                                return new Fdef("processStepId", PrimitiveType.I32, (uint)13027414, false, false);
+                                return new Fdef("processStepId", PrimitiveType.I32, 13027414, false, false);
                             }
                         }
                         return null;
                     }
                 case 6:
                     {
-                        if (fieldId == (int)10311836)
+                        if (fieldId == 10311836)
                         {
-                            return new Fdef("disconnect", PrimitiveType.Boolean, (uint)10311836, false, false);
+                            return new Fdef("disconnect", PrimitiveType.Boolean, 10311836, false, false);
                         }
                         return null;
                     }
                 case 7:
                     {
-                        if (fieldId == (int)13521747)
+                        if (fieldId == 13521747)
                         {
-                            return new Fdef("contentType", PrimitiveType.String, (uint)13521747, false, false);
+                            return new Fdef("contentType", PrimitiveType.String, 13521747, false, false);
                         }
                         return null;
                     }
                 case 8:
                     {
-                        if (fieldId == (int)4682408)
+                        if (fieldId == 4682408)
                         {
-                            return new Fdef("verificationCode", PrimitiveType.String, (uint)4682408, false, false);
+                            return new Fdef("verificationCode", PrimitiveType.String, 4682408, false, false);
                         }
                         return null;
                     }
                 case 9:
                     {
-                        if (fieldId == (int)7664889)
+                        if (fieldId == 7664889)
                         {
-                            return new Fdef("toAddress", PrimitiveType.String, (uint)7664889, false, false);
+                            return new Fdef("toAddress", PrimitiveType.String, 7664889, false, false);
                         }
                         else
                         {
-                            if (fieldId == (int)11488609)
+                            if (fieldId == 11488609)
                             {
-                                return new Fdef("timeout", PrimitiveType.I32, (uint)11488609, false, false);
+                                return new Fdef("timeout", PrimitiveType.I32, 11488609, false, false);
                             }
                             else
                             {
-                                if (fieldId == (int)1242059)
+                                if (fieldId == 1242059)
                                 {
-                                    return new Fdef("client", PrimitiveType.None, (uint)1242059, false, false);
+                                    return new Fdef("client", PrimitiveType.None, 1242059, false, false);
                                 }
                             }
                         }
@@ -1085,24 +1085,24 @@ namespace WorkflowDataContract {
         {
             return new System.Collections.Generic.List<Fdef>
             {
-                new Fdef("disconnect", PrimitiveType.Boolean, (uint)10311836, false, false),
-                new Fdef("waitForResponse", PrimitiveType.Boolean, (uint)11548533, false, false),
-                new Fdef("okClicked", PrimitiveType.Boolean, (uint)5049003, false, false),
-                new Fdef("subject", PrimitiveType.String, (uint)11162924, false, false),
-                new Fdef("contextId", PrimitiveType.String, (uint)12619562, false, false),
-                new Fdef("sessionId", PrimitiveType.String, (uint)3817041, false, false),
-                new Fdef("body", PrimitiveType.String, (uint)3029410, false, false),
-                new Fdef("toAddress", PrimitiveType.String, (uint)7664889, false, false),
-                new Fdef("timeout", PrimitiveType.I32, (uint)11488609, false, false),
-                new Fdef("verificationCode", PrimitiveType.String, (uint)4682408, false, false),
-                new Fdef("processStepId", PrimitiveType.I32, (uint)13027414, false, false),
-                new Fdef("jobId", PrimitiveType.U32, (uint)633272, false, false),
-                new Fdef("action", PrimitiveType.String, (uint)3112502, false, false),
-                new Fdef("fromAddress", PrimitiveType.String, (uint)3148010, false, false),
-                new Fdef("contentType", PrimitiveType.String, (uint)13521747, false, false),
-                new Fdef("submittedBy", PrimitiveType.None, (uint)5381810, false, false),
-                new Fdef("commCell", PrimitiveType.None, (uint)542350, false, false),
-                new Fdef("client", PrimitiveType.None, (uint)1242059, false, false)
+                new Fdef("disconnect", PrimitiveType.Boolean, 10311836, false, false),
+                new Fdef("waitForResponse", PrimitiveType.Boolean, 11548533, false, false),
+                new Fdef("okClicked", PrimitiveType.Boolean, 5049003, false, false),
+                new Fdef("subject", PrimitiveType.String, 11162924, false, false),
+                new Fdef("contextId", PrimitiveType.String, 12619562, false, false),
+                new Fdef("sessionId", PrimitiveType.String, 3817041, false, false),
+                new Fdef("body", PrimitiveType.String, 3029410, false, false),
+                new Fdef("toAddress", PrimitiveType.String, 7664889, false, false),
+                new Fdef("timeout", PrimitiveType.I32, 11488609, false, false),
+                new Fdef("verificationCode", PrimitiveType.String, 4682408, false, false),
+                new Fdef("processStepId", PrimitiveType.I32, 13027414, false, false),
+                new Fdef("jobId", PrimitiveType.U32, 633272, false, false),
+                new Fdef("action", PrimitiveType.String, 3112502, false, false),
+                new Fdef("fromAddress", PrimitiveType.String, 3148010, false, false),
+                new Fdef("contentType", PrimitiveType.String, 13521747, false, false),
+                new Fdef("submittedBy", PrimitiveType.None, 5381810, false, false),
+                new Fdef("commCell", PrimitiveType.None, 542350, false, false),
+                new Fdef("client", PrimitiveType.None, 1242059, false, false)
             };
         }
 
@@ -1120,7 +1120,7 @@ namespace WorkflowDataContract {
             {
                 case 0:
                     {
-                        if (fieldId == (int)5381810)
+                        if (fieldId == 5381810)
                         {
                             switch (attributeName)
                             {
@@ -1135,7 +1135,7 @@ namespace WorkflowDataContract {
                                     return null;
                             }
                         }
-                        if (fieldId == (int)542350)
+                        if (fieldId == 542350)
                         {
                             switch (attributeName)
                             {
@@ -1147,7 +1147,7 @@ namespace WorkflowDataContract {
                                     return null;
                             }
                         }
-                        if (fieldId == (int)3029410)
+                        if (fieldId == 3029410)
                         {
                             switch (attributeName)
                             {
@@ -1159,7 +1159,7 @@ namespace WorkflowDataContract {
                                     return null;
                             }
                         }
-                        if (fieldId == (int)3148010)
+                        if (fieldId == 3148010)
                         {
                             switch (attributeName)
                             {
@@ -1175,7 +1175,7 @@ namespace WorkflowDataContract {
                     }
                 case 1:
                     {
-                        if (fieldId == (int)3817041)
+                        if (fieldId == 3817041)
                         {
                             switch (attributeName)
                             {
@@ -1191,7 +1191,7 @@ namespace WorkflowDataContract {
                     }
                 case 2:
                     {
-                        if (fieldId == (int)12619562)
+                        if (fieldId == 12619562)
                         {
                             switch (attributeName)
                             {
@@ -1205,7 +1205,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)633272)
+                            if (fieldId == 633272)
                             {
                                 switch (attributeName)
                                 {
@@ -1219,7 +1219,7 @@ namespace WorkflowDataContract {
                             }
                             else
                             {
-                                if (fieldId == (int)3112502)
+                                if (fieldId == 3112502)
                                 {
                                     switch (attributeName)
                                     {
@@ -1237,7 +1237,7 @@ namespace WorkflowDataContract {
                     }
                 case 3:
                     {
-                        if (fieldId == (int)11548533)
+                        if (fieldId == 11548533)
                         {
                             switch (attributeName)
                             {
@@ -1251,7 +1251,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)5049003)
+                            if (fieldId == 5049003)
                             {
                                 switch (attributeName)
                                 {
@@ -1268,7 +1268,7 @@ namespace WorkflowDataContract {
                     }
                 case 4:
                     {
-                        if (fieldId == (int)11162924)
+                        if (fieldId == 11162924)
                         {
                             switch (attributeName)
                             {
@@ -1282,7 +1282,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)13027414)
+                            if (fieldId == 13027414)
                             {
                                 switch (attributeName)
                                 {
@@ -1299,7 +1299,7 @@ namespace WorkflowDataContract {
                     }
                 case 6:
                     {
-                        if (fieldId == (int)10311836)
+                        if (fieldId == 10311836)
                         {
                             switch (attributeName)
                             {
@@ -1315,7 +1315,7 @@ namespace WorkflowDataContract {
                     }
                 case 7:
                     {
-                        if (fieldId == (int)13521747)
+                        if (fieldId == 13521747)
                         {
                             switch (attributeName)
                             {
@@ -1331,7 +1331,7 @@ namespace WorkflowDataContract {
                     }
                 case 8:
                     {
-                        if (fieldId == (int)4682408)
+                        if (fieldId == 4682408)
                         {
                             switch (attributeName)
                             {
@@ -1347,7 +1347,7 @@ namespace WorkflowDataContract {
                     }
                 case 9:
                     {
-                        if (fieldId == (int)7664889)
+                        if (fieldId == 7664889)
                         {
                             switch (attributeName)
                             {
@@ -1361,7 +1361,7 @@ namespace WorkflowDataContract {
                         }
                         else
                         {
-                            if (fieldId == (int)11488609)
+                            if (fieldId == 11488609)
                             {
                                 switch (attributeName)
                                 {
@@ -1375,7 +1375,7 @@ namespace WorkflowDataContract {
                             }
                             else
                             {
-                                if (fieldId == (int)1242059)
+                                if (fieldId == 1242059)
                                 {
                                     switch (attributeName)
                                     {

@@ -554,7 +554,7 @@ namespace WorkflowDataContract
                 {
                     if ((fieldId == 5381810))
                     {
-                        return new Fdef("submittedBy", PrimitiveType.Class, ((uint)(5381810)), false, false);
+                        return new Fdef("submittedBy", PrimitiveType.Class, 5381810, false, false);
                     }
                 }
                 else
@@ -563,13 +563,13 @@ namespace WorkflowDataContract
                     {
                         if ((fieldId == 633272))
                         {
-                            return new Fdef("jobId", PrimitiveType.Int64, ((uint)(633272)), false, false);
+                            return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
                         }
                         else
                         {
                             if ((fieldId == 12619562))
                             {
-                                return new Fdef("contextId", PrimitiveType.String, ((uint)(12619562)), false, false);
+                                return new Fdef("contextId", PrimitiveType.String, 12619562, false, false);
                             }
                         }
                     }
@@ -579,7 +579,7 @@ namespace WorkflowDataContract
                         {
                             if ((fieldId == 11548533))
                             {
-                                return new Fdef("waitForResponse", PrimitiveType.Bool, ((uint)(11548533)), false, false);
+                                return new Fdef("waitForResponse", PrimitiveType.Bool, 11548533, false, false);
                             }
                             else
                             {
@@ -587,7 +587,7 @@ namespace WorkflowDataContract
                                 {
                                     // Type code 13 is shared by all complex members here:
                                     // submittedBy, client and definition.
-                                    return new Fdef("definition", PrimitiveType.Class, ((uint)(8992083)), false, false);
+                                    return new Fdef("definition", PrimitiveType.Class, 8992083, false, false);
                                 }
                             }
                         }
@@ -597,13 +597,13 @@ namespace WorkflowDataContract
                             {
                                 if ((fieldId == 1242059))
                                 {
-                                    return new Fdef("client", PrimitiveType.Class, ((uint)(1242059)), false, false);
+                                    return new Fdef("client", PrimitiveType.Class, 1242059, false, false);
                                 }
                                 else
                                 {
                                     if ((fieldId == 11488609))
                                     {
-                                        return new Fdef("timeout", PrimitiveType.Int32, ((uint)(11488609)), false, false);
+                                        return new Fdef("timeout", PrimitiveType.Int32, 11488609, false, false);
                                     }
                                 }
                             }
@@ -626,13 +626,13 @@ namespace WorkflowDataContract
             try
             {
                 System.Collections.Generic.List<Fdef> lists = new System.Collections.Generic.List<Fdef>();
-                lists.Add(new Fdef("jobId", PrimitiveType.Int64, ((uint)(633272)), false, false));
-                lists.Add(new Fdef("waitForResponse", PrimitiveType.Bool, ((uint)(11548533)), false, false));
-                lists.Add(new Fdef("contextId", PrimitiveType.String, ((uint)(12619562)), false, false));
-                lists.Add(new Fdef("timeout", PrimitiveType.Int32, ((uint)(11488609)), false, false));
-                lists.Add(new Fdef("submittedBy", PrimitiveType.Class, ((uint)(5381810)), false, false));
-                lists.Add(new Fdef("client", PrimitiveType.Class, ((uint)(1242059)), false, false));
-                lists.Add(new Fdef("definition", PrimitiveType.Class, ((uint)(8992083)), false, false));
+                lists.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+                lists.Add(new Fdef("waitForResponse", PrimitiveType.Bool, 11548533, false, false));
+                lists.Add(new Fdef("contextId", PrimitiveType.String, 12619562, false, false));
+                lists.Add(new Fdef("timeout", PrimitiveType.Int32, 11488609, false, false));
+                lists.Add(new Fdef("submittedBy", PrimitiveType.Class, 5381810, false, false));
+                lists.Add(new Fdef("client", PrimitiveType.Class, 1242059, false, false));
+                lists.Add(new Fdef("definition", PrimitiveType.Class, 8992083, false, false));
                 return lists;
             }
             finally

@@ -309,7 +309,7 @@ namespace WorkflowDataContract
                     if ((fieldId == 15400967))
                     {
                         XmlManagedMsg.Fdef tempFdef;
-                        tempFdef = new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.ptString, ((uint)(15400967)), false, false);
+                        tempFdef = new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.ptString, 15400967, false, false);
                         return tempFdef;
                     }
                     return null;
@@ -317,7 +317,7 @@ namespace WorkflowDataContract
                     if ((fieldId == 4556298))
                     {
                         XmlManagedMsg.Fdef tempFdef;
-                        tempFdef = new XmlManagedMsg.Fdef("commServHost", XmlManagedMsg.PrimitiveType.ptString, ((uint)(4556298)), false, false);
+                        tempFdef = new XmlManagedMsg.Fdef("commServHost", XmlManagedMsg.PrimitiveType.ptString, 4556298, false, false);
                         return tempFdef;
                     }
                     return null;
@@ -325,13 +325,13 @@ namespace WorkflowDataContract
                     if ((fieldId == 4518829))
                     {
                         XmlManagedMsg.Fdef tempFdef;
-                        tempFdef = new XmlManagedMsg.Fdef("commServClient", XmlManagedMsg.PrimitiveType.ptString, ((uint)(4518829)), false, false);
+                        tempFdef = new XmlManagedMsg.Fdef("commServClient", XmlManagedMsg.PrimitiveType.ptString, 4518829, false, false);
                         return tempFdef;
                     }
                     if ((fieldId == 9878009))
                     {
                         XmlManagedMsg.Fdef tempFdef;
-                        tempFdef = new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.ptString, ((uint)(9878009)), false, false);
+                        tempFdef = new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.ptString, 9878009, false, false);
                         return tempFdef;
                     }
                     return null;
@@ -347,10 +347,10 @@ namespace WorkflowDataContract
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("commServClient", XmlManagedMsg.PrimitiveType.ptString, ((uint)(4518829)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.ptString, ((uint)(15400967)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.ptString, ((uint)(9878009)), false, false));
-            fields.Add(new XmlManagedMsg.Fdef("commServHost", XmlManagedMsg.PrimitiveType.ptString, ((uint)(4556298)), false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commServClient", XmlManagedMsg.PrimitiveType.ptString, 4518829, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.ptString, 15400967, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("token", XmlManagedMsg.PrimitiveType.ptString, 9878009, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("commServHost", XmlManagedMsg.PrimitiveType.ptString, 4556298, false, false));
             return fields;
         }
 

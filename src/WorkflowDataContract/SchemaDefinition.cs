@@ -208,20 +208,20 @@ namespace WorkflowDataContract {
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 4162370) {
-                        return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.pt_Class, (uint)4162370, false, false); 
+                        return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.pt_Class, 4162370, false, false); 
                     }
                     break;
                 case 5:
                     if (fieldId == 1408375) {
-                        return new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.pt_Class, (uint)1408375, false, false); 
+                        return new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.pt_Class, 1408375, false, false); 
                     }
                     else if (fieldId == 7315945) {
-                        return new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.pt_Class, (uint)7315945, false, false); 
+                        return new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.pt_Class, 7315945, false, false); 
                     }
                     break;
                 case 6:
                     if (fieldId == 1181586) {
-                        return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.pt_Class, (uint)1181586, false, false); 
+                        return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.pt_Class, 1181586, false, false); 
                     }
                     break;
             }
@@ -232,7 +232,7 @@ namespace WorkflowDataContract {
         /// The listed order is outputs, variables, inputs, config, which matches the declaration
         /// order here.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.pt_Class, (uint)1181586, false, false), new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.pt_Class, (uint)1408375, false, false), new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.pt_Class, (uint)7315945, false, false), new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.pt_Class, (uint)4162370, false, false)};}
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.pt_Class, 1181586, false, false), new XmlManagedMsg.Fdef("variables", XmlManagedMsg.PrimitiveType.pt_Class, 1408375, false, false), new XmlManagedMsg.Fdef("inputs", XmlManagedMsg.PrimitiveType.pt_Class, 7315945, false, false), new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.pt_Class, 4162370, false, false)};}
 
         /// <summary>
         /// All four slots are unqualified XML elements; requesting any other attribute kind returns

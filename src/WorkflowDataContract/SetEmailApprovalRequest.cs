@@ -124,7 +124,7 @@ namespace WorkflowDataContract
                 {
                     case 10839619:
                         // cdefcomplex marks the field as a nested message.
-                        return new XmlManagedMsg.Fdef("approval", XmlManagedMsg.PrimitiveType.cdefcomplex, ((System.UInt32)(10839619)), false, false);
+                        return new XmlManagedMsg.Fdef("approval", XmlManagedMsg.PrimitiveType.cdefcomplex, 10839619, false, false);
                     default:
                         return null;
                 }
@@ -136,7 +136,7 @@ namespace WorkflowDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-            l.Add( new XmlManagedMsg.Fdef( "approval" , XmlManagedMsg.PrimitiveType.cdefcomplex , (( System.UInt32 )( 10839619 )) , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "approval" , XmlManagedMsg.PrimitiveType.cdefcomplex , 10839619 , false , false));
             return l;
         }
 

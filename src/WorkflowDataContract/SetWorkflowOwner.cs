@@ -219,7 +219,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -244,7 +244,7 @@ namespace WorkflowDataContract {
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Workflow_SetWorkflowOwner") { Namespace="", IsNullable=false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract() { };
+                    return new XmlManagedMsg.IMWSDataContract() { };
             }
             return null;
             }

@@ -560,7 +560,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -580,7 +580,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -600,7 +600,7 @@ namespace WorkflowDataContract {
                                         // annotation on the workflow property.
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -618,7 +618,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -636,7 +636,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -654,7 +654,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -672,7 +672,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -699,7 +699,7 @@ namespace WorkflowDataContract {
                     // The root name must match the XmlRoot on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("Workflow_SetWorkflowProperties") { Namespace="", IsNullable=false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract() { };
+                    return new XmlManagedMsg.IMWSDataContract() { };
             }
             return null;
             }

@@ -496,7 +496,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -507,7 +507,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -518,7 +518,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -539,7 +539,7 @@ namespace WorkflowDataContract {
                                         // same way.
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -559,7 +559,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -579,7 +579,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -607,7 +607,7 @@ namespace WorkflowDataContract {
                     // the two serialization paths disagree.
                     return new System.Xml.Serialization.XmlRootAttribute("Workflow_SetWorkflowRequest") { Namespace="", IsNullable=false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract() { };
+                    return new XmlManagedMsg.IMWSDataContract() { };
             }
             return null;
             }

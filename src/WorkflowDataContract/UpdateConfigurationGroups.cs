@@ -107,7 +107,7 @@ namespace WorkflowDataContract
             switch (fieldId % 10)
             {
                 case 4:
-                    if (fieldId == (int)3005864)
+                    if (fieldId == 3005864)
                     {
                         fieldValue = this.auth;
                         return this.authFieldSpecified;
@@ -129,7 +129,7 @@ namespace WorkflowDataContract
                     return false;
 
                 case 9:
-                    if (fieldId == (int)12935359)
+                    if (fieldId == 12935359)
                     {
                         if (this.newGroup == null)
                         {
@@ -212,7 +212,7 @@ namespace WorkflowDataContract
                     return (XmlManagedMsg.Fdef)null;
 
                 case 9:
-                    if (fieldId == (int)12935359)
+                    if (fieldId == 12935359)
                         return new XmlManagedMsg.Fdef("newGroup", XmlManagedMsg.PrimitiveType.ptObject, 12935359U, false, false);
                     return (XmlManagedMsg.Fdef)null;
 
@@ -251,9 +251,9 @@ namespace WorkflowDataContract
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.aeXmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.aeMWSDataMember:
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -266,23 +266,23 @@ namespace WorkflowDataContract
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.aeXmlElement:
-                                return (Attribute)new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.aeMWSDataMember:
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
                     }
                     break;
                 case 9:
-                    if (fieldId == (int)12935359)
+                    if (fieldId == 12935359)
                     {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.aeXmlElement:
-                                return (Attribute)new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.aeMWSDataMember:
-                                return (Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -300,11 +300,11 @@ namespace WorkflowDataContract
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.aeSerializable:
-                    return (Attribute)new SerializableAttribute();
+                    return new SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.aeXmlRoot:
-                    return (Attribute)new XmlRootAttribute("Workflow_UpdateConfigurationGroups") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("Workflow_UpdateConfigurationGroups") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.aeMWSDataContract:
-                    return (Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return (Attribute)null;
             }

@@ -378,19 +378,19 @@ namespace WorkflowDataContract {
                     case 0:  // usernameToAuthenticate
                         if(fieldId == 4050790)
                         {
-                            fieldValue = (object)this.usernameToAuthenticate;
+                            fieldValue = this.usernameToAuthenticate;
                             return this.usernameToAuthenticateFieldSpecified;
                         }
                         break;
                     case 1:
                         if(fieldId == 13436011)  // passwordToAuthenticate
                         {
-                            fieldValue = (object)this.passwordToAuthenticate;
+                            fieldValue = this.passwordToAuthenticate;
                             return this.passwordToAuthenticateFieldSpecified;
                         }
                         else if(fieldId == 12168361)  // getCommandLine
                         {
-                            fieldValue = (object)this.getCommandLine;
+                            fieldValue = this.getCommandLine;
                             return this.getCommandLineFieldSpecified;
                         }
                         break;
@@ -401,72 +401,72 @@ namespace WorkflowDataContract {
                             // never receive null for this field. The field itself stays null.
                             if(this.scriptLines == null)
                             {
-                                fieldValue = (object)(new System.Collections.Generic.List<string>());
+                                fieldValue = new System.Collections.Generic.List<string>();
                                 // False is returned here even if the flag was set by assigning
                                 // null.
                                 return false;
                             }
-                            fieldValue = (object)this.scriptLines;
+                            fieldValue = this.scriptLines;
                             return this.scriptLinesFieldSpecified;
                         }
                         break;
                     case 3:
                         if(fieldId == 16309053)  // requireAuthentication
                         {
-                            fieldValue = (object)this.requireAuthentication;
+                            fieldValue = this.requireAuthentication;
                             return this.requireAuthenticationFieldSpecified;
                         }
                         else if(fieldId == 9026203)  // password
                         {
-                            fieldValue = (object)this.password;
+                            fieldValue = this.password;
                             return this.passwordFieldSpecified;
                         }
                         else if(fieldId == 13792933)  // scriptType
                         {
-                            fieldValue = (object)this.scriptType;
+                            fieldValue = this.scriptType;
                             return this.scriptTypeFieldSpecified;
                         }
                         else if(fieldId == 6081603)  // toolName
                         {
-                            fieldValue = (object)this.toolName;
+                            fieldValue = this.toolName;
                             return this.toolNameFieldSpecified;
                         }
                         break;
                     case 4:  // remoteClientId
                         if(fieldId == 8973484)
                         {
-                            fieldValue = (object)this.remoteClientId;
+                            fieldValue = this.remoteClientId;
                             return this.remoteClientIdFieldSpecified;
                         }
                         break;
                     case 5:  // runAs
                         if(fieldId == 8211485)
                         {
-                            fieldValue = (object)this.runAs;
+                            fieldValue = this.runAs;
                             return this.runAsFieldSpecified;
                         }
                         break;
                     case 6:
                         if(fieldId == 15106146)  // startUpPath
                         {
-                            fieldValue = (object)this.startUpPath;
+                            fieldValue = this.startUpPath;
                             return this.startUpPathFieldSpecified;
                         }
                         else if(fieldId == 2722006)  // username
                         {
-                            fieldValue = (object)this.username;
+                            fieldValue = this.username;
                             return this.usernameFieldSpecified;
                         }
                         break;
                     case 9:
                         if(fieldId == 8107249)  // toolParameter
                         {
-                            fieldValue = (object)this.toolParameter;
+                            fieldValue = this.toolParameter;
                             return this.toolParameterFieldSpecified;
                         }
                         else if(fieldId == 11488609)  // timeout
                         {
-                            fieldValue = (object)this.timeout;
+                            fieldValue = this.timeout;
                             return this.timeoutFieldSpecified;
                         }
                         break;
@@ -1059,19 +1059,19 @@ namespace WorkflowDataContract {
                     case 0:  // sourceDirectory
                         if(fieldId == 3523730)
                         {
-                            fieldValue = (object)this.sourceDirectory;
+                            fieldValue = this.sourceDirectory;
                             return this.sourceDirectoryFieldSpecified;
                         }
                         break;
                     case 9:
                         if(fieldId == 5936619)  // destDirectory
                         {
-                            fieldValue = (object)this.destDirectory;
+                            fieldValue = this.destDirectory;
                             return this.destDirectoryFieldSpecified;
                         }
                         else if(fieldId == 2475559)  // fileName
                         {
-                            fieldValue = (object)this.fileName;
+                            fieldValue = this.fileName;
                             return this.fileNameFieldSpecified;
                         }
                         break;

@@ -313,7 +313,7 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						fieldValue = this.jobId;
@@ -325,7 +325,7 @@ namespace WorkflowDataContract
 						return this.contextIdFieldSpecified;
 					}
 					return false;
-				case (int)3:
+				case 3:
 					if (fieldId == 1824703) 
 					{
 						// When workflow is null, the caller gets a fresh empty WorkflowEntity
@@ -349,7 +349,7 @@ namespace WorkflowDataContract
 						return this.startTimeFieldSpecified;
 					}
 					return false;
-				case (int)4:
+				case 4:
 					if (fieldId == 3369544) 
 					{
 						fieldValue = this.endTime;
@@ -366,21 +366,21 @@ namespace WorkflowDataContract
 						return this.statusFieldSpecified;
 					}
 					return false;
-				case (int)5:
+				case 5:
 					if (fieldId == 12626175) 
 					{
 						fieldValue = this.statusCode;
 						return this.statusCodeFieldSpecified;
 					}
 					return false;
-				case (int)6:
+				case 6:
 					if (fieldId == 1181586) 
 					{
 						fieldValue = this.outputs;
 						return this.outputsFieldSpecified;
 					}
 					return false;
-				case (int)7:
+				case 7:
 					if (fieldId == 12053727) 
 					{
 						fieldValue = this.errorMessage;
@@ -401,7 +401,7 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						// Requires a boxed long. A boxed int throws InvalidCastException here.
@@ -414,7 +414,7 @@ namespace WorkflowDataContract
 						return;
 					}
 					break;
-				case (int)3:
+				case 3:
 					if (fieldId == 1824703) 
 					{
 						this.workflow = (CvEntitiesDataContract.WorkflowEntity)fieldValue;
@@ -431,7 +431,7 @@ namespace WorkflowDataContract
 						return;
 					}
 					break;
-				case (int)4:
+				case 4:
 					if (fieldId == 3369544) 
 					{
 						this.endTime = (int)fieldValue;
@@ -448,21 +448,21 @@ namespace WorkflowDataContract
 						return;
 					}
 					break;
-				case (int)5:
+				case 5:
 					if (fieldId == 12626175) 
 					{
 						this.statusCode = (int)fieldValue;
 						return;
 					}
 					break;
-				case (int)6:
+				case 6:
 					if (fieldId == 1181586) 
 					{
 						this.outputs = (string)fieldValue;
 						return;
 					}
 					break;
-				case (int)7:
+				case 7:
 					if (fieldId == 12053727) 
 					{
 						this.errorMessage = (string)fieldValue;
@@ -527,7 +527,7 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						return new XmlManagedMsg.Fdef("jobId",XmlManagedMsg.PrimitiveType.INT64, 633272,false,false);
@@ -537,7 +537,7 @@ namespace WorkflowDataContract
 						return new XmlManagedMsg.Fdef("contextId",XmlManagedMsg.PrimitiveType.STRING, 12619562,false,false);
 					}
 					return null;
-				case (int)3:
+				case 3:
 					if (fieldId == 1824703) 
 					{
 						return new XmlManagedMsg.Fdef("workflow",XmlManagedMsg.PrimitiveType.CLASS, 1824703,false,false);
@@ -551,7 +551,7 @@ namespace WorkflowDataContract
 						return new XmlManagedMsg.Fdef("startTime",XmlManagedMsg.PrimitiveType.BYTE, 1411663,false,false);
 					}
 					return null;
-				case (int)4:
+				case 4:
 					if (fieldId == 3369544) 
 					{
 						return new XmlManagedMsg.Fdef("endTime",XmlManagedMsg.PrimitiveType.BYTE, 3369544,false,false);
@@ -565,19 +565,19 @@ namespace WorkflowDataContract
 						return new XmlManagedMsg.Fdef("status",XmlManagedMsg.PrimitiveType.BYTE, 13488114,false,false);
 					}
 					return null;
-				case (int)5:
+				case 5:
 					if (fieldId == 12626175) 
 					{
 						return new XmlManagedMsg.Fdef("statusCode",XmlManagedMsg.PrimitiveType.BYTE, 12626175,false,false);
 					}
 					return null;
-				case (int)6:
+				case 6:
 					if (fieldId == 1181586) 
 					{
 						return new XmlManagedMsg.Fdef("outputs",XmlManagedMsg.PrimitiveType.STRING, 1181586,false,false);
 					}
 					return null;
-				case (int)7:
+				case 7:
 					if (fieldId == 12053727) 
 					{
 						return new XmlManagedMsg.Fdef("errorMessage",XmlManagedMsg.PrimitiveType.STRING, 12053727,false,false);
@@ -617,7 +617,7 @@ namespace WorkflowDataContract
 		{
 			switch(fieldId % 10)
 			{
-				case (int)2:
+				case 2:
 					if (fieldId == 633272) 
 					{
 						switch (attributeName) 
@@ -643,7 +643,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)3:
+				case 3:
 					if (fieldId == 1824703) 
 					{
 						// workflow is serialized as an unqualified XML element, so only the
@@ -688,7 +688,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)4:
+				case 4:
 					if (fieldId == 3369544) 
 					{
 						switch (attributeName) 
@@ -726,7 +726,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)5:
+				case 5:
 					if (fieldId == 12626175) 
 					{
 						switch (attributeName) 
@@ -740,7 +740,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)6:
+				case 6:
 					if (fieldId == 1181586) 
 					{
 						switch (attributeName) 
@@ -754,7 +754,7 @@ namespace WorkflowDataContract
 						}	
 					}
 					break;
-				case (int)7:
+				case 7:
 					if (fieldId == 12053727) 
 					{
 						switch (attributeName) 

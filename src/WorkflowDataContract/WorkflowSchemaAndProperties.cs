@@ -167,17 +167,17 @@ namespace WorkflowDataContract {
             switch(fieldId % 10) {
                 case 0:
                     if (fieldId == 13791700) {
-                        return new XmlManagedMsg.Fdef("schemaDefinition", XmlManagedMsg.PrimitiveType.pt_Class, (uint)13791700, false, false); 
+                        return new XmlManagedMsg.Fdef("schemaDefinition", XmlManagedMsg.PrimitiveType.pt_Class, 13791700, false, false); 
                     }
                     break;
                 case 5:
                     if (fieldId == 1764035) {
-                        return new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.pt_String, (uint)1764035, false, false); 
+                        return new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.pt_String, 1764035, false, false); 
                     }
                     break;
                 case 7:
                     if (fieldId == 4804887) {
-                        return new XmlManagedMsg.Fdef("formProperties", XmlManagedMsg.PrimitiveType.pt_Class, (uint)4804887, false, false); 
+                        return new XmlManagedMsg.Fdef("formProperties", XmlManagedMsg.PrimitiveType.pt_Class, 4804887, false, false); 
                     }
                     break;
             }
@@ -188,7 +188,7 @@ namespace WorkflowDataContract {
         /// defaultValues comes first here, unlike the declaration order, so list order is not field
         /// order.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.pt_String, (uint)1764035, false, false), new XmlManagedMsg.Fdef("schemaDefinition", XmlManagedMsg.PrimitiveType.pt_Class, (uint)13791700, false, false), new XmlManagedMsg.Fdef("formProperties", XmlManagedMsg.PrimitiveType.pt_Class, (uint)4804887, false, false)};}
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("defaultValues", XmlManagedMsg.PrimitiveType.pt_String, 1764035, false, false), new XmlManagedMsg.Fdef("schemaDefinition", XmlManagedMsg.PrimitiveType.pt_Class, 13791700, false, false), new XmlManagedMsg.Fdef("formProperties", XmlManagedMsg.PrimitiveType.pt_Class, 4804887, false, false)};}
 
         /// <summary>
         /// defaultValues is serialized as an attribute, and the two object fields as unqualified

@@ -168,17 +168,17 @@ namespace WorkflowDataContract {
             switch(fieldId % 10) {
                 case 3:
                     if (fieldId == 11345023) {
-                        return new XmlManagedMsg.Fdef("importType", XmlManagedMsg.PrimitiveType.pt_UInt32, (uint)11345023, false, false); 
+                        return new XmlManagedMsg.Fdef("importType", XmlManagedMsg.PrimitiveType.pt_UInt32, 11345023, false, false); 
                     }
                     break;
                 case 5:
                     if (fieldId == 9628845) {
-                        return new XmlManagedMsg.Fdef("workflowUtility", XmlManagedMsg.PrimitiveType.pt_Class, (uint)9628845, false, false); 
+                        return new XmlManagedMsg.Fdef("workflowUtility", XmlManagedMsg.PrimitiveType.pt_Class, 9628845, false, false); 
                     }
                     break;
                 case 9:
                     if (fieldId == 5218229) {
-                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.pt_Class, (uint)5218229, false, false); 
+                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.pt_Class, 5218229, false, false); 
                     }
                     break;
             }
@@ -189,7 +189,7 @@ namespace WorkflowDataContract {
         /// The order here is importType, location, workflowUtility, which is not the order of the
         /// id switches. Any consumer that relies on order gets this list order.
         /// </summary>
-        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("importType", XmlManagedMsg.PrimitiveType.pt_UInt32, (uint)11345023, false, false), new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.pt_Class, (uint)5218229, false, false), new XmlManagedMsg.Fdef("workflowUtility", XmlManagedMsg.PrimitiveType.pt_Class, (uint)9628845, false, false)};}
+        public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() { return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef("importType", XmlManagedMsg.PrimitiveType.pt_UInt32, 11345023, false, false), new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.pt_Class, 5218229, false, false), new XmlManagedMsg.Fdef("workflowUtility", XmlManagedMsg.PrimitiveType.pt_Class, 9628845, false, false)};}
 
         /// <summary>
         /// importType is an XML attribute, while the two entity fields are unqualified XML

@@ -425,8 +425,7 @@ namespace WorkflowDataContract
 		/// <remarks/>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int nameHash = fieldId % 10;
-			switch(  nameHash )
+			switch(  fieldId % 10 )
 			{
 
 				case 0:

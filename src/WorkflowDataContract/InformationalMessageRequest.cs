@@ -344,8 +344,7 @@ namespace WorkflowDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class name, namespace and numeric id identify this type to XmlManagedMsg and
             // should not be changed alone.
-            XmlManagedMsg.Cdef retDef = new XmlManagedMsg.Cdef("InformationalMessageRequest", "WorkflowDataContract", 677247647);
-            return retDef;
+            return new XmlManagedMsg.Cdef("InformationalMessageRequest", "WorkflowDataContract", 677247647);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
@@ -542,8 +541,7 @@ namespace WorkflowDataContract {
         /// No case exists for any digit, so this always returns null for every id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNo = fieldId%10;
-            switch (fieldNo) {
+            switch (fieldId%10) {
             	default : return null;
             }
         }
@@ -713,8 +711,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 3817041) /* sessionId */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -728,8 +725,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 12619562) /* contextId */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -740,8 +736,7 @@ namespace WorkflowDataContract {
 					else if (fieldId == 633272) /* jobId */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -752,8 +747,7 @@ namespace WorkflowDataContract {
 					else if (fieldId == 3112502) /* action */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -767,8 +761,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 11548533) /* waitForResponse */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -779,8 +772,7 @@ namespace WorkflowDataContract {
 					else if (fieldId == 5049003) /* okClicked */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -794,8 +786,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 13027414) /* processStepId */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -809,8 +800,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 10311836) /* disconnect */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -824,8 +814,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 4682408) /* verificationCode */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();
@@ -839,8 +828,7 @@ namespace WorkflowDataContract {
 					if (fieldId == 11488609) /* timeout */{
 						switch (attributeName) {
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
-								XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-								return attribute;
+								return new XmlAttributeAttribute();
 							}
 							case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
 								return new XmlManagedMsg.IMWSDataMember();

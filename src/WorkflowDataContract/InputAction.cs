@@ -108,8 +108,7 @@ namespace WorkflowDataContract
                 // Ids are bucketed by their last decimal digit, then compared exactly. For
                 // example, 3373707 % 10 = 7 and 7085818 % 10 = 8. A negative id gives a negative
                 // remainder, matches no case, and falls through to false.
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
 
                     case 7:
@@ -146,8 +145,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
 
                     case 7:
@@ -169,8 +167,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
                 }
                 return null;
@@ -200,8 +197,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
 
                     case 7:
@@ -244,8 +240,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
                     
                     case 7:
@@ -256,8 +251,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -278,8 +272,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -307,8 +300,7 @@ namespace WorkflowDataContract
 
                     case XmlManagedMsg.AttributeEnum.SerializeableAttribute:
                         {
-                            SerializableAttribute attr = new System.SerializableAttribute();
-                            return attr;
+                            return new System.SerializableAttribute();
                         }
                     case XmlManagedMsg.AttributeEnum.XMLRootAttribute:
                         {

@@ -404,8 +404,7 @@ namespace WorkflowDataContract
 		{
 			// The set path uses the same last-digit dispatch as getFieldValue. An id that is not
 			// listed is ignored without any error.
-			int nameHash = fieldId % 10;
-			switch(  nameHash )
+			switch(  fieldId % 10 )
 			{
 
 				case 0:
@@ -512,8 +511,7 @@ namespace WorkflowDataContract
 		{
 			// Only the operations list has an element factory. Every other id returns null,
 			// because no other field in this message is a list.
-			int nameHash = ( fieldId % 10 );
-			switch( nameHash )
+			switch( fieldId % 10 )
 			{
 
 				case 4:

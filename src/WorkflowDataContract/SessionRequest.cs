@@ -388,8 +388,7 @@ namespace WorkflowDataContract {
                                 element0.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return element0;
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -401,8 +400,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -414,8 +412,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -427,8 +424,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -442,8 +438,7 @@ namespace WorkflowDataContract {
                                 element0.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return element0;
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -455,8 +450,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -473,16 +467,14 @@ namespace WorkflowDataContract {
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-                    var attr0 = new System.SerializableAttribute();
-                return attr0;
+                return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     var attri0 = new System.Xml.Serialization.XmlRootAttribute("Workflow_SessionRequest");
                     attri0.Namespace = "";
                     attri0.IsNullable = false;
                 return attri0;
                 case XmlManagedMsg.AttributeEnum.DataContractAttribute:
-                    var attr1 = new XmlManagedMsg.IMWSDataContract();
-                return attr1;
+                return new XmlManagedMsg.IMWSDataContract();
                 default: 
                 break;
             }

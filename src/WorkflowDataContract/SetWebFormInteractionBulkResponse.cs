@@ -65,9 +65,7 @@ namespace WorkflowDataContract
             // Field ids are bucketed by their last decimal digit before the exact match. For
             // example, 7027702 % 10 is 2, so it lands in case 2. A new field must go in the case
             // for its own last digit.
-            int fieldNum = fieldId % 10;
-
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -99,8 +97,7 @@ namespace WorkflowDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int fieldNum = fieldId % 10;
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -125,8 +122,7 @@ namespace WorkflowDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldNum = fieldId % 10;
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -162,9 +158,7 @@ namespace WorkflowDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int fieldNum = fieldId % 10;
-
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)
@@ -202,9 +196,7 @@ namespace WorkflowDataContract
         /// <param name="attributeName"> name of custom attribute</param>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int fieldNum = fieldId % 10;
-
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 2:
                     switch (fieldId)

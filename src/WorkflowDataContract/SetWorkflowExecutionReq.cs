@@ -206,8 +206,7 @@ namespace WorkflowDataContract
             // For example, 5381810 % 10 = 0, 12619562 % 10 = 2, 11548533 % 10 = 3, 16321304 % 10 =
             // 4. Both 1242059 and 11488609 end in 9, so they share case 9. A new field must go
             // under the case for its own last digit.
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 0:
 
                     // An unknown id that lands in a known case breaks out and returns false,
@@ -287,8 +286,7 @@ namespace WorkflowDataContract
         public override void setFieldValue(int fieldId, Object fieldValue) {
             // Same last-digit dispatch as getFieldValue. Ids that match nothing are ignored
             // silently, with no exception and no flag change.
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 0:
 
                     if (fieldId == 5381810) {
@@ -349,8 +347,7 @@ namespace WorkflowDataContract
         /// result is always null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
 
                 default:
                     return null;
@@ -387,8 +384,7 @@ namespace WorkflowDataContract
         /// lookups by name and by id would disagree.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int localFieldId = fieldId%10;
-            switch (localFieldId) {
+            switch (fieldId%10) {
                 case 0:
 
                     if (fieldId == 5381810) {
@@ -457,8 +453,7 @@ namespace WorkflowDataContract
         /// primitives. Any attribute kind not listed for a field returns null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 0:
                     // submittedBy
                     if (fieldId == 5381810) {

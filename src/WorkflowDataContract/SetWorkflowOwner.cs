@@ -48,8 +48,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("SetWorkflowOwner", "WorkflowDataContract", 673943826);
-            return cdef;
+            return new XmlManagedMsg.Cdef("SetWorkflowOwner", "WorkflowDataContract", 673943826);
         }
 
         /// <summary>

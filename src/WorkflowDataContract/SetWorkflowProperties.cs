@@ -204,8 +204,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("SetWorkflowProperties", "WorkflowDataContract", 673518132);
-            return cdef;
+            return new XmlManagedMsg.Cdef("SetWorkflowProperties", "WorkflowDataContract", 673518132);
         }
 
         /// <summary>

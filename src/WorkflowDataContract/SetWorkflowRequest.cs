@@ -188,8 +188,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("SetWorkflowRequest", "WorkflowDataContract", 683177262);
-            return cdef;
+            return new XmlManagedMsg.Cdef("SetWorkflowRequest", "WorkflowDataContract", 683177262);
         }
 
         /// <summary>

@@ -243,8 +243,7 @@ namespace WorkflowDataContract
             // Last-digit dispatch. jobId 633272 and contextId 12619562 both end in 2. variables
             // 1408375 ends in 5, commCellId 1107017 ends in 7, and client 1242059 and timeout
             // 11488609 both end in 9.
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 0:
 
                     if (fieldId == 5381810) {
@@ -334,8 +333,7 @@ namespace WorkflowDataContract
 
         public override void setFieldValue(int fieldId, Object fieldValue) {
             // Unknown ids are ignored silently, leaving every field and flag as it was.
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 0:
 
                     if (fieldId == 5381810) {
@@ -408,8 +406,7 @@ namespace WorkflowDataContract
         /// fill one item at a time.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 5:
 
                     if (fieldId == 1408375) {
@@ -457,8 +454,7 @@ namespace WorkflowDataContract
         /// Each Fdef id must equal the id tested and the one in getNameToFieldId.
         /// </summary>
         public override Fdef getFieldDef(int fieldId) {
-            int localFieldId = fieldId%10;
-            switch (localFieldId) {
+            switch (fieldId%10) {
                 case 0:
 
                     if (fieldId == 5381810) {
@@ -541,8 +537,7 @@ namespace WorkflowDataContract
         /// return null.
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            int localFieldId = fieldId % 10;
-            switch (localFieldId) {
+            switch (fieldId % 10) {
                 case 0:
                     // submittedBy
                     if (fieldId == 5381810) {

@@ -600,8 +600,7 @@ namespace WorkflowDataContract {
         /// Builds a new Cdef on every call, so callers do not share an instance.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef res = new XmlManagedMsg.Cdef("TransitionDefinition", "WorkflowDataContract", 682020008);
-            return res;
+            return new XmlManagedMsg.Cdef("TransitionDefinition", "WorkflowDataContract", 682020008);
         }
 
         /// <summary>

@@ -378,8 +378,7 @@ namespace WorkflowDataContract
                 // Ids are grouped by their last decimal digit, then matched exactly within the
                 // group. For example, 633272, 5188092 and 12619562 all end in 2 and share a case.
                 // A negative id matches no case and falls through to false.
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
 
                     case 0:
@@ -506,8 +505,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override void setFieldValue(int fieldId, object fieldValue)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
 
                     case 0:
@@ -573,8 +571,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override object getElementInstance(int fieldId)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
                 }
                 return null;
@@ -624,8 +621,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
 
                     case 0:
@@ -739,8 +735,7 @@ namespace WorkflowDataContract
             /// </summary>
             public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
             {
-                int index = fieldId % 10;
-                switch (index)
+                switch (fieldId % 10)
                 {
                     
                     case 0:
@@ -777,8 +772,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -799,8 +793,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -816,8 +809,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -833,8 +825,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -878,8 +869,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -895,8 +885,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -912,8 +901,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -954,8 +942,7 @@ namespace WorkflowDataContract
                                 {
                                     case XmlManagedMsg.AttributeEnum.XMLAttributeAttribute:
                                         {
-                                            XmlAttributeAttribute attr = new System.Xml.Serialization.XmlAttributeAttribute();
-                                            return attr;
+                                            return new System.Xml.Serialization.XmlAttributeAttribute();
                                         }
                                     case XmlManagedMsg.AttributeEnum.IMWSMemberAttribute:
                                         {
@@ -1005,8 +992,7 @@ namespace WorkflowDataContract
 
                     case XmlManagedMsg.AttributeEnum.SerializeableAttribute:
                         {
-                            SerializableAttribute attr = new System.SerializableAttribute();
-                            return attr;
+                            return new System.SerializableAttribute();
                         }
                     case XmlManagedMsg.AttributeEnum.XMLRootAttribute:
                         {

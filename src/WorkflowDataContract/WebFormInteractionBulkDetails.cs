@@ -139,9 +139,7 @@ namespace WorkflowDataContract
         {
             // Ids are grouped by their last digit first. For example, 10268693 → 3, 7314125 → 5,
             // and both 15957947 and 12053727 → 7, which is why case 7 holds two fields.
-            int fieldNum = fieldId % 10;
-
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -187,8 +185,7 @@ namespace WorkflowDataContract
 
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int fieldNum = fieldId % 10;
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -239,8 +236,7 @@ namespace WorkflowDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int fieldNum = fieldId % 10;
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 // This class has no nested element types, so every id returns null.
                 default:
@@ -271,9 +267,7 @@ namespace WorkflowDataContract
 
         public override Fdef getFieldDef(int fieldId)
         {
-            int fieldNum = fieldId % 10;
-
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)
@@ -335,9 +329,7 @@ namespace WorkflowDataContract
         /// <param name="attributeName"> name of custom attribute</param>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            int fieldNum = fieldId % 10;
-
-            switch (fieldNum)
+            switch (fieldId % 10)
             {
                 case 3:
                     switch (fieldId)

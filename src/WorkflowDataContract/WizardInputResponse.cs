@@ -283,8 +283,7 @@ namespace WorkflowDataContract
         {
             // The number passed here identifies this class to XmlManagedMsg. It must not change
             // while peers still exchange this message.
-            XmlManagedMsg.Cdef def =  new XmlManagedMsg.Cdef("WizardInputResponse", "WorkflowDataContract", 674397792  );
-            return def;
+            return new XmlManagedMsg.Cdef("WizardInputResponse", "WorkflowDataContract", 674397792  );
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue)

@@ -156,8 +156,7 @@ namespace WorkflowDataContract {
         {
             // The last decimal digit of the id picks the case, and the full id must still match
             // inside it; for example 2130081 % 10 is 1, so networkHostName sits under case 1.
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 2130081) {
@@ -197,8 +196,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 2130081) {
@@ -232,8 +230,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -262,8 +259,7 @@ namespace WorkflowDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 2130081) {
@@ -312,8 +308,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 2130081) {
@@ -594,10 +589,9 @@ namespace WorkflowDataContract {
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            int idFilter = fieldId % 10;
             // Ids group by their last digit; for example 13548151 % 10 is 1, so files sits under
             // case 1.
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 13548151) {
@@ -682,8 +676,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     // The cast needs a List of FileCopyArgument; any other list type throws
@@ -730,8 +723,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 13548151) {
@@ -766,8 +758,7 @@ namespace WorkflowDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 13548151) {
@@ -825,8 +816,7 @@ namespace WorkflowDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 13548151) {
@@ -1097,8 +1087,7 @@ namespace WorkflowDataContract {
         {
             // Ids group by their last digit; for example 6634050 % 10 is 0, so mailboxFolder sits
             // under case 0.
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6634050) {
@@ -1144,8 +1133,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6634050) {
@@ -1183,8 +1171,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override object getElementInstance(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1211,8 +1198,7 @@ namespace WorkflowDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6634050) {
@@ -1259,8 +1245,7 @@ namespace WorkflowDataContract {
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
                 case 0:
                     if (fieldId == 6634050) {
@@ -1354,8 +1339,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
             return false;
@@ -1366,16 +1350,14 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
         }
 
         public override object getElementInstance(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1395,8 +1377,7 @@ namespace WorkflowDataContract {
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
             return null;
@@ -1407,14 +1388,12 @@ namespace WorkflowDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() 
         {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            return fieldList;
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) 
         {
-            int idFilter = fieldId % 10;
-            switch (idFilter)
+            switch (fieldId % 10)
             {
             }
             return null;

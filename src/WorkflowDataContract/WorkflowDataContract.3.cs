@@ -184,9 +184,7 @@ namespace WorkflowDataContract {
             // id. For example, 1225691 % 10 = 1 selects case 1, and 15061195 % 10 = 5 selects case
             // 5. A new field must go under the case for its own last digit in every id-based
             // method, or it will never be found.
-            int fieldNumber = fieldId % 10;
-
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 1225691)
@@ -218,8 +216,7 @@ namespace WorkflowDataContract {
                         // as set data until it is assigned back.
                         if (object.ReferenceEquals(this.script, null))
                         {
-                            ScriptDefinition scriptDefinition = new ScriptDefinition();
-                            fieldValue = scriptDefinition;
+                            fieldValue = new ScriptDefinition();
                             return false;
                         }
                         fieldValue = script;
@@ -244,9 +241,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int fieldNumber = fieldId % 10;
-
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 1225691)
@@ -328,8 +323,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fieldNumber = fieldId % 10;
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 1:
                     if (fieldId == 1225691)
@@ -388,8 +382,7 @@ namespace WorkflowDataContract {
         /// field does not carry return null, as does an unknown id.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) { 
-            int fieldNumber = fieldId % 10;
-            switch (fieldNumber) { 
+            switch (fieldId % 10) { 
                 case 1:
                     if (fieldId == 1225691) { 
                         switch (attributeName) {
@@ -609,9 +602,7 @@ namespace WorkflowDataContract {
         {
             // Same last-digit dispatch as above. For example, 9026203 % 10 = 3, 1768694 % 10 = 4,
             // 4556298 % 10 = 8 and 4518829 % 10 = 9, so each field has a case to itself.
-            int fieldNumber = fieldId % 10;
-
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 9026203)
@@ -652,9 +643,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue)
         {
-            int fieldNumber = fieldId % 10;
-
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 9026203)
@@ -716,8 +705,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fieldNumber = fieldId % 10;
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 9026203)
@@ -768,8 +756,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fieldNumber = fieldId % 10;
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 9026203)
@@ -963,9 +950,7 @@ namespace WorkflowDataContract {
         {
             // Last-digit dispatch as in the other messages. For example, 10703423 % 10 = 3 selects
             // case 3 for sessionGuid. The other three ids are the same ones QLoginArgs uses.
-            int fieldNumber = fieldId % 10;
-
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10703423)
@@ -1006,9 +991,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            int fieldNumber = fieldId % 10;
-
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10703423)
@@ -1068,8 +1051,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fieldNumber = fieldId % 10;
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10703423)
@@ -1120,8 +1102,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fieldNumber = fieldId % 10;
-            switch (fieldNumber)
+            switch (fieldId % 10)
             {
                 case 3:
                     if (fieldId == 10703423)

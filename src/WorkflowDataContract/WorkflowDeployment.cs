@@ -656,13 +656,11 @@ namespace WorkflowDataContract
                                 {
                                     // A new attribute instance is created on every call, so a
                                     // caller can change it without affecting other lookups.
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -689,8 +687,7 @@ namespace WorkflowDataContract
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -702,13 +699,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -726,8 +721,7 @@ namespace WorkflowDataContract
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -739,13 +733,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -757,13 +749,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -775,13 +765,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -791,13 +779,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -809,13 +795,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -827,13 +811,11 @@ namespace WorkflowDataContract
                         {
                             case XmlManagedMsg.AttributeEnum.XML_ATTRIBUTE:
                                 {
-                                    XmlAttributeAttribute attribute = new XmlAttributeAttribute();
-                                    return attribute;
+                                    return new XmlAttributeAttribute();
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -853,8 +835,7 @@ namespace WorkflowDataContract
                                 }
                             case XmlManagedMsg.AttributeEnum.IMWS_DATA_MEMBER:
                                 {
-                                    IMWSDataMember attribute = new IMWSDataMember();
-                                    return attribute;
+                                    return new IMWSDataMember();
                                 }
                         }
                     }
@@ -874,8 +855,7 @@ namespace WorkflowDataContract
             {
                 case XmlManagedMsg.AttributeEnum.SERIALIZABLE:
                     {
-                        SerializableAttribute attribute = new SerializableAttribute();
-                        return attribute;
+                        return new SerializableAttribute();
                     }
                 case XmlManagedMsg.AttributeEnum.XML_ROOT:
                     {
@@ -893,8 +873,7 @@ namespace WorkflowDataContract
             // kind returns null.
             if (attributeName == XmlManagedMsg.AttributeEnum.IMWS_DATA_CONTRACT)
             {
-                IMWSDataContract attribute = new IMWSDataContract();
-                return attribute;
+                return new IMWSDataContract();
             }
             return null;
         }        

@@ -287,9 +287,7 @@ namespace WorkflowDataContract
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            int lastDigit = (fieldId % 10);
-
-            switch (lastDigit)
+            switch (fieldId % 10)
             {
                 case 4:
                     if ((fieldId == 12361294))

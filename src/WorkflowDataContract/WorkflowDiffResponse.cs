@@ -605,8 +605,7 @@ namespace WorkflowDataContract {
                             return new System.Xml.Serialization.XmlElementAttribute("activitiesChanged") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListElement)) {
-                            string dynXmlType = "String";
-                            return new XmlManagedMsg.ListAttribute(dynXmlType);
+                            return new XmlManagedMsg.ListAttribute("String");
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                             return new XmlManagedMsg.IMWSDataMember();
@@ -639,8 +638,7 @@ namespace WorkflowDataContract {
                             // This element type name differs from the
                             // WorkflowDataContract.TransitionDetails named on the property's
                             // ListAttribute; callers see this string, not the declared one.
-                            string dynXmlType = "WorkflowMsg.TransitionDetails";
-                            return new XmlManagedMsg.ListAttribute(dynXmlType);
+                            return new XmlManagedMsg.ListAttribute("WorkflowMsg.TransitionDetails");
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                             return new XmlManagedMsg.IMWSDataMember();
@@ -663,8 +661,7 @@ namespace WorkflowDataContract {
                             return new System.Xml.Serialization.XmlElementAttribute("linksAdded") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListElement)) {
-                            string dynXmlType = "WorkflowMsg.TransitionDetails";
-                            return new XmlManagedMsg.ListAttribute(dynXmlType);
+                            return new XmlManagedMsg.ListAttribute("WorkflowMsg.TransitionDetails");
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                             return new XmlManagedMsg.IMWSDataMember();
@@ -689,8 +686,7 @@ namespace WorkflowDataContract {
                             return new System.Xml.Serialization.XmlElementAttribute("linksDeleted") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListElement)) {
-                            string dynXmlType = "WorkflowMsg.TransitionDetails";
-                            return new XmlManagedMsg.ListAttribute(dynXmlType);
+                            return new XmlManagedMsg.ListAttribute("WorkflowMsg.TransitionDetails");
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                             return new XmlManagedMsg.IMWSDataMember();
@@ -702,8 +698,7 @@ namespace WorkflowDataContract {
                             return new System.Xml.Serialization.XmlElementAttribute("activitiesDeleted") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListElement)) {
-                            string dynXmlType = "String";
-                            return new XmlManagedMsg.ListAttribute(dynXmlType);
+                            return new XmlManagedMsg.ListAttribute("String");
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                             return new XmlManagedMsg.IMWSDataMember();
@@ -717,8 +712,7 @@ namespace WorkflowDataContract {
                             return new System.Xml.Serialization.XmlElementAttribute("activitiesAdded") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ListElement)) {
-                            string dynXmlType = "String";
-                            return new XmlManagedMsg.ListAttribute(dynXmlType);
+                            return new XmlManagedMsg.ListAttribute("String");
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.IMWSDataMember)) {
                             return new XmlManagedMsg.IMWSDataMember();

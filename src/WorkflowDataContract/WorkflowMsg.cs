@@ -58,8 +58,7 @@ namespace WorkflowDataContract
         /// </summary>
         public override Cdef getClassDef()
         {
-            Cdef classDef = new Cdef("GetAllWorkflowUtilitiesResponse", "WorkflowDataContract", 674541345);
-            return classDef;
+            return new Cdef("GetAllWorkflowUtilitiesResponse", "WorkflowDataContract", 674541345);
         }
         /// <summary>
         /// The switch first narrows by the last digit of the id, then matches the exact id. For
@@ -154,8 +153,7 @@ namespace WorkflowDataContract
                     {
                         case 440074:
                             {
-                                Fdef fd = new Fdef("utilities", PrimitiveType.PT_CLASS, 440074, true);
-                                return fd;
+                                return new Fdef("utilities", PrimitiveType.PT_CLASS, 440074, true);
                             }
                     }
                     return null;
@@ -265,8 +263,7 @@ namespace WorkflowDataContract
         {
             // The number passed to Cdef identifies this message type. Keep it unique and
             // unchanged.
-            Cdef classDef = new Cdef("GetActivityRequest", "WorkflowDataContract", 684418666);
-            return classDef;
+            return new Cdef("GetActivityRequest", "WorkflowDataContract", 684418666);
         }
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
@@ -340,8 +337,7 @@ namespace WorkflowDataContract
                             {
                                 // With no fourth argument, activity is defined as a single nested
                                 // value, not a list.
-                                Fdef fd = new Fdef("activity", PrimitiveType.PT_CLASS, 4977423);
-                                return fd;
+                                return new Fdef("activity", PrimitiveType.PT_CLASS, 4977423);
                             }
                     }
                     return null;
@@ -459,8 +455,7 @@ namespace WorkflowDataContract
         #region DataContractCoding
         public override Cdef getClassDef()
         {
-            Cdef classDef = new Cdef("GetActivityResponse", "WorkflowDataContract", 684268486);
-            return classDef;
+            return new Cdef("GetActivityResponse", "WorkflowDataContract", 684268486);
         }
         /// <summary>
         /// The activity id ends in 3 and the activitySet id ends in 5 (5456595 % 10 = 5), so each
@@ -557,8 +552,7 @@ namespace WorkflowDataContract
                     {
                         case 4977423:
                             {
-                                Fdef fd = new Fdef("activity", PrimitiveType.PT_CLASS, 4977423);
-                                return fd;
+                                return new Fdef("activity", PrimitiveType.PT_CLASS, 4977423);
                             }
                     }
                     return null;
@@ -567,8 +561,7 @@ namespace WorkflowDataContract
                     {
                         case 5456595:
                             {
-                                Fdef fd = new Fdef("activitySet", PrimitiveType.PT_CLASS, 5456595);
-                                return fd;
+                                return new Fdef("activitySet", PrimitiveType.PT_CLASS, 5456595);
                             }
                     }
                     return null;
@@ -681,8 +674,7 @@ namespace WorkflowDataContract
         #region DataContractCoding
         public override Cdef getClassDef()
         {
-            Cdef classDef = new Cdef("SetActivitiesRequest", "WorkflowDataContract", 678052288);
-            return classDef;
+            return new Cdef("SetActivitiesRequest", "WorkflowDataContract", 678052288);
         }
         /// <summary>
         /// 1784813 % 10 = 3, so the activities id is found under case 3.
@@ -760,8 +752,7 @@ namespace WorkflowDataContract
                             {
                                 // The true argument marks activities as a repeated field, which is
                                 // why getElementInstance returns items for it.
-                                Fdef fd = new Fdef("activities", PrimitiveType.PT_CLASS, 1784813, true);
-                                return fd;
+                                return new Fdef("activities", PrimitiveType.PT_CLASS, 1784813, true);
                             }
                     }
                     return null;
@@ -931,8 +922,7 @@ namespace WorkflowDataContract
         #region DataContractCoding
         public override Cdef getClassDef()
         {
-            Cdef classDef = new Cdef("SetActivityRequest", "WorkflowDataContract", 681705438);
-            return classDef;
+            return new Cdef("SetActivityRequest", "WorkflowDataContract", 681705438);
         }
         /// <summary>
         /// The ids fall under four different last digits. 15598042 ends in 2, 4977423 in 3, 7773114
@@ -1069,8 +1059,7 @@ namespace WorkflowDataContract
                             {
                                 // PT_BOOL marks a scalar value, which is sent as an XML attribute,
                                 // not as a nested class.
-                                Fdef fd = new Fdef("deleteActivity", PrimitiveType.PT_BOOL, 15598042);
-                                return fd;
+                                return new Fdef("deleteActivity", PrimitiveType.PT_BOOL, 15598042);
                             }
                     }
                     return null;
@@ -1079,8 +1068,7 @@ namespace WorkflowDataContract
                     {
                         case 4977423:
                             {
-                                Fdef fd = new Fdef("activity", PrimitiveType.PT_CLASS, 4977423);
-                                return fd;
+                                return new Fdef("activity", PrimitiveType.PT_CLASS, 4977423);
                             }
                     }
                     return null;
@@ -1089,8 +1077,7 @@ namespace WorkflowDataContract
                     {
                         case 7773114:
                             {
-                                Fdef fd = new Fdef("overwriteActivity", PrimitiveType.PT_BOOL, 7773114);
-                                return fd;
+                                return new Fdef("overwriteActivity", PrimitiveType.PT_BOOL, 7773114);
                             }
                     }
                     return null;
@@ -1099,8 +1086,7 @@ namespace WorkflowDataContract
                     {
                         case 5456595:
                             {
-                                Fdef fd = new Fdef("activitySet", PrimitiveType.PT_CLASS, 5456595);
-                                return fd;
+                                return new Fdef("activitySet", PrimitiveType.PT_CLASS, 5456595);
                             }
                     }
                     return null;
@@ -1248,8 +1234,7 @@ namespace WorkflowDataContract
         #region DataContractCoding
         public override Cdef getClassDef()
         {
-            Cdef classDef = new Cdef("GetActivitiesRequest", "WorkflowDataContract", 684995916);
-            return classDef;
+            return new Cdef("GetActivitiesRequest", "WorkflowDataContract", 684995916);
         }
         /// <summary>
         /// 3145580 % 10 = 0, so the flag id is found under case 0.
@@ -1314,8 +1299,7 @@ namespace WorkflowDataContract
                             {
                                 // PT_INT marks a scalar integer, which is sent as an XML
                                 // attribute.
-                                Fdef fd = new Fdef("flag", PrimitiveType.PT_INT, 3145580);
-                                return fd;
+                                return new Fdef("flag", PrimitiveType.PT_INT, 3145580);
                             }
                     }
                     return null;

@@ -242,8 +242,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -255,8 +254,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -268,8 +266,7 @@ namespace WorkflowDataContract {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: 
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMemberAttribute: 
-                                var t0 = new XmlManagedMsg.IMWSDataMember();
-                                return t0;
+                                return new XmlManagedMsg.IMWSDataMember();
                             default: 
                                 return null;
                         }
@@ -286,16 +283,14 @@ namespace WorkflowDataContract {
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
-                    var attr0 = new System.SerializableAttribute();
-                return attr0;
+                return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     var attri0 = new System.Xml.Serialization.XmlRootAttribute("Workflow_WorkflowVariable");
                     attri0.Namespace = "";
                     attri0.IsNullable = false;
                 return attri0;
                 case XmlManagedMsg.AttributeEnum.DataContractAttribute:
-                    var attr1 = new XmlManagedMsg.IMWSDataContract();
-                return attr1;
+                return new XmlManagedMsg.IMWSDataContract();
                 default: 
                 break;
             }

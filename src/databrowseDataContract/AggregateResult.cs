@@ -317,23 +317,23 @@ namespace databrowseDataContract {
                     switch (fieldId)
                     {
                         case 5097501: //result,XmlAttr
-                            return new Fdef("result", (PrimitiveType)5, 5097501, false, false);
+                            return new Fdef("result", PrimitiveType.Int64, 5097501, false, false);
                         case 8011771: //groupbyValue,XmlAttr
-                            return new Fdef("groupbyValue", (PrimitiveType)8, 8011771, false, false);
+                            return new Fdef("groupbyValue", PrimitiveType.String, 8011771, false, false);
                         default:
                             return null;
                     }
                 case 0:
                     switch (fieldId) {
                         case 6731590: //totalItemsAppSize,XmlAttr
-                            return new Fdef("totalItemsAppSize", (PrimitiveType)5, 6731590, false, false);
+                            return new Fdef("totalItemsAppSize", PrimitiveType.Int64, 6731590, false, false);
                         default:
                             return null;
                     }
                 case 9:
                     switch (fieldId) {
                         case 5180669: //totalItemsSize,XmlAttr
-                            return new Fdef("totalItemsSize", (PrimitiveType)5, 5180669, false, false);
+                            return new Fdef("totalItemsSize", PrimitiveType.Int64, 5180669, false, false);
                         default:
                             return null;
                     }
@@ -341,16 +341,16 @@ namespace databrowseDataContract {
                     switch (fieldId)
                     {
                         case 11732214: //clientName,XmlAttr
-                            return new Fdef("clientName", (PrimitiveType)8, 11732214, false, false);
+                            return new Fdef("clientName", PrimitiveType.String, 11732214, false, false);
                         case 2986584: //mountPointCount,XmlAttr
-                            return new Fdef("mountPointCount", (PrimitiveType)2, 2986584, false, false);
+                            return new Fdef("mountPointCount", PrimitiveType.UInt32, 2986584, false, false);
                         default:
                             return null;
                     }
                 case 3:
                     switch (fieldId) {
                         case 10965263: //count,XmlAttr
-                            return new Fdef("count", (PrimitiveType)5, 10965263, false, false);
+                            return new Fdef("count", PrimitiveType.Int64, 10965263, false, false);
                         default:
                             return null;
                     }
@@ -367,13 +367,13 @@ namespace databrowseDataContract {
         {
             return new List<Fdef>
             {
-                new Fdef("result", (PrimitiveType)5, 5097501, false, false),
-                new Fdef("totalItemsAppSize", (PrimitiveType)5, 6731590, false, false),
-                new Fdef("groupbyValue", (PrimitiveType)8, 8011771, false, false),
-                new Fdef("totalItemsSize", (PrimitiveType)5, 5180669, false, false),
-                new Fdef("clientName", (PrimitiveType)8, 11732214, false, false),
-                new Fdef("mountPointCount", (PrimitiveType)2, 2986584, false, false),
-                new Fdef("count", (PrimitiveType)5, 10965263, false, false)
+                new Fdef("result", PrimitiveType.Int64, 5097501, false, false),
+                new Fdef("totalItemsAppSize", PrimitiveType.Int64, 6731590, false, false),
+                new Fdef("groupbyValue", PrimitiveType.String, 8011771, false, false),
+                new Fdef("totalItemsSize", PrimitiveType.Int64, 5180669, false, false),
+                new Fdef("clientName", PrimitiveType.String, 11732214, false, false),
+                new Fdef("mountPointCount", PrimitiveType.UInt32, 2986584, false, false),
+                new Fdef("count", PrimitiveType.Int64, 10965263, false, false)
             };
         }
 

@@ -4016,364 +4016,364 @@ namespace databrowseDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5297220)) {
-                        return new XmlManagedMsg.Fdef("userRequest", ((XmlManagedMsg.PrimitiveType)(11)), 5297220, false, false);
+                        return new XmlManagedMsg.Fdef("userRequest", XmlManagedMsg.PrimitiveType.Bool, 5297220, false, false);
                     }
                     if ((fieldId == 10312360)) {
-                        return new XmlManagedMsg.Fdef("refCopy", ((XmlManagedMsg.PrimitiveType)(11)), 10312360, false, false);
+                        return new XmlManagedMsg.Fdef("refCopy", XmlManagedMsg.PrimitiveType.Bool, 10312360, false, false);
                     }
                     if ((fieldId == 15055320)) {
-                        return new XmlManagedMsg.Fdef("firstRefCopy", ((XmlManagedMsg.PrimitiveType)(11)), 15055320, false, false);
+                        return new XmlManagedMsg.Fdef("firstRefCopy", XmlManagedMsg.PrimitiveType.Bool, 15055320, false, false);
                     }
                     if ((fieldId == 13099670)) {
-                        return new XmlManagedMsg.Fdef("liveBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 13099670, false, false);
+                        return new XmlManagedMsg.Fdef("liveBrowse", XmlManagedMsg.PrimitiveType.Bool, 13099670, false, false);
                     }
                     if ((fieldId == 2091920)) {
-                        return new XmlManagedMsg.Fdef("showOnlyDeleted", ((XmlManagedMsg.PrimitiveType)(11)), 2091920, false, false);
+                        return new XmlManagedMsg.Fdef("showOnlyDeleted", XmlManagedMsg.PrimitiveType.Bool, 2091920, false, false);
                     }
                     if ((fieldId == 11935780)) {
-                        return new XmlManagedMsg.Fdef("computeFolderSizeForFilteredBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 11935780, false, false);
+                        return new XmlManagedMsg.Fdef("computeFolderSizeForFilteredBrowse", XmlManagedMsg.PrimitiveType.Bool, 11935780, false, false);
                     }
                     if ((fieldId == 9266960)) {
-                        return new XmlManagedMsg.Fdef("cycleBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 9266960, false, false);
+                        return new XmlManagedMsg.Fdef("cycleBrowse", XmlManagedMsg.PrimitiveType.Bool, 9266960, false, false);
                     }
                     if ((fieldId == 6625530)) {
-                        return new XmlManagedMsg.Fdef("cvcBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 6625530, false, false);
+                        return new XmlManagedMsg.Fdef("cvcBrowse", XmlManagedMsg.PrimitiveType.Bool, 6625530, false, false);
                     }
                     if ((fieldId == 2665880)) {
-                        return new XmlManagedMsg.Fdef("useLatestCycle", ((XmlManagedMsg.PrimitiveType)(11)), 2665880, false, false);
+                        return new XmlManagedMsg.Fdef("useLatestCycle", XmlManagedMsg.PrimitiveType.Bool, 2665880, false, false);
                     }
                     if ((fieldId == 8353470)) {
-                        return new XmlManagedMsg.Fdef("showMaliciousFiles", ((XmlManagedMsg.PrimitiveType)(11)), 8353470, false, false);
+                        return new XmlManagedMsg.Fdef("showMaliciousFiles", XmlManagedMsg.PrimitiveType.Bool, 8353470, false, false);
                     }
                     if ((fieldId == 11036780)) {
-                        return new XmlManagedMsg.Fdef("showFolderSize", ((XmlManagedMsg.PrimitiveType)(11)), 11036780, false, false);
+                        return new XmlManagedMsg.Fdef("showFolderSize", XmlManagedMsg.PrimitiveType.Bool, 11036780, false, false);
                     }
                     if ((fieldId == 2850530)) {
-                        return new XmlManagedMsg.Fdef("relationshipBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 2850530, false, false);
+                        return new XmlManagedMsg.Fdef("relationshipBrowse", XmlManagedMsg.PrimitiveType.Bool, 2850530, false, false);
                     }
                     if ((fieldId == 1190140)) {
-                        return new XmlManagedMsg.Fdef("sendEntireHierarchy", ((XmlManagedMsg.PrimitiveType)(11)), 1190140, false, false);
+                        return new XmlManagedMsg.Fdef("sendEntireHierarchy", XmlManagedMsg.PrimitiveType.Bool, 1190140, false, false);
                     }
                     if ((fieldId == 1101540)) {
-                        return new XmlManagedMsg.Fdef("restoreIndex", ((XmlManagedMsg.PrimitiveType)(11)), 1101540, false, false);
+                        return new XmlManagedMsg.Fdef("restoreIndex", XmlManagedMsg.PrimitiveType.Bool, 1101540, false, false);
                     }
                     return null;
                 case 1:
                     if ((fieldId == 15127531)) {
-                        return new XmlManagedMsg.Fdef("synthFull", ((XmlManagedMsg.PrimitiveType)(11)), 15127531, false, false);
+                        return new XmlManagedMsg.Fdef("synthFull", XmlManagedMsg.PrimitiveType.Bool, 15127531, false, false);
                     }
                     if ((fieldId == 5506171)) {
-                        return new XmlManagedMsg.Fdef("skipIndexRestore", ((XmlManagedMsg.PrimitiveType)(11)), 5506171, false, false);
+                        return new XmlManagedMsg.Fdef("skipIndexRestore", XmlManagedMsg.PrimitiveType.Bool, 5506171, false, false);
                     }
                     if ((fieldId == 6445861)) {
-                        return new XmlManagedMsg.Fdef("bypassSubclientConfig", ((XmlManagedMsg.PrimitiveType)(11)), 6445861, false, false);
+                        return new XmlManagedMsg.Fdef("bypassSubclientConfig", XmlManagedMsg.PrimitiveType.Bool, 6445861, false, false);
                     }
                     if ((fieldId == 7575101)) {
-                        return new XmlManagedMsg.Fdef("machineLiveBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 7575101, false, false);
+                        return new XmlManagedMsg.Fdef("machineLiveBrowse", XmlManagedMsg.PrimitiveType.Bool, 7575101, false, false);
                     }
                     if ((fieldId == 13918851)) {
-                        return new XmlManagedMsg.Fdef("disableSnapOptimizer", ((XmlManagedMsg.PrimitiveType)(11)), 13918851, false, false);
+                        return new XmlManagedMsg.Fdef("disableSnapOptimizer", XmlManagedMsg.PrimitiveType.Bool, 13918851, false, false);
                     }
                     if ((fieldId == 3912801)) {
-                        return new XmlManagedMsg.Fdef("DoNotCacheFilters", ((XmlManagedMsg.PrimitiveType)(11)), 3912801, false, false);
+                        return new XmlManagedMsg.Fdef("DoNotCacheFilters", XmlManagedMsg.PrimitiveType.Bool, 3912801, false, false);
                     }
                     if ((fieldId == 6714131)) {
-                        return new XmlManagedMsg.Fdef("nonRecursiveNASRestore", ((XmlManagedMsg.PrimitiveType)(11)), 6714131, false, false);
+                        return new XmlManagedMsg.Fdef("nonRecursiveNASRestore", XmlManagedMsg.PrimitiveType.Bool, 6714131, false, false);
                     }
                     if ((fieldId == 10326281)) {
-                        return new XmlManagedMsg.Fdef("instantSend", ((XmlManagedMsg.PrimitiveType)(11)), 10326281, false, false);
+                        return new XmlManagedMsg.Fdef("instantSend", XmlManagedMsg.PrimitiveType.Bool, 10326281, false, false);
                     }
                     if ((fieldId == 6045951)) {
-                        return new XmlManagedMsg.Fdef("isLatestCycleBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 6045951, false, false);
+                        return new XmlManagedMsg.Fdef("isLatestCycleBrowse", XmlManagedMsg.PrimitiveType.Bool, 6045951, false, false);
                     }
                     if ((fieldId == 15167831)) {
-                        return new XmlManagedMsg.Fdef("includeAgedData", ((XmlManagedMsg.PrimitiveType)(11)), 15167831, false, false);
+                        return new XmlManagedMsg.Fdef("includeAgedData", XmlManagedMsg.PrimitiveType.Bool, 15167831, false, false);
                     }
                     if ((fieldId == 6009571)) {
-                        return new XmlManagedMsg.Fdef("onePassStubQuery", ((XmlManagedMsg.PrimitiveType)(11)), 6009571, false, false);
+                        return new XmlManagedMsg.Fdef("onePassStubQuery", XmlManagedMsg.PrimitiveType.Bool, 6009571, false, false);
                     }
                     if ((fieldId == 10948451)) {
-                        return new XmlManagedMsg.Fdef("includeVersions", ((XmlManagedMsg.PrimitiveType)(17)), 10948451, false, true);
+                        return new XmlManagedMsg.Fdef("includeVersions", XmlManagedMsg.PrimitiveType.Enum, 10948451, false, true);
                     }
                     if ((fieldId == 2493431)) {
-                        return new XmlManagedMsg.Fdef("includeMetadata", ((XmlManagedMsg.PrimitiveType)(11)), 2493431, false, false);
+                        return new XmlManagedMsg.Fdef("includeMetadata", XmlManagedMsg.PrimitiveType.Bool, 2493431, false, false);
                     }
                     if ((fieldId == 8160671)) {
-                        return new XmlManagedMsg.Fdef("getACLs", ((XmlManagedMsg.PrimitiveType)(11)), 8160671, false, false);
+                        return new XmlManagedMsg.Fdef("getACLs", XmlManagedMsg.PrimitiveType.Bool, 8160671, false, false);
                     }
                     if ((fieldId == 13090871)) {
-                        return new XmlManagedMsg.Fdef("hideUserHidden", ((XmlManagedMsg.PrimitiveType)(11)), 13090871, false, false);
+                        return new XmlManagedMsg.Fdef("hideUserHidden", XmlManagedMsg.PrimitiveType.Bool, 13090871, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 1666872)) {
-                        return new XmlManagedMsg.Fdef("skipDataPrediction", ((XmlManagedMsg.PrimitiveType)(11)), 1666872, false, false);
+                        return new XmlManagedMsg.Fdef("skipDataPrediction", XmlManagedMsg.PrimitiveType.Bool, 1666872, false, false);
                     }
                     if ((fieldId == 530482)) {
-                        return new XmlManagedMsg.Fdef("allowEncryptedFilesRestore", ((XmlManagedMsg.PrimitiveType)(11)), 530482, false, false);
+                        return new XmlManagedMsg.Fdef("allowEncryptedFilesRestore", XmlManagedMsg.PrimitiveType.Bool, 530482, false, false);
                     }
                     if ((fieldId == 12042992)) {
-                        return new XmlManagedMsg.Fdef("includeAllParents", ((XmlManagedMsg.PrimitiveType)(11)), 12042992, false, false);
+                        return new XmlManagedMsg.Fdef("includeAllParents", XmlManagedMsg.PrimitiveType.Bool, 12042992, false, false);
                     }
                     if ((fieldId == 4828442)) {
-                        return new XmlManagedMsg.Fdef("timeRangeBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 4828442, false, false);
+                        return new XmlManagedMsg.Fdef("timeRangeBrowse", XmlManagedMsg.PrimitiveType.Bool, 4828442, false, false);
                     }
                     if ((fieldId == 8141332)) {
-                        return new XmlManagedMsg.Fdef("onePassRedundancy", ((XmlManagedMsg.PrimitiveType)(11)), 8141332, false, false);
+                        return new XmlManagedMsg.Fdef("onePassRedundancy", XmlManagedMsg.PrimitiveType.Bool, 8141332, false, false);
                     }
                     if ((fieldId == 427882)) {
-                        return new XmlManagedMsg.Fdef("vsaFileLevelRestore", ((XmlManagedMsg.PrimitiveType)(11)), 427882, false, false);
+                        return new XmlManagedMsg.Fdef("vsaFileLevelRestore", XmlManagedMsg.PrimitiveType.Bool, 427882, false, false);
                     }
                     if ((fieldId == 9216242)) {
-                        return new XmlManagedMsg.Fdef("nasSynthRestore", ((XmlManagedMsg.PrimitiveType)(11)), 9216242, false, false);
+                        return new XmlManagedMsg.Fdef("nasSynthRestore", XmlManagedMsg.PrimitiveType.Bool, 9216242, false, false);
                     }
                     if ((fieldId == 2246532)) {
-                        return new XmlManagedMsg.Fdef("includeEndUserErasedItems", ((XmlManagedMsg.PrimitiveType)(11)), 2246532, false, false);
+                        return new XmlManagedMsg.Fdef("includeEndUserErasedItems", XmlManagedMsg.PrimitiveType.Bool, 2246532, false, false);
                     }
                     if ((fieldId == 14993952)) {
-                        return new XmlManagedMsg.Fdef("includeSoftCommittedJobs", ((XmlManagedMsg.PrimitiveType)(11)), 14993952, false, false);
+                        return new XmlManagedMsg.Fdef("includeSoftCommittedJobs", XmlManagedMsg.PrimitiveType.Bool, 14993952, false, false);
                     }
                     if ((fieldId == 4499362)) {
-                        return new XmlManagedMsg.Fdef("skipSynthFullJobs", ((XmlManagedMsg.PrimitiveType)(11)), 4499362, false, false);
+                        return new XmlManagedMsg.Fdef("skipSynthFullJobs", XmlManagedMsg.PrimitiveType.Bool, 4499362, false, false);
                     }
                     if ((fieldId == 14712072)) {
-                        return new XmlManagedMsg.Fdef("vsExtentCount", ((XmlManagedMsg.PrimitiveType)(11)), 14712072, false, false);
+                        return new XmlManagedMsg.Fdef("vsExtentCount", XmlManagedMsg.PrimitiveType.Bool, 14712072, false, false);
                     }
                     if ((fieldId == 9895802)) {
-                        return new XmlManagedMsg.Fdef("doPrediction", ((XmlManagedMsg.PrimitiveType)(11)), 9895802, false, false);
+                        return new XmlManagedMsg.Fdef("doPrediction", XmlManagedMsg.PrimitiveType.Bool, 9895802, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 14006423)) {
-                        return new XmlManagedMsg.Fdef("showOnlyNew", ((XmlManagedMsg.PrimitiveType)(11)), 14006423, false, false);
+                        return new XmlManagedMsg.Fdef("showOnlyNew", XmlManagedMsg.PrimitiveType.Bool, 14006423, false, false);
                     }
                     if ((fieldId == 11623163)) {
-                        return new XmlManagedMsg.Fdef("refCopySF", ((XmlManagedMsg.PrimitiveType)(11)), 11623163, false, false);
+                        return new XmlManagedMsg.Fdef("refCopySF", XmlManagedMsg.PrimitiveType.Bool, 11623163, false, false);
                     }
                     if ((fieldId == 9014213)) {
-                        return new XmlManagedMsg.Fdef("imageBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 9014213, false, false);
+                        return new XmlManagedMsg.Fdef("imageBrowse", XmlManagedMsg.PrimitiveType.Bool, 9014213, false, false);
                     }
                     if ((fieldId == 8448473)) {
-                        return new XmlManagedMsg.Fdef("fixPaths", ((XmlManagedMsg.PrimitiveType)(11)), 8448473, false, false);
+                        return new XmlManagedMsg.Fdef("fixPaths", XmlManagedMsg.PrimitiveType.Bool, 8448473, false, false);
                     }
                     if ((fieldId == 6855223)) {
-                        return new XmlManagedMsg.Fdef("disableMetadata", ((XmlManagedMsg.PrimitiveType)(11)), 6855223, false, false);
+                        return new XmlManagedMsg.Fdef("disableMetadata", XmlManagedMsg.PrimitiveType.Bool, 6855223, false, false);
                     }
                     if ((fieldId == 9663723)) {
-                        return new XmlManagedMsg.Fdef("includeCheckSum", ((XmlManagedMsg.PrimitiveType)(11)), 9663723, false, false);
+                        return new XmlManagedMsg.Fdef("includeCheckSum", XmlManagedMsg.PrimitiveType.Bool, 9663723, false, false);
                     }
                     if ((fieldId == 1352303)) {
-                        return new XmlManagedMsg.Fdef("showThumbnail", ((XmlManagedMsg.PrimitiveType)(11)), 1352303, false, false);
+                        return new XmlManagedMsg.Fdef("showThumbnail", XmlManagedMsg.PrimitiveType.Bool, 1352303, false, false);
                     }
                     if ((fieldId == 5802433)) {
-                        return new XmlManagedMsg.Fdef("caseInsensitive", ((XmlManagedMsg.PrimitiveType)(11)), 5802433, false, false);
+                        return new XmlManagedMsg.Fdef("caseInsensitive", XmlManagedMsg.PrimitiveType.Bool, 5802433, false, false);
                     }
                     if ((fieldId == 6015213)) {
-                        return new XmlManagedMsg.Fdef("includeRunningJobs", ((XmlManagedMsg.PrimitiveType)(11)), 6015213, false, false);
+                        return new XmlManagedMsg.Fdef("includeRunningJobs", XmlManagedMsg.PrimitiveType.Bool, 6015213, false, false);
                     }
                     if ((fieldId == 6370223)) {
-                        return new XmlManagedMsg.Fdef("pruneFromSource", ((XmlManagedMsg.PrimitiveType)(11)), 6370223, false, false);
+                        return new XmlManagedMsg.Fdef("pruneFromSource", XmlManagedMsg.PrimitiveType.Bool, 6370223, false, false);
                     }
                     if ((fieldId == 7818403)) {
-                        return new XmlManagedMsg.Fdef("browseFromJobType", ((XmlManagedMsg.PrimitiveType)(17)), 7818403, false, true);
+                        return new XmlManagedMsg.Fdef("browseFromJobType", XmlManagedMsg.PrimitiveType.Enum, 7818403, false, true);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 9864834)) {
-                        return new XmlManagedMsg.Fdef("includeExtentCRC", ((XmlManagedMsg.PrimitiveType)(11)), 9864834, false, false);
+                        return new XmlManagedMsg.Fdef("includeExtentCRC", XmlManagedMsg.PrimitiveType.Bool, 9864834, false, false);
                     }
                     if ((fieldId == 15635394)) {
-                        return new XmlManagedMsg.Fdef("browseFromLatestJob", ((XmlManagedMsg.PrimitiveType)(11)), 15635394, false, false);
+                        return new XmlManagedMsg.Fdef("browseFromLatestJob", XmlManagedMsg.PrimitiveType.Bool, 15635394, false, false);
                     }
                     if ((fieldId == 10938014)) {
-                        return new XmlManagedMsg.Fdef("threatBrowseType", ((XmlManagedMsg.PrimitiveType)(17)), 10938014, false, true);
+                        return new XmlManagedMsg.Fdef("threatBrowseType", XmlManagedMsg.PrimitiveType.Enum, 10938014, false, true);
                     }
                     if ((fieldId == 1358694)) {
-                        return new XmlManagedMsg.Fdef("allowRegexInPathForEraseByBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 1358694, false, false);
+                        return new XmlManagedMsg.Fdef("allowRegexInPathForEraseByBrowse", XmlManagedMsg.PrimitiveType.Bool, 1358694, false, false);
                     }
                     if ((fieldId == 3524674)) {
-                        return new XmlManagedMsg.Fdef("browseFromCSDB", ((XmlManagedMsg.PrimitiveType)(11)), 3524674, false, false);
+                        return new XmlManagedMsg.Fdef("browseFromCSDB", XmlManagedMsg.PrimitiveType.Bool, 3524674, false, false);
                     }
                     if ((fieldId == 15339584)) {
-                        return new XmlManagedMsg.Fdef("fetchWebVersionWithLookupListMap", ((XmlManagedMsg.PrimitiveType)(11)), 15339584, false, false);
+                        return new XmlManagedMsg.Fdef("fetchWebVersionWithLookupListMap", XmlManagedMsg.PrimitiveType.Bool, 15339584, false, false);
                     }
                     if ((fieldId == 3888334)) {
-                        return new XmlManagedMsg.Fdef("translateSyncPath", ((XmlManagedMsg.PrimitiveType)(11)), 3888334, false, false);
+                        return new XmlManagedMsg.Fdef("translateSyncPath", XmlManagedMsg.PrimitiveType.Bool, 3888334, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 12935105)) {
-                        return new XmlManagedMsg.Fdef("fsExtentBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 12935105, false, false);
+                        return new XmlManagedMsg.Fdef("fsExtentBrowse", XmlManagedMsg.PrimitiveType.Bool, 12935105, false, false);
                     }
                     if ((fieldId == 8372555)) {
-                        return new XmlManagedMsg.Fdef("isOneTouchRestore", ((XmlManagedMsg.PrimitiveType)(11)), 8372555, false, false);
+                        return new XmlManagedMsg.Fdef("isOneTouchRestore", XmlManagedMsg.PrimitiveType.Bool, 8372555, false, false);
                     }
                     if ((fieldId == 6694975)) {
-                        return new XmlManagedMsg.Fdef("adjustPerLastDRTime", ((XmlManagedMsg.PrimitiveType)(11)), 6694975, false, false);
+                        return new XmlManagedMsg.Fdef("adjustPerLastDRTime", XmlManagedMsg.PrimitiveType.Bool, 6694975, false, false);
                     }
                     if ((fieldId == 1292405)) {
-                        return new XmlManagedMsg.Fdef("bulkOperation", ((XmlManagedMsg.PrimitiveType)(11)), 1292405, false, false);
+                        return new XmlManagedMsg.Fdef("bulkOperation", XmlManagedMsg.PrimitiveType.Bool, 1292405, false, false);
                     }
                     if ((fieldId == 11787715)) {
-                        return new XmlManagedMsg.Fdef("vsFileBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 11787715, false, false);
+                        return new XmlManagedMsg.Fdef("vsFileBrowse", XmlManagedMsg.PrimitiveType.Bool, 11787715, false, false);
                     }
                     if ((fieldId == 8301565)) {
-                        return new XmlManagedMsg.Fdef("tableViewBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 8301565, false, false);
+                        return new XmlManagedMsg.Fdef("tableViewBrowse", XmlManagedMsg.PrimitiveType.Bool, 8301565, false, false);
                     }
                     if ((fieldId == 7143905)) {
-                        return new XmlManagedMsg.Fdef("refCopyCloudMigration", ((XmlManagedMsg.PrimitiveType)(11)), 7143905, false, false);
+                        return new XmlManagedMsg.Fdef("refCopyCloudMigration", XmlManagedMsg.PrimitiveType.Bool, 7143905, false, false);
                     }
                     if ((fieldId == 28065)) {
-                        return new XmlManagedMsg.Fdef("vsVolumeBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 28065, false, false);
+                        return new XmlManagedMsg.Fdef("vsVolumeBrowse", XmlManagedMsg.PrimitiveType.Bool, 28065, false, false);
                     }
                     if ((fieldId == 12321885)) {
-                        return new XmlManagedMsg.Fdef("nasSynthDirRestore", ((XmlManagedMsg.PrimitiveType)(17)), 12321885, false, true);
+                        return new XmlManagedMsg.Fdef("nasSynthDirRestore", XmlManagedMsg.PrimitiveType.Enum, 12321885, false, true);
                     }
                     if ((fieldId == 6183615)) {
-                        return new XmlManagedMsg.Fdef("verifyArchiverQuery", ((XmlManagedMsg.PrimitiveType)(11)), 6183615, false, false);
+                        return new XmlManagedMsg.Fdef("verifyArchiverQuery", XmlManagedMsg.PrimitiveType.Bool, 6183615, false, false);
                     }
                     if ((fieldId == 14916115)) {
-                        return new XmlManagedMsg.Fdef("useUptoDateIndexOnly", ((XmlManagedMsg.PrimitiveType)(11)), 14916115, false, false);
+                        return new XmlManagedMsg.Fdef("useUptoDateIndexOnly", XmlManagedMsg.PrimitiveType.Bool, 14916115, false, false);
                     }
                     if ((fieldId == 5767595)) {
-                        return new XmlManagedMsg.Fdef("skipNasRenamedDirs", ((XmlManagedMsg.PrimitiveType)(11)), 5767595, false, false);
+                        return new XmlManagedMsg.Fdef("skipNasRenamedDirs", XmlManagedMsg.PrimitiveType.Bool, 5767595, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 1138706)) {
-                        return new XmlManagedMsg.Fdef("skipLatestVersion", ((XmlManagedMsg.PrimitiveType)(11)), 1138706, false, false);
+                        return new XmlManagedMsg.Fdef("skipLatestVersion", XmlManagedMsg.PrimitiveType.Bool, 1138706, false, false);
                     }
                     if ((fieldId == 13530846)) {
-                        return new XmlManagedMsg.Fdef("hideEmptyExtents", ((XmlManagedMsg.PrimitiveType)(11)), 13530846, false, false);
+                        return new XmlManagedMsg.Fdef("hideEmptyExtents", XmlManagedMsg.PrimitiveType.Bool, 13530846, false, false);
                     }
                     if ((fieldId == 14850036)) {
-                        return new XmlManagedMsg.Fdef("downloadSystemScan", ((XmlManagedMsg.PrimitiveType)(11)), 14850036, false, false);
+                        return new XmlManagedMsg.Fdef("downloadSystemScan", XmlManagedMsg.PrimitiveType.Bool, 14850036, false, false);
                     }
                     if ((fieldId == 6602866)) {
-                        return new XmlManagedMsg.Fdef("includeHidden", ((XmlManagedMsg.PrimitiveType)(11)), 6602866, false, false);
+                        return new XmlManagedMsg.Fdef("includeHidden", XmlManagedMsg.PrimitiveType.Bool, 6602866, false, false);
                     }
                     if ((fieldId == 9903036)) {
-                        return new XmlManagedMsg.Fdef("caseManagerDataCopy", ((XmlManagedMsg.PrimitiveType)(11)), 9903036, false, false);
+                        return new XmlManagedMsg.Fdef("caseManagerDataCopy", XmlManagedMsg.PrimitiveType.Bool, 9903036, false, false);
                     }
                     if ((fieldId == 16076176)) {
-                        return new XmlManagedMsg.Fdef("nasFilerType", ((XmlManagedMsg.PrimitiveType)(1)), 16076176, false, false);
+                        return new XmlManagedMsg.Fdef("nasFilerType", XmlManagedMsg.PrimitiveType.Int32, 16076176, false, false);
                     }
                     if ((fieldId == 13442236)) {
-                        return new XmlManagedMsg.Fdef("applySoftAgingFilter", ((XmlManagedMsg.PrimitiveType)(11)), 13442236, false, false);
+                        return new XmlManagedMsg.Fdef("applySoftAgingFilter", XmlManagedMsg.PrimitiveType.Bool, 13442236, false, false);
                     }
                     if ((fieldId == 5295826)) {
-                        return new XmlManagedMsg.Fdef("skipInvalidMimeClassification", ((XmlManagedMsg.PrimitiveType)(11)), 5295826, false, false);
+                        return new XmlManagedMsg.Fdef("skipInvalidMimeClassification", XmlManagedMsg.PrimitiveType.Bool, 5295826, false, false);
                     }
                     if ((fieldId == 12039486)) {
-                        return new XmlManagedMsg.Fdef("createRestoreVectors", ((XmlManagedMsg.PrimitiveType)(11)), 12039486, false, false);
+                        return new XmlManagedMsg.Fdef("createRestoreVectors", XmlManagedMsg.PrimitiveType.Bool, 12039486, false, false);
                     }
                     if ((fieldId == 1291426)) {
-                        return new XmlManagedMsg.Fdef("reCreateRestoreVector", ((XmlManagedMsg.PrimitiveType)(11)), 1291426, false, false);
+                        return new XmlManagedMsg.Fdef("reCreateRestoreVector", XmlManagedMsg.PrimitiveType.Bool, 1291426, false, false);
                     }
                     if ((fieldId == 2334356)) {
-                        return new XmlManagedMsg.Fdef("allowInfectedFilesRestore", ((XmlManagedMsg.PrimitiveType)(11)), 2334356, false, false);
+                        return new XmlManagedMsg.Fdef("allowInfectedFilesRestore", XmlManagedMsg.PrimitiveType.Bool, 2334356, false, false);
                     }
                     if ((fieldId == 356556)) {
-                        return new XmlManagedMsg.Fdef("PreferContentServer", ((XmlManagedMsg.PrimitiveType)(11)), 356556, false, false);
+                        return new XmlManagedMsg.Fdef("PreferContentServer", XmlManagedMsg.PrimitiveType.Bool, 356556, false, false);
                     }
                     if ((fieldId == 12164186)) {
-                        return new XmlManagedMsg.Fdef("sendBackListOfAfiles", ((XmlManagedMsg.PrimitiveType)(11)), 12164186, false, false);
+                        return new XmlManagedMsg.Fdef("sendBackListOfAfiles", XmlManagedMsg.PrimitiveType.Bool, 12164186, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 12802497)) {
-                        return new XmlManagedMsg.Fdef("vsListVMs", ((XmlManagedMsg.PrimitiveType)(11)), 12802497, false, false);
+                        return new XmlManagedMsg.Fdef("vsListVMs", XmlManagedMsg.PrimitiveType.Bool, 12802497, false, false);
                     }
                     if ((fieldId == 10615217)) {
-                        return new XmlManagedMsg.Fdef("vsExtentBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 10615217, false, false);
+                        return new XmlManagedMsg.Fdef("vsExtentBrowse", XmlManagedMsg.PrimitiveType.Bool, 10615217, false, false);
                     }
                     if ((fieldId == 13697977)) {
-                        return new XmlManagedMsg.Fdef("folderDelete", ((XmlManagedMsg.PrimitiveType)(11)), 13697977, false, false);
+                        return new XmlManagedMsg.Fdef("folderDelete", XmlManagedMsg.PrimitiveType.Bool, 13697977, false, false);
                     }
                     if ((fieldId == 12690347)) {
-                        return new XmlManagedMsg.Fdef("showLastValidBackup", ((XmlManagedMsg.PrimitiveType)(11)), 12690347, false, false);
+                        return new XmlManagedMsg.Fdef("showLastValidBackup", XmlManagedMsg.PrimitiveType.Bool, 12690347, false, false);
                     }
                     if ((fieldId == 994147)) {
-                        return new XmlManagedMsg.Fdef("sendDeletionTime", ((XmlManagedMsg.PrimitiveType)(11)), 994147, false, false);
+                        return new XmlManagedMsg.Fdef("sendDeletionTime", XmlManagedMsg.PrimitiveType.Bool, 994147, false, false);
                     }
                     if ((fieldId == 10536507)) {
-                        return new XmlManagedMsg.Fdef("queryAgedArchiveFileData", ((XmlManagedMsg.PrimitiveType)(11)), 10536507, false, false);
+                        return new XmlManagedMsg.Fdef("queryAgedArchiveFileData", XmlManagedMsg.PrimitiveType.Bool, 10536507, false, false);
                     }
                     if ((fieldId == 12009497)) {
-                        return new XmlManagedMsg.Fdef("auditBrowseReq", ((XmlManagedMsg.PrimitiveType)(11)), 12009497, false, false);
+                        return new XmlManagedMsg.Fdef("auditBrowseReq", XmlManagedMsg.PrimitiveType.Bool, 12009497, false, false);
                     }
                     if ((fieldId == 11558267)) {
-                        return new XmlManagedMsg.Fdef("showDeletedFiles", ((XmlManagedMsg.PrimitiveType)(11)), 11558267, false, false);
+                        return new XmlManagedMsg.Fdef("showDeletedFiles", XmlManagedMsg.PrimitiveType.Bool, 11558267, false, false);
                     }
                     if ((fieldId == 3740397)) {
-                        return new XmlManagedMsg.Fdef("firstJob", ((XmlManagedMsg.PrimitiveType)(11)), 3740397, false, false);
+                        return new XmlManagedMsg.Fdef("firstJob", XmlManagedMsg.PrimitiveType.Bool, 3740397, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 15948448)) {
-                        return new XmlManagedMsg.Fdef("sendOutputToFile", ((XmlManagedMsg.PrimitiveType)(11)), 15948448, false, false);
+                        return new XmlManagedMsg.Fdef("sendOutputToFile", XmlManagedMsg.PrimitiveType.Bool, 15948448, false, false);
                     }
                     if ((fieldId == 5355058)) {
-                        return new XmlManagedMsg.Fdef("showOnlyModified", ((XmlManagedMsg.PrimitiveType)(11)), 5355058, false, false);
+                        return new XmlManagedMsg.Fdef("showOnlyModified", XmlManagedMsg.PrimitiveType.Bool, 5355058, false, false);
                     }
                     if ((fieldId == 15671198)) {
-                        return new XmlManagedMsg.Fdef("translateToVMReq", ((XmlManagedMsg.PrimitiveType)(11)), 15671198, false, false);
+                        return new XmlManagedMsg.Fdef("translateToVMReq", XmlManagedMsg.PrimitiveType.Bool, 15671198, false, false);
                     }
                     if ((fieldId == 14910868)) {
-                        return new XmlManagedMsg.Fdef("includeAllVersions", ((XmlManagedMsg.PrimitiveType)(11)), 14910868, false, false);
+                        return new XmlManagedMsg.Fdef("includeAllVersions", XmlManagedMsg.PrimitiveType.Bool, 14910868, false, false);
                     }
                     if ((fieldId == 10597408)) {
-                        return new XmlManagedMsg.Fdef("includeOnlyCommitedJobs", ((XmlManagedMsg.PrimitiveType)(11)), 10597408, false, false);
+                        return new XmlManagedMsg.Fdef("includeOnlyCommitedJobs", XmlManagedMsg.PrimitiveType.Bool, 10597408, false, false);
                     }
                     if ((fieldId == 11442468)) {
-                        return new XmlManagedMsg.Fdef("vsDiskBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 11442468, false, false);
+                        return new XmlManagedMsg.Fdef("vsDiskBrowse", XmlManagedMsg.PrimitiveType.Bool, 11442468, false, false);
                     }
                     if ((fieldId == 14628168)) {
-                        return new XmlManagedMsg.Fdef("vsaBrowseType", ((XmlManagedMsg.PrimitiveType)(17)), 14628168, false, true);
+                        return new XmlManagedMsg.Fdef("vsaBrowseType", XmlManagedMsg.PrimitiveType.Enum, 14628168, false, true);
                     }
                     if ((fieldId == 9187118)) {
-                        return new XmlManagedMsg.Fdef("vsLiveSyncBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 9187118, false, false);
+                        return new XmlManagedMsg.Fdef("vsLiveSyncBrowse", XmlManagedMsg.PrimitiveType.Bool, 9187118, false, false);
                     }
                     if ((fieldId == 8107228)) {
-                        return new XmlManagedMsg.Fdef("viewBackupCopy", ((XmlManagedMsg.PrimitiveType)(11)), 8107228, false, false);
+                        return new XmlManagedMsg.Fdef("viewBackupCopy", XmlManagedMsg.PrimitiveType.Bool, 8107228, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 2373929)) {
-                        return new XmlManagedMsg.Fdef("fetchFileProperties", ((XmlManagedMsg.PrimitiveType)(11)), 2373929, false, false);
+                        return new XmlManagedMsg.Fdef("fetchFileProperties", XmlManagedMsg.PrimitiveType.Bool, 2373929, false, false);
                     }
                     if ((fieldId == 357899)) {
-                        return new XmlManagedMsg.Fdef("vsaDiskLevelRestore", ((XmlManagedMsg.PrimitiveType)(11)), 357899, false, false);
+                        return new XmlManagedMsg.Fdef("vsaDiskLevelRestore", XmlManagedMsg.PrimitiveType.Bool, 357899, false, false);
                     }
                     if ((fieldId == 16615859)) {
-                        return new XmlManagedMsg.Fdef("prepareSystemScan", ((XmlManagedMsg.PrimitiveType)(11)), 16615859, false, false);
+                        return new XmlManagedMsg.Fdef("prepareSystemScan", XmlManagedMsg.PrimitiveType.Bool, 16615859, false, false);
                     }
                     if ((fieldId == 16360609)) {
-                        return new XmlManagedMsg.Fdef("internalReq", ((XmlManagedMsg.PrimitiveType)(11)), 16360609, false, false);
+                        return new XmlManagedMsg.Fdef("internalReq", XmlManagedMsg.PrimitiveType.Bool, 16360609, false, false);
                     }
                     if ((fieldId == 9994979)) {
-                        return new XmlManagedMsg.Fdef("showIncompleteLargeFilesOnly", ((XmlManagedMsg.PrimitiveType)(11)), 9994979, false, false);
+                        return new XmlManagedMsg.Fdef("showIncompleteLargeFilesOnly", XmlManagedMsg.PrimitiveType.Bool, 9994979, false, false);
                     }
                     if ((fieldId == 2078109)) {
-                        return new XmlManagedMsg.Fdef("sharedFolderBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 2078109, false, false);
+                        return new XmlManagedMsg.Fdef("sharedFolderBrowse", XmlManagedMsg.PrimitiveType.Bool, 2078109, false, false);
                     }
                     if ((fieldId == 13906759)) {
-                        return new XmlManagedMsg.Fdef("recreateMountpointDuringRestore", ((XmlManagedMsg.PrimitiveType)(11)), 13906759, false, false);
+                        return new XmlManagedMsg.Fdef("recreateMountpointDuringRestore", XmlManagedMsg.PrimitiveType.Bool, 13906759, false, false);
                     }
                     if ((fieldId == 16395119)) {
-                        return new XmlManagedMsg.Fdef("showFavoriteAndShareInfo", ((XmlManagedMsg.PrimitiveType)(11)), 16395119, false, false);
+                        return new XmlManagedMsg.Fdef("showFavoriteAndShareInfo", XmlManagedMsg.PrimitiveType.Bool, 16395119, false, false);
                     }
                     if ((fieldId == 4297469)) {
-                        return new XmlManagedMsg.Fdef("downloadTrueUpStubScanOutput", ((XmlManagedMsg.PrimitiveType)(11)), 4297469, false, false);
+                        return new XmlManagedMsg.Fdef("downloadTrueUpStubScanOutput", XmlManagedMsg.PrimitiveType.Bool, 4297469, false, false);
                     }
                     if ((fieldId == 7438499)) {
-                        return new XmlManagedMsg.Fdef("enforceSuperBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 7438499, false, false);
+                        return new XmlManagedMsg.Fdef("enforceSuperBrowse", XmlManagedMsg.PrimitiveType.Bool, 7438499, false, false);
                     }
                     if ((fieldId == 8911709)) {
-                        return new XmlManagedMsg.Fdef("skipMountPoints", ((XmlManagedMsg.PrimitiveType)(11)), 8911709, false, false);
+                        return new XmlManagedMsg.Fdef("skipMountPoints", XmlManagedMsg.PrimitiveType.Bool, 8911709, false, false);
                     }
                     if ((fieldId == 7912859)) {
-                        return new XmlManagedMsg.Fdef("skipProgressMessage", ((XmlManagedMsg.PrimitiveType)(11)), 7912859, false, false);
+                        return new XmlManagedMsg.Fdef("skipProgressMessage", XmlManagedMsg.PrimitiveType.Bool, 7912859, false, false);
                     }
                     return null;
             }
@@ -4386,120 +4386,120 @@ namespace databrowseDataContract {
         /// <returns>A List of FieldDef Object</returns>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            allFields.Add(new XmlManagedMsg.Fdef("vsListVMs", ((XmlManagedMsg.PrimitiveType)(11)), 12802497, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipLatestVersion", ((XmlManagedMsg.PrimitiveType)(11)), 1138706, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fsExtentBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 12935105, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fetchFileProperties", ((XmlManagedMsg.PrimitiveType)(11)), 2373929, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("synthFull", ((XmlManagedMsg.PrimitiveType)(11)), 15127531, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsaDiskLevelRestore", ((XmlManagedMsg.PrimitiveType)(11)), 357899, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsExtentBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 10615217, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("hideEmptyExtents", ((XmlManagedMsg.PrimitiveType)(11)), 13530846, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeExtentCRC", ((XmlManagedMsg.PrimitiveType)(11)), 9864834, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("userRequest", ((XmlManagedMsg.PrimitiveType)(11)), 5297220, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("downloadSystemScan", ((XmlManagedMsg.PrimitiveType)(11)), 14850036, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeHidden", ((XmlManagedMsg.PrimitiveType)(11)), 6602866, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipDataPrediction", ((XmlManagedMsg.PrimitiveType)(11)), 1666872, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("caseManagerDataCopy", ((XmlManagedMsg.PrimitiveType)(11)), 9903036, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("browseFromLatestJob", ((XmlManagedMsg.PrimitiveType)(11)), 15635394, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipIndexRestore", ((XmlManagedMsg.PrimitiveType)(11)), 5506171, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isOneTouchRestore", ((XmlManagedMsg.PrimitiveType)(11)), 8372555, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("refCopy", ((XmlManagedMsg.PrimitiveType)(11)), 10312360, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("threatBrowseType", ((XmlManagedMsg.PrimitiveType)(17)), 10938014, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("allowEncryptedFilesRestore", ((XmlManagedMsg.PrimitiveType)(11)), 530482, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("firstRefCopy", ((XmlManagedMsg.PrimitiveType)(11)), 15055320, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showOnlyNew", ((XmlManagedMsg.PrimitiveType)(11)), 14006423, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bypassSubclientConfig", ((XmlManagedMsg.PrimitiveType)(11)), 6445861, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeAllParents", ((XmlManagedMsg.PrimitiveType)(11)), 12042992, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("refCopySF", ((XmlManagedMsg.PrimitiveType)(11)), 11623163, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("imageBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 9014213, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("prepareSystemScan", ((XmlManagedMsg.PrimitiveType)(11)), 16615859, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("machineLiveBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 7575101, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("liveBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 13099670, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sendOutputToFile", ((XmlManagedMsg.PrimitiveType)(11)), 15948448, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("timeRangeBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 4828442, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("disableSnapOptimizer", ((XmlManagedMsg.PrimitiveType)(11)), 13918851, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("internalReq", ((XmlManagedMsg.PrimitiveType)(11)), 16360609, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("adjustPerLastDRTime", ((XmlManagedMsg.PrimitiveType)(11)), 6694975, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fixPaths", ((XmlManagedMsg.PrimitiveType)(11)), 8448473, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("DoNotCacheFilters", ((XmlManagedMsg.PrimitiveType)(11)), 3912801, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("disableMetadata", ((XmlManagedMsg.PrimitiveType)(11)), 6855223, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showOnlyModified", ((XmlManagedMsg.PrimitiveType)(11)), 5355058, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("nasFilerType", ((XmlManagedMsg.PrimitiveType)(1)), 16076176, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("bulkOperation", ((XmlManagedMsg.PrimitiveType)(11)), 1292405, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("onePassRedundancy", ((XmlManagedMsg.PrimitiveType)(11)), 8141332, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("folderDelete", ((XmlManagedMsg.PrimitiveType)(11)), 13697977, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showLastValidBackup", ((XmlManagedMsg.PrimitiveType)(11)), 12690347, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsaFileLevelRestore", ((XmlManagedMsg.PrimitiveType)(11)), 427882, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sendDeletionTime", ((XmlManagedMsg.PrimitiveType)(11)), 994147, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsFileBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 11787715, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("translateToVMReq", ((XmlManagedMsg.PrimitiveType)(11)), 15671198, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("applySoftAgingFilter", ((XmlManagedMsg.PrimitiveType)(11)), 13442236, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("allowRegexInPathForEraseByBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 1358694, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("nonRecursiveNASRestore", ((XmlManagedMsg.PrimitiveType)(11)), 6714131, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("browseFromCSDB", ((XmlManagedMsg.PrimitiveType)(11)), 3524674, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeAllVersions", ((XmlManagedMsg.PrimitiveType)(11)), 14910868, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeCheckSum", ((XmlManagedMsg.PrimitiveType)(11)), 9663723, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showThumbnail", ((XmlManagedMsg.PrimitiveType)(11)), 1352303, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showIncompleteLargeFilesOnly", ((XmlManagedMsg.PrimitiveType)(11)), 9994979, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("nasSynthRestore", ((XmlManagedMsg.PrimitiveType)(11)), 9216242, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeOnlyCommitedJobs", ((XmlManagedMsg.PrimitiveType)(11)), 10597408, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sharedFolderBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 2078109, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipInvalidMimeClassification", ((XmlManagedMsg.PrimitiveType)(11)), 5295826, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("tableViewBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 8301565, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("createRestoreVectors", ((XmlManagedMsg.PrimitiveType)(11)), 12039486, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsDiskBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 11442468, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("refCopyCloudMigration", ((XmlManagedMsg.PrimitiveType)(11)), 7143905, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showOnlyDeleted", ((XmlManagedMsg.PrimitiveType)(11)), 2091920, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("computeFolderSizeForFilteredBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 11935780, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("recreateMountpointDuringRestore", ((XmlManagedMsg.PrimitiveType)(11)), 13906759, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("instantSend", ((XmlManagedMsg.PrimitiveType)(11)), 10326281, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showFavoriteAndShareInfo", ((XmlManagedMsg.PrimitiveType)(11)), 16395119, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsaBrowseType", ((XmlManagedMsg.PrimitiveType)(17)), 14628168, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("caseInsensitive", ((XmlManagedMsg.PrimitiveType)(11)), 5802433, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("queryAgedArchiveFileData", ((XmlManagedMsg.PrimitiveType)(11)), 10536507, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cycleBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 9266960, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("cvcBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 6625530, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsVolumeBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 28065, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsLiveSyncBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 9187118, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("isLatestCycleBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 6045951, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeEndUserErasedItems", ((XmlManagedMsg.PrimitiveType)(11)), 2246532, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("viewBackupCopy", ((XmlManagedMsg.PrimitiveType)(11)), 8107228, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("fetchWebVersionWithLookupListMap", ((XmlManagedMsg.PrimitiveType)(11)), 15339584, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("auditBrowseReq", ((XmlManagedMsg.PrimitiveType)(11)), 12009497, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeAgedData", ((XmlManagedMsg.PrimitiveType)(11)), 15167831, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useLatestCycle", ((XmlManagedMsg.PrimitiveType)(11)), 2665880, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("reCreateRestoreVector", ((XmlManagedMsg.PrimitiveType)(11)), 1291426, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeRunningJobs", ((XmlManagedMsg.PrimitiveType)(11)), 6015213, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("allowInfectedFilesRestore", ((XmlManagedMsg.PrimitiveType)(11)), 2334356, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("onePassStubQuery", ((XmlManagedMsg.PrimitiveType)(11)), 6009571, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("downloadTrueUpStubScanOutput", ((XmlManagedMsg.PrimitiveType)(11)), 4297469, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showMaliciousFiles", ((XmlManagedMsg.PrimitiveType)(11)), 8353470, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeVersions", ((XmlManagedMsg.PrimitiveType)(17)), 10948451, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("showFolderSize", ((XmlManagedMsg.PrimitiveType)(11)), 11036780, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeSoftCommittedJobs", ((XmlManagedMsg.PrimitiveType)(11)), 14993952, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("PreferContentServer", ((XmlManagedMsg.PrimitiveType)(11)), 356556, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("relationshipBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 2850530, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("showDeletedFiles", ((XmlManagedMsg.PrimitiveType)(11)), 11558267, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("pruneFromSource", ((XmlManagedMsg.PrimitiveType)(11)), 6370223, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("includeMetadata", ((XmlManagedMsg.PrimitiveType)(11)), 2493431, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("enforceSuperBrowse", ((XmlManagedMsg.PrimitiveType)(11)), 7438499, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("firstJob", ((XmlManagedMsg.PrimitiveType)(11)), 3740397, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("browseFromJobType", ((XmlManagedMsg.PrimitiveType)(17)), 7818403, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("skipMountPoints", ((XmlManagedMsg.PrimitiveType)(11)), 8911709, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("nasSynthDirRestore", ((XmlManagedMsg.PrimitiveType)(17)), 12321885, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("verifyArchiverQuery", ((XmlManagedMsg.PrimitiveType)(11)), 6183615, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipProgressMessage", ((XmlManagedMsg.PrimitiveType)(11)), 7912859, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sendBackListOfAfiles", ((XmlManagedMsg.PrimitiveType)(11)), 12164186, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("getACLs", ((XmlManagedMsg.PrimitiveType)(11)), 8160671, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipSynthFullJobs", ((XmlManagedMsg.PrimitiveType)(11)), 4499362, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("vsExtentCount", ((XmlManagedMsg.PrimitiveType)(11)), 14712072, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("doPrediction", ((XmlManagedMsg.PrimitiveType)(11)), 9895802, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("sendEntireHierarchy", ((XmlManagedMsg.PrimitiveType)(11)), 1190140, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("useUptoDateIndexOnly", ((XmlManagedMsg.PrimitiveType)(11)), 14916115, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("hideUserHidden", ((XmlManagedMsg.PrimitiveType)(11)), 13090871, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("skipNasRenamedDirs", ((XmlManagedMsg.PrimitiveType)(11)), 5767595, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("restoreIndex", ((XmlManagedMsg.PrimitiveType)(11)), 1101540, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("translateSyncPath", ((XmlManagedMsg.PrimitiveType)(11)), 3888334, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsListVMs", XmlManagedMsg.PrimitiveType.Bool, 12802497, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipLatestVersion", XmlManagedMsg.PrimitiveType.Bool, 1138706, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fsExtentBrowse", XmlManagedMsg.PrimitiveType.Bool, 12935105, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fetchFileProperties", XmlManagedMsg.PrimitiveType.Bool, 2373929, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("synthFull", XmlManagedMsg.PrimitiveType.Bool, 15127531, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsaDiskLevelRestore", XmlManagedMsg.PrimitiveType.Bool, 357899, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsExtentBrowse", XmlManagedMsg.PrimitiveType.Bool, 10615217, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hideEmptyExtents", XmlManagedMsg.PrimitiveType.Bool, 13530846, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeExtentCRC", XmlManagedMsg.PrimitiveType.Bool, 9864834, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("userRequest", XmlManagedMsg.PrimitiveType.Bool, 5297220, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("downloadSystemScan", XmlManagedMsg.PrimitiveType.Bool, 14850036, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeHidden", XmlManagedMsg.PrimitiveType.Bool, 6602866, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipDataPrediction", XmlManagedMsg.PrimitiveType.Bool, 1666872, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("caseManagerDataCopy", XmlManagedMsg.PrimitiveType.Bool, 9903036, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("browseFromLatestJob", XmlManagedMsg.PrimitiveType.Bool, 15635394, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipIndexRestore", XmlManagedMsg.PrimitiveType.Bool, 5506171, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isOneTouchRestore", XmlManagedMsg.PrimitiveType.Bool, 8372555, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refCopy", XmlManagedMsg.PrimitiveType.Bool, 10312360, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("threatBrowseType", XmlManagedMsg.PrimitiveType.Enum, 10938014, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("allowEncryptedFilesRestore", XmlManagedMsg.PrimitiveType.Bool, 530482, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("firstRefCopy", XmlManagedMsg.PrimitiveType.Bool, 15055320, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showOnlyNew", XmlManagedMsg.PrimitiveType.Bool, 14006423, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bypassSubclientConfig", XmlManagedMsg.PrimitiveType.Bool, 6445861, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeAllParents", XmlManagedMsg.PrimitiveType.Bool, 12042992, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refCopySF", XmlManagedMsg.PrimitiveType.Bool, 11623163, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("imageBrowse", XmlManagedMsg.PrimitiveType.Bool, 9014213, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("prepareSystemScan", XmlManagedMsg.PrimitiveType.Bool, 16615859, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("machineLiveBrowse", XmlManagedMsg.PrimitiveType.Bool, 7575101, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("liveBrowse", XmlManagedMsg.PrimitiveType.Bool, 13099670, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sendOutputToFile", XmlManagedMsg.PrimitiveType.Bool, 15948448, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("timeRangeBrowse", XmlManagedMsg.PrimitiveType.Bool, 4828442, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("disableSnapOptimizer", XmlManagedMsg.PrimitiveType.Bool, 13918851, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("internalReq", XmlManagedMsg.PrimitiveType.Bool, 16360609, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("adjustPerLastDRTime", XmlManagedMsg.PrimitiveType.Bool, 6694975, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fixPaths", XmlManagedMsg.PrimitiveType.Bool, 8448473, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("DoNotCacheFilters", XmlManagedMsg.PrimitiveType.Bool, 3912801, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("disableMetadata", XmlManagedMsg.PrimitiveType.Bool, 6855223, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showOnlyModified", XmlManagedMsg.PrimitiveType.Bool, 5355058, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nasFilerType", XmlManagedMsg.PrimitiveType.Int32, 16076176, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("bulkOperation", XmlManagedMsg.PrimitiveType.Bool, 1292405, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("onePassRedundancy", XmlManagedMsg.PrimitiveType.Bool, 8141332, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("folderDelete", XmlManagedMsg.PrimitiveType.Bool, 13697977, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showLastValidBackup", XmlManagedMsg.PrimitiveType.Bool, 12690347, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsaFileLevelRestore", XmlManagedMsg.PrimitiveType.Bool, 427882, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sendDeletionTime", XmlManagedMsg.PrimitiveType.Bool, 994147, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsFileBrowse", XmlManagedMsg.PrimitiveType.Bool, 11787715, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("translateToVMReq", XmlManagedMsg.PrimitiveType.Bool, 15671198, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("applySoftAgingFilter", XmlManagedMsg.PrimitiveType.Bool, 13442236, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("allowRegexInPathForEraseByBrowse", XmlManagedMsg.PrimitiveType.Bool, 1358694, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nonRecursiveNASRestore", XmlManagedMsg.PrimitiveType.Bool, 6714131, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("browseFromCSDB", XmlManagedMsg.PrimitiveType.Bool, 3524674, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeAllVersions", XmlManagedMsg.PrimitiveType.Bool, 14910868, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeCheckSum", XmlManagedMsg.PrimitiveType.Bool, 9663723, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showThumbnail", XmlManagedMsg.PrimitiveType.Bool, 1352303, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showIncompleteLargeFilesOnly", XmlManagedMsg.PrimitiveType.Bool, 9994979, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nasSynthRestore", XmlManagedMsg.PrimitiveType.Bool, 9216242, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeOnlyCommitedJobs", XmlManagedMsg.PrimitiveType.Bool, 10597408, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sharedFolderBrowse", XmlManagedMsg.PrimitiveType.Bool, 2078109, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipInvalidMimeClassification", XmlManagedMsg.PrimitiveType.Bool, 5295826, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("tableViewBrowse", XmlManagedMsg.PrimitiveType.Bool, 8301565, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("createRestoreVectors", XmlManagedMsg.PrimitiveType.Bool, 12039486, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsDiskBrowse", XmlManagedMsg.PrimitiveType.Bool, 11442468, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refCopyCloudMigration", XmlManagedMsg.PrimitiveType.Bool, 7143905, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showOnlyDeleted", XmlManagedMsg.PrimitiveType.Bool, 2091920, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("computeFolderSizeForFilteredBrowse", XmlManagedMsg.PrimitiveType.Bool, 11935780, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("recreateMountpointDuringRestore", XmlManagedMsg.PrimitiveType.Bool, 13906759, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("instantSend", XmlManagedMsg.PrimitiveType.Bool, 10326281, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showFavoriteAndShareInfo", XmlManagedMsg.PrimitiveType.Bool, 16395119, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsaBrowseType", XmlManagedMsg.PrimitiveType.Enum, 14628168, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("caseInsensitive", XmlManagedMsg.PrimitiveType.Bool, 5802433, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("queryAgedArchiveFileData", XmlManagedMsg.PrimitiveType.Bool, 10536507, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cycleBrowse", XmlManagedMsg.PrimitiveType.Bool, 9266960, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("cvcBrowse", XmlManagedMsg.PrimitiveType.Bool, 6625530, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsVolumeBrowse", XmlManagedMsg.PrimitiveType.Bool, 28065, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsLiveSyncBrowse", XmlManagedMsg.PrimitiveType.Bool, 9187118, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("isLatestCycleBrowse", XmlManagedMsg.PrimitiveType.Bool, 6045951, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeEndUserErasedItems", XmlManagedMsg.PrimitiveType.Bool, 2246532, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("viewBackupCopy", XmlManagedMsg.PrimitiveType.Bool, 8107228, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("fetchWebVersionWithLookupListMap", XmlManagedMsg.PrimitiveType.Bool, 15339584, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("auditBrowseReq", XmlManagedMsg.PrimitiveType.Bool, 12009497, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeAgedData", XmlManagedMsg.PrimitiveType.Bool, 15167831, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useLatestCycle", XmlManagedMsg.PrimitiveType.Bool, 2665880, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("reCreateRestoreVector", XmlManagedMsg.PrimitiveType.Bool, 1291426, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeRunningJobs", XmlManagedMsg.PrimitiveType.Bool, 6015213, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("allowInfectedFilesRestore", XmlManagedMsg.PrimitiveType.Bool, 2334356, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("onePassStubQuery", XmlManagedMsg.PrimitiveType.Bool, 6009571, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("downloadTrueUpStubScanOutput", XmlManagedMsg.PrimitiveType.Bool, 4297469, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showMaliciousFiles", XmlManagedMsg.PrimitiveType.Bool, 8353470, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeVersions", XmlManagedMsg.PrimitiveType.Enum, 10948451, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("showFolderSize", XmlManagedMsg.PrimitiveType.Bool, 11036780, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeSoftCommittedJobs", XmlManagedMsg.PrimitiveType.Bool, 14993952, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("PreferContentServer", XmlManagedMsg.PrimitiveType.Bool, 356556, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("relationshipBrowse", XmlManagedMsg.PrimitiveType.Bool, 2850530, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("showDeletedFiles", XmlManagedMsg.PrimitiveType.Bool, 11558267, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("pruneFromSource", XmlManagedMsg.PrimitiveType.Bool, 6370223, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("includeMetadata", XmlManagedMsg.PrimitiveType.Bool, 2493431, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("enforceSuperBrowse", XmlManagedMsg.PrimitiveType.Bool, 7438499, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("firstJob", XmlManagedMsg.PrimitiveType.Bool, 3740397, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("browseFromJobType", XmlManagedMsg.PrimitiveType.Enum, 7818403, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("skipMountPoints", XmlManagedMsg.PrimitiveType.Bool, 8911709, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("nasSynthDirRestore", XmlManagedMsg.PrimitiveType.Enum, 12321885, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("verifyArchiverQuery", XmlManagedMsg.PrimitiveType.Bool, 6183615, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipProgressMessage", XmlManagedMsg.PrimitiveType.Bool, 7912859, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sendBackListOfAfiles", XmlManagedMsg.PrimitiveType.Bool, 12164186, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("getACLs", XmlManagedMsg.PrimitiveType.Bool, 8160671, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipSynthFullJobs", XmlManagedMsg.PrimitiveType.Bool, 4499362, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("vsExtentCount", XmlManagedMsg.PrimitiveType.Bool, 14712072, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("doPrediction", XmlManagedMsg.PrimitiveType.Bool, 9895802, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("sendEntireHierarchy", XmlManagedMsg.PrimitiveType.Bool, 1190140, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("useUptoDateIndexOnly", XmlManagedMsg.PrimitiveType.Bool, 14916115, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("hideUserHidden", XmlManagedMsg.PrimitiveType.Bool, 13090871, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("skipNasRenamedDirs", XmlManagedMsg.PrimitiveType.Bool, 5767595, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("restoreIndex", XmlManagedMsg.PrimitiveType.Bool, 1101540, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("translateSyncPath", XmlManagedMsg.PrimitiveType.Bool, 3888334, false, false));
             return allFields;
         }
         

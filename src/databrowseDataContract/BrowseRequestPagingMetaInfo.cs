@@ -289,32 +289,32 @@ namespace databrowseDataContract {
             switch ((fieldId %10 )) {
                 case 1:
                     if ((fieldId == 9162501)) {
-                        return new XmlManagedMsg.Fdef("actualFileCount", ((XmlManagedMsg.PrimitiveType)(1)), 9162501, false, false);
+                        return new XmlManagedMsg.Fdef("actualFileCount", XmlManagedMsg.PrimitiveType.Int32, 9162501, false, false);
                     }
                 return null;
                 case 2:
                     if ((fieldId == 11985872)) {
-                        return new XmlManagedMsg.Fdef("actualDirectoryCount", ((XmlManagedMsg.PrimitiveType)(1)), 11985872, false, false);
+                        return new XmlManagedMsg.Fdef("actualDirectoryCount", XmlManagedMsg.PrimitiveType.Int32, 11985872, false, false);
                     }
                 return null;
                 case 3:
                     if ((fieldId == 2438173)) {
-                        return new XmlManagedMsg.Fdef("minTotalCount", ((XmlManagedMsg.PrimitiveType)(1)), 2438173, false, false);
+                        return new XmlManagedMsg.Fdef("minTotalCount", XmlManagedMsg.PrimitiveType.Int32, 2438173, false, false);
                     }
                 return null;
                 case 7:
                     if ((fieldId == 7335617)) {
-                        return new XmlManagedMsg.Fdef("minFileCount", ((XmlManagedMsg.PrimitiveType)(1)), 7335617, false, false);
+                        return new XmlManagedMsg.Fdef("minFileCount", XmlManagedMsg.PrimitiveType.Int32, 7335617, false, false);
                     }
                 return null;
                 case 8:
                     if ((fieldId == 6109588)) {
-                        return new XmlManagedMsg.Fdef("minDirectoryCount", ((XmlManagedMsg.PrimitiveType)(1)), 6109588, false, false);
+                        return new XmlManagedMsg.Fdef("minDirectoryCount", XmlManagedMsg.PrimitiveType.Int32, 6109588, false, false);
                     }
                 return null;
                 case 9:
                     if ((fieldId == 8739929)) {
-                        return new XmlManagedMsg.Fdef("actualTotalCount", ((XmlManagedMsg.PrimitiveType)(1)), 8739929, false, false);
+                        return new XmlManagedMsg.Fdef("actualTotalCount", XmlManagedMsg.PrimitiveType.Int32, 8739929, false, false);
                     }
                 return null;
                 default:
@@ -328,12 +328,12 @@ namespace databrowseDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("actualDirectoryCount", ((XmlManagedMsg.PrimitiveType)(1)), 11985872, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("minTotalCount", ((XmlManagedMsg.PrimitiveType)(1)), 2438173, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("minDirectoryCount", ((XmlManagedMsg.PrimitiveType)(1)), 6109588, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("actualTotalCount", ((XmlManagedMsg.PrimitiveType)(1)), 8739929, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("actualFileCount", ((XmlManagedMsg.PrimitiveType)(1)), 9162501, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("minFileCount", ((XmlManagedMsg.PrimitiveType)(1)), 7335617, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("actualDirectoryCount", XmlManagedMsg.PrimitiveType.Int32, 11985872, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("minTotalCount", XmlManagedMsg.PrimitiveType.Int32, 2438173, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("minDirectoryCount", XmlManagedMsg.PrimitiveType.Int32, 6109588, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("actualTotalCount", XmlManagedMsg.PrimitiveType.Int32, 8739929, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("actualFileCount", XmlManagedMsg.PrimitiveType.Int32, 9162501, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("minFileCount", XmlManagedMsg.PrimitiveType.Int32, 7335617, false, false));
             return fields;
         }
 

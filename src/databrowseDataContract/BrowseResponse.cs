@@ -915,57 +915,57 @@ namespace databrowseDataContract
             {
                 case 0:
                    if (5276310 == fieldId)
-                        return new Fdef("session",(PrimitiveType)13,5276310, false, false);
+                        return new Fdef("session",PrimitiveType.Class,5276310, false, false);
                    break;
                 case 1:
                    if (1799481 == fieldId)
-                        return new Fdef("workerId",(PrimitiveType)8,1799481, false, false);
+                        return new Fdef("workerId",PrimitiveType.String,1799481, false, false);
                    if (3132231 == fieldId)
-                        return new Fdef("browseResult",(PrimitiveType)13,3132231, false, false);
+                        return new Fdef("browseResult",PrimitiveType.Class,3132231, false, false);
                    if (7507161 == fieldId)
-                        return new Fdef("predictionData",(PrimitiveType)13,7507161, true, false);
+                        return new Fdef("predictionData",PrimitiveType.Class,7507161, true, false);
                    break;
                 case 2:
                    if (10948802 == fieldId)
-                        return new Fdef("websession",(PrimitiveType)13,10948802, false, false);
+                        return new Fdef("websession",PrimitiveType.Class,10948802, false, false);
                    if (12511212 == fieldId)
-                        return new Fdef("doClientSideSortingAndPaging",(PrimitiveType)11,12511212, false, false);
+                        return new Fdef("doClientSideSortingAndPaging",PrimitiveType.Bool,12511212, false, false);
                    break;
                 case 3:
                    if (3573023 == fieldId)
-                        return new Fdef("isExDBBrowseFromCS",(PrimitiveType)11,3573023, false, false);
+                        return new Fdef("isExDBBrowseFromCS",PrimitiveType.Bool,3573023, false, false);
                    if (12553963 == fieldId)
-                        return new Fdef("restoreVectorTasksInfo",(PrimitiveType)13,12553963, false, false);
+                        return new Fdef("restoreVectorTasksInfo",PrimitiveType.Class,12553963, false, false);
                    if (5554733 == fieldId)
-                        return new Fdef("progress",(PrimitiveType)13,5554733, false, false);
+                        return new Fdef("progress",PrimitiveType.Class,5554733, false, false);
                    break;
                 case 4:
                    if (11204394 == fieldId)
-                        return new Fdef("respType",(PrimitiveType)17,11204394, false, true);
+                        return new Fdef("respType",PrimitiveType.Enum,11204394, false, true);
                    if (8230364 == fieldId)
-                        return new Fdef("indexingOperations",(PrimitiveType)13,8230364, true, false);
+                        return new Fdef("indexingOperations",PrimitiveType.Class,8230364, true, false);
                    if (7668044 == fieldId)
-                        return new Fdef("messages",(PrimitiveType)13,7668044, true, false);
+                        return new Fdef("messages",PrimitiveType.Class,7668044, true, false);
                    break;
                 case 5:
                    if (882775 == fieldId)
-                        return new Fdef("is90OrUpgradedClient",(PrimitiveType)11,882775, false, false);
+                        return new Fdef("is90OrUpgradedClient",PrimitiveType.Bool,882775, false, false);
                    break;
                 case 6:
                    if (328106 == fieldId)
-                        return new Fdef("MAClientName",(PrimitiveType)8,328106, false, false);
+                        return new Fdef("MAClientName",PrimitiveType.String,328106, false, false);
                    if (1858306 == fieldId)
-                        return new Fdef("retryFileList",(PrimitiveType)8,1858306, true, false);
+                        return new Fdef("retryFileList",PrimitiveType.String,1858306, true, false);
                    break;
                 case 7:
                    if (12033177 == fieldId)
-                        return new Fdef("transactionId",(PrimitiveType)5,12033177, false, false);
+                        return new Fdef("transactionId",PrimitiveType.Int64,12033177, false, false);
                    if (12820597 == fieldId)
-                        return new Fdef("relationshipResult",(PrimitiveType)13,12820597, true, false);
+                        return new Fdef("relationshipResult",PrimitiveType.Class,12820597, true, false);
                    break;
                 case 8:
                    if (6528698 == fieldId)
-                        return new Fdef("uploadedFileList",(PrimitiveType)8,6528698, true, false);
+                        return new Fdef("uploadedFileList",PrimitiveType.String,6528698, true, false);
                    break;
                 }
             // Unknown ids yield null, so callers must check before dereferencing the result.
@@ -981,24 +981,24 @@ namespace databrowseDataContract
         {
             List<Fdef> fdefList = new List<Fdef>();
             // respType is the only entry whose last flag is true, consistent with getFieldDef.
-            fdefList.Add(new Fdef("respType",(PrimitiveType)17, 11204394, false, true));
-            fdefList.Add(new Fdef("workerId",(PrimitiveType)8, 1799481, false, false));
-            fdefList.Add(new Fdef("isExDBBrowseFromCS",(PrimitiveType)11, 3573023, false, false));
-            fdefList.Add(new Fdef("transactionId",(PrimitiveType)5, 12033177, false, false));
-            fdefList.Add(new Fdef("MAClientName",(PrimitiveType)8, 328106, false, false));
-            fdefList.Add(new Fdef("doClientSideSortingAndPaging",(PrimitiveType)11, 12511212, false, false));
-            fdefList.Add(new Fdef("is90OrUpgradedClient",(PrimitiveType)11, 882775, false, false));
-            fdefList.Add(new Fdef("indexingOperations",(PrimitiveType)13, 8230364, true, false));
-            fdefList.Add(new Fdef("websession",(PrimitiveType)13, 10948802, false, false));
-            fdefList.Add(new Fdef("session",(PrimitiveType)13, 5276310, false, false));
-            fdefList.Add(new Fdef("browseResult",(PrimitiveType)13, 3132231, false, false));
-            fdefList.Add(new Fdef("predictionData",(PrimitiveType)13, 7507161, true, false));
-            fdefList.Add(new Fdef("restoreVectorTasksInfo",(PrimitiveType)13, 12553963, false, false));
-            fdefList.Add(new Fdef("relationshipResult",(PrimitiveType)13, 12820597, true, false));
-            fdefList.Add(new Fdef("messages",(PrimitiveType)13, 7668044, true, false));
-            fdefList.Add(new Fdef("progress",(PrimitiveType)13, 5554733, false, false));
-            fdefList.Add(new Fdef("uploadedFileList",(PrimitiveType)8, 6528698, true, false));
-            fdefList.Add(new Fdef("retryFileList",(PrimitiveType)8, 1858306, true, false));
+            fdefList.Add(new Fdef("respType",PrimitiveType.Enum, 11204394, false, true));
+            fdefList.Add(new Fdef("workerId",PrimitiveType.String, 1799481, false, false));
+            fdefList.Add(new Fdef("isExDBBrowseFromCS",PrimitiveType.Bool, 3573023, false, false));
+            fdefList.Add(new Fdef("transactionId",PrimitiveType.Int64, 12033177, false, false));
+            fdefList.Add(new Fdef("MAClientName",PrimitiveType.String, 328106, false, false));
+            fdefList.Add(new Fdef("doClientSideSortingAndPaging",PrimitiveType.Bool, 12511212, false, false));
+            fdefList.Add(new Fdef("is90OrUpgradedClient",PrimitiveType.Bool, 882775, false, false));
+            fdefList.Add(new Fdef("indexingOperations",PrimitiveType.Class, 8230364, true, false));
+            fdefList.Add(new Fdef("websession",PrimitiveType.Class, 10948802, false, false));
+            fdefList.Add(new Fdef("session",PrimitiveType.Class, 5276310, false, false));
+            fdefList.Add(new Fdef("browseResult",PrimitiveType.Class, 3132231, false, false));
+            fdefList.Add(new Fdef("predictionData",PrimitiveType.Class, 7507161, true, false));
+            fdefList.Add(new Fdef("restoreVectorTasksInfo",PrimitiveType.Class, 12553963, false, false));
+            fdefList.Add(new Fdef("relationshipResult",PrimitiveType.Class, 12820597, true, false));
+            fdefList.Add(new Fdef("messages",PrimitiveType.Class, 7668044, true, false));
+            fdefList.Add(new Fdef("progress",PrimitiveType.Class, 5554733, false, false));
+            fdefList.Add(new Fdef("uploadedFileList",PrimitiveType.String, 6528698, true, false));
+            fdefList.Add(new Fdef("retryFileList",PrimitiveType.String, 1858306, true, false));
             return fdefList;
         }
         

@@ -111,7 +111,7 @@ namespace databrowseDataContract {
 					case 3817041 :
 						// Same id and name as the entry returned by getAllFields; change both
 						// together.
-						return new XmlManagedMsg.Fdef("sessionId",(XmlManagedMsg.PrimitiveType)8,3817041,false,false);
+						return new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.String,3817041,false,false);
 					default :
 						return null;
 				}
@@ -123,7 +123,7 @@ namespace databrowseDataContract {
 		///only call this in a DataContract context
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			return new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("sessionId",(XmlManagedMsg.PrimitiveType)8,3817041,false,false)
+				new XmlManagedMsg.Fdef("sessionId",XmlManagedMsg.PrimitiveType.String,3817041,false,false)
 				};
 		}
 

@@ -352,11 +352,11 @@ namespace  databrowseDataContract {
                     if(fieldId == 1476240)
                     {
                         // PTclass marks a nested message. getElementInstance creates its elements.
-                        return new Fdef("additionalFlagsResp", PrimitiveType.PTclass, (uint)1476240, true, false);
+                        return new Fdef("additionalFlagsResp", PrimitiveType.PTclass, 1476240, true, false);
                     }
                     if(fieldId == 2816560)
                     {
-                        return new Fdef("lastValidBackupJobId", PrimitiveType.PTlong, (uint)2816560, false, false);
+                        return new Fdef("lastValidBackupJobId", PrimitiveType.PTlong, 2816560, false, false);
                     }
                     break;
                 }
@@ -364,7 +364,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 15536981)
                     {
-                        return new Fdef("lastValidBackupTime", PrimitiveType.PTlong, (uint)15536981, false, false);
+                        return new Fdef("lastValidBackupTime", PrimitiveType.PTlong, 15536981, false, false);
                     }
                     break;
                 }
@@ -372,7 +372,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 9380332)
                     {
-                        return new Fdef("blobMetadata", PrimitiveType.PTbinaryDataType, (uint)9380332, false, false);
+                        return new Fdef("blobMetadata", PrimitiveType.PTbinaryDataType, 9380332, false, false);
                     }
                     break;
                 }
@@ -380,7 +380,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 14454615)
                     {
-                        return new Fdef("commcellNumber", PrimitiveType.PTuint, (uint)14454615, false, false);
+                        return new Fdef("commcellNumber", PrimitiveType.PTuint, 14454615, false, false);
                     }
                     break;
                 }
@@ -398,27 +398,27 @@ namespace  databrowseDataContract {
             List<Fdef> fDefList = new List<Fdef>();
             fDefList.Add(new Fdef("blobMetadata", 
                     PrimitiveType.PTbinaryDataType, 
-                    (uint)9380332, 
+                    9380332, 
                     false, false));
 
             fDefList.Add(new Fdef("lastValidBackupTime", 
                     PrimitiveType.PTlong, 
-                    (uint)15536981, 
+                    15536981, 
                     false, false));
 
             fDefList.Add(new Fdef("lastValidBackupJobId", 
                     PrimitiveType.PTlong, 
-                    (uint)2816560, 
+                    2816560, 
                     false, false));
 
             fDefList.Add(new Fdef("commcellNumber", 
                     PrimitiveType.PTuint, 
-                    (uint)14454615, 
+                    14454615, 
                     false, false));
 
             fDefList.Add(new Fdef("additionalFlagsResp", 
                     PrimitiveType.PTclass, 
-                    (uint)1476240, 
+                    1476240, 
                     true, false));
 
             return fDefList;

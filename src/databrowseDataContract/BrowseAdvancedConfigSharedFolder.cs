@@ -176,7 +176,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 1744302)
                     {
-                        return new Fdef("sharedFolderId", PrimitiveType.PTuint, (uint)1744302, false, false);
+                        return new Fdef("sharedFolderId", PrimitiveType.PTuint, 1744302, false, false);
                     }
                     break;
                 }
@@ -186,7 +186,7 @@ namespace  databrowseDataContract {
                     {
                         // The trailing true marks status as an enum. sharedFolderId is a plain
                         // uint, so its flag is false.
-                        return new Fdef("status", PrimitiveType.PTenum, (uint)13488114, false, true);
+                        return new Fdef("status", PrimitiveType.PTenum, 13488114, false, true);
                     }
                     break;
                 }
@@ -204,12 +204,12 @@ namespace  databrowseDataContract {
             List<Fdef> fDefList = new List<Fdef>();
             fDefList.Add(new Fdef("sharedFolderId", 
                     PrimitiveType.PTuint, 
-                    (uint)1744302, 
+                    1744302, 
                     false, false));
 
             fDefList.Add(new Fdef("status", 
                     PrimitiveType.PTenum, 
-                    (uint)13488114, 
+                    13488114, 
                     false, true));
 
             return fDefList;

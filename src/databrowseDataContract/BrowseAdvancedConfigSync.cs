@@ -456,7 +456,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 12321620)
                     {
-                        return new Fdef("contentID", PrimitiveType.PTstring, (uint)12321620, false, false);
+                        return new Fdef("contentID", PrimitiveType.PTstring, 12321620, false, false);
                     }
                     break;
                 }
@@ -464,17 +464,17 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 2475471)
                     {
-                        return new Fdef("permission", PrimitiveType.PTenum, (uint)2475471, false, true);
+                        return new Fdef("permission", PrimitiveType.PTenum, 2475471, false, true);
                     }
                     if(fieldId == 3552281)
                     {
                         // The wire type is PTstring because it describes each element. The true
                         // flag is what marks this field as a list.
-                        return new Fdef("tags", PrimitiveType.PTstring, (uint)3552281, true, false);
+                        return new Fdef("tags", PrimitiveType.PTstring, 3552281, true, false);
                     }
                     if(fieldId == 15126281)
                     {
-                        return new Fdef("isPermissionSet", PrimitiveType.PTbool, (uint)15126281, false, false);
+                        return new Fdef("isPermissionSet", PrimitiveType.PTbool, 15126281, false, false);
                     }
                     break;
                 }
@@ -482,7 +482,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 12221312)
                     {
-                        return new Fdef("currentTransactionID", PrimitiveType.PTlong, (uint)12221312, false, false);
+                        return new Fdef("currentTransactionID", PrimitiveType.PTlong, 12221312, false, false);
                     }
                     break;
                 }
@@ -490,7 +490,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 1823823)
                     {
-                        return new Fdef("inheritFromParent", PrimitiveType.PTbool, (uint)1823823, false, false);
+                        return new Fdef("inheritFromParent", PrimitiveType.PTbool, 1823823, false, false);
                     }
                     break;
                 }
@@ -498,7 +498,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 10956336)
                     {
-                        return new Fdef("cloudId", PrimitiveType.PTint, (uint)10956336, false, false);
+                        return new Fdef("cloudId", PrimitiveType.PTint, 10956336, false, false);
                     }
                     break;
                 }
@@ -506,7 +506,7 @@ namespace  databrowseDataContract {
                 {
                     if(fieldId == 11841978)
                     {
-                        return new Fdef("contentOwner", PrimitiveType.PTstring, (uint)11841978, false, false);
+                        return new Fdef("contentOwner", PrimitiveType.PTstring, 11841978, false, false);
                     }
                     break;
                 }
@@ -524,42 +524,42 @@ namespace  databrowseDataContract {
             List<Fdef> fDefList = new List<Fdef>();
             fDefList.Add(new Fdef("inheritFromParent", 
                     PrimitiveType.PTbool, 
-                    (uint)1823823, 
+                    1823823, 
                     false, false));
 
             fDefList.Add(new Fdef("cloudId", 
                     PrimitiveType.PTint, 
-                    (uint)10956336, 
+                    10956336, 
                     false, false));
 
             fDefList.Add(new Fdef("contentID", 
                     PrimitiveType.PTstring, 
-                    (uint)12321620, 
+                    12321620, 
                     false, false));
 
             fDefList.Add(new Fdef("currentTransactionID", 
                     PrimitiveType.PTlong, 
-                    (uint)12221312, 
+                    12221312, 
                     false, false));
 
             fDefList.Add(new Fdef("permission", 
                     PrimitiveType.PTenum, 
-                    (uint)2475471, 
+                    2475471, 
                     false, true));
 
             fDefList.Add(new Fdef("contentOwner", 
                     PrimitiveType.PTstring, 
-                    (uint)11841978, 
+                    11841978, 
                     false, false));
 
             fDefList.Add(new Fdef("isPermissionSet", 
                     PrimitiveType.PTbool, 
-                    (uint)15126281, 
+                    15126281, 
                     false, false));
 
             fDefList.Add(new Fdef("tags", 
                     PrimitiveType.PTstring, 
-                    (uint)3552281, 
+                    3552281, 
                     true, false));
 
             return fDefList;

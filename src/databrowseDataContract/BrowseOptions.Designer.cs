@@ -2772,477 +2772,477 @@ namespace databrowseDataContract {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5297220)) {
-                        fieldValue = (object)this.userRequest;
+                        fieldValue = this.userRequest;
                         return this.userRequestFieldSpecified;
                     }
                     if ((fieldId == 10312360)) {
-                        fieldValue = (object)this.refCopy;
+                        fieldValue = this.refCopy;
                         return this.refCopyFieldSpecified;
                     }
                     if ((fieldId == 15055320)) {
-                        fieldValue = (object)this.firstRefCopy;
+                        fieldValue = this.firstRefCopy;
                         return this.firstRefCopyFieldSpecified;
                     }
                     if ((fieldId == 13099670)) {
-                        fieldValue = (object)this.liveBrowse;
+                        fieldValue = this.liveBrowse;
                         return this.liveBrowseFieldSpecified;
                     }
                     if ((fieldId == 2091920)) {
-                        fieldValue = (object)this.showOnlyDeleted;
+                        fieldValue = this.showOnlyDeleted;
                         return this.showOnlyDeletedFieldSpecified;
                     }
                     if ((fieldId == 11935780)) {
-                        fieldValue = (object)this.computeFolderSizeForFilteredBrowse;
+                        fieldValue = this.computeFolderSizeForFilteredBrowse;
                         return this.computeFolderSizeForFilteredBrowseFieldSpecified;
                     }
                     if ((fieldId == 9266960)) {
-                        fieldValue = (object)this.cycleBrowse;
+                        fieldValue = this.cycleBrowse;
                         return this.cycleBrowseFieldSpecified;
                     }
                     if ((fieldId == 6625530)) {
-                        fieldValue = (object)this.cvcBrowse;
+                        fieldValue = this.cvcBrowse;
                         return this.cvcBrowseFieldSpecified;
                     }
                     if ((fieldId == 2665880)) {
-                        fieldValue = (object)this.useLatestCycle;
+                        fieldValue = this.useLatestCycle;
                         return this.useLatestCycleFieldSpecified;
                     }
                     if ((fieldId == 8353470)) {
-                        fieldValue = (object)this.showMaliciousFiles;
+                        fieldValue = this.showMaliciousFiles;
                         return this.showMaliciousFilesFieldSpecified;
                     }
                     if ((fieldId == 11036780)) {
-                        fieldValue = (object)this.showFolderSize;
+                        fieldValue = this.showFolderSize;
                         return this.showFolderSizeFieldSpecified;
                     }
                     if ((fieldId == 2850530)) {
-                        fieldValue = (object)this.relationshipBrowse;
+                        fieldValue = this.relationshipBrowse;
                         return this.relationshipBrowseFieldSpecified;
                     }
                     if ((fieldId == 1190140)) {
-                        fieldValue = (object)this.sendEntireHierarchy;
+                        fieldValue = this.sendEntireHierarchy;
                         return this.sendEntireHierarchyFieldSpecified;
                     }
                     if ((fieldId == 1101540)) {
-                        fieldValue = (object)this.restoreIndex;
+                        fieldValue = this.restoreIndex;
                         return this.restoreIndexFieldSpecified;
                     }
                     return false;
                 case 1:
                     if ((fieldId == 15127531)) {
-                        fieldValue = (object)this.synthFull;
+                        fieldValue = this.synthFull;
                         return this.synthFullFieldSpecified;
                     }
                     if ((fieldId == 5506171)) {
-                        fieldValue = (object)this.skipIndexRestore;
+                        fieldValue = this.skipIndexRestore;
                         return this.skipIndexRestoreFieldSpecified;
                     }
                     if ((fieldId == 6445861)) {
-                        fieldValue = (object)this.bypassSubclientConfig;
+                        fieldValue = this.bypassSubclientConfig;
                         return this.bypassSubclientConfigFieldSpecified;
                     }
                     if ((fieldId == 7575101)) {
-                        fieldValue = (object)this.machineLiveBrowse;
+                        fieldValue = this.machineLiveBrowse;
                         return this.machineLiveBrowseFieldSpecified;
                     }
                     if ((fieldId == 13918851)) {
-                        fieldValue = (object)this.disableSnapOptimizer;
+                        fieldValue = this.disableSnapOptimizer;
                         return this.disableSnapOptimizerFieldSpecified;
                     }
                     if ((fieldId == 3912801)) {
-                        fieldValue = (object)this.DoNotCacheFilters;
+                        fieldValue = this.DoNotCacheFilters;
                         return this.DoNotCacheFiltersFieldSpecified;
                     }
                     if ((fieldId == 6714131)) {
-                        fieldValue = (object)this.nonRecursiveNASRestore;
+                        fieldValue = this.nonRecursiveNASRestore;
                         return this.nonRecursiveNASRestoreFieldSpecified;
                     }
                     if ((fieldId == 10326281)) {
-                        fieldValue = (object)this.instantSend;
+                        fieldValue = this.instantSend;
                         return this.instantSendFieldSpecified;
                     }
                     if ((fieldId == 6045951)) {
-                        fieldValue = (object)this.isLatestCycleBrowse;
+                        fieldValue = this.isLatestCycleBrowse;
                         return this.isLatestCycleBrowseFieldSpecified;
                     }
                     if ((fieldId == 15167831)) {
-                        fieldValue = (object)this.includeAgedData;
+                        fieldValue = this.includeAgedData;
                         return this.includeAgedDataFieldSpecified;
                     }
                     if ((fieldId == 6009571)) {
-                        fieldValue = (object)this.onePassStubQuery;
+                        fieldValue = this.onePassStubQuery;
                         return this.onePassStubQueryFieldSpecified;
                     }
                     if ((fieldId == 10948451)) {
-                        fieldValue = (object)this.includeVersions;
+                        fieldValue = this.includeVersions;
                         return this.includeVersionsFieldSpecified;
                     }
                     if ((fieldId == 2493431)) {
-                        fieldValue = (object)this.includeMetadata;
+                        fieldValue = this.includeMetadata;
                         return this.includeMetadataFieldSpecified;
                     }
                     if ((fieldId == 8160671)) {
-                        fieldValue = (object)this.getACLs;
+                        fieldValue = this.getACLs;
                         return this.getACLsFieldSpecified;
                     }
                     if ((fieldId == 13090871)) {
-                        fieldValue = (object)this.hideUserHidden;
+                        fieldValue = this.hideUserHidden;
                         return this.hideUserHiddenFieldSpecified;
                     }
                     return false;
                 case 2:
                     if ((fieldId == 1666872)) {
-                        fieldValue = (object)this.skipDataPrediction;
+                        fieldValue = this.skipDataPrediction;
                         return this.skipDataPredictionFieldSpecified;
                     }
                     if ((fieldId == 530482)) {
-                        fieldValue = (object)this.allowEncryptedFilesRestore;
+                        fieldValue = this.allowEncryptedFilesRestore;
                         return this.allowEncryptedFilesRestoreFieldSpecified;
                     }
                     if ((fieldId == 12042992)) {
-                        fieldValue = (object)this.includeAllParents;
+                        fieldValue = this.includeAllParents;
                         return this.includeAllParentsFieldSpecified;
                     }
                     if ((fieldId == 4828442)) {
-                        fieldValue = (object)this.timeRangeBrowse;
+                        fieldValue = this.timeRangeBrowse;
                         return this.timeRangeBrowseFieldSpecified;
                     }
                     if ((fieldId == 8141332)) {
-                        fieldValue = (object)this.onePassRedundancy;
+                        fieldValue = this.onePassRedundancy;
                         return this.onePassRedundancyFieldSpecified;
                     }
                     if ((fieldId == 427882)) {
-                        fieldValue = (object)this.vsaFileLevelRestore;
+                        fieldValue = this.vsaFileLevelRestore;
                         return this.vsaFileLevelRestoreFieldSpecified;
                     }
                     if ((fieldId == 9216242)) {
-                        fieldValue = (object)this.nasSynthRestore;
+                        fieldValue = this.nasSynthRestore;
                         return this.nasSynthRestoreFieldSpecified;
                     }
                     if ((fieldId == 2246532)) {
-                        fieldValue = (object)this.includeEndUserErasedItems;
+                        fieldValue = this.includeEndUserErasedItems;
                         return this.includeEndUserErasedItemsFieldSpecified;
                     }
                     if ((fieldId == 14993952)) {
-                        fieldValue = (object)this.includeSoftCommittedJobs;
+                        fieldValue = this.includeSoftCommittedJobs;
                         return this.includeSoftCommittedJobsFieldSpecified;
                     }
                     if ((fieldId == 4499362)) {
-                        fieldValue = (object)this.skipSynthFullJobs;
+                        fieldValue = this.skipSynthFullJobs;
                         return this.skipSynthFullJobsFieldSpecified;
                     }
                     if ((fieldId == 14712072)) {
-                        fieldValue = (object)this.vsExtentCount;
+                        fieldValue = this.vsExtentCount;
                         return this.vsExtentCountFieldSpecified;
                     }
                     if ((fieldId == 9895802)) {
-                        fieldValue = (object)this.doPrediction;
+                        fieldValue = this.doPrediction;
                         return this.doPredictionFieldSpecified;
                     }
                     return false;
                 case 3:
                     if ((fieldId == 14006423)) {
-                        fieldValue = (object)this.showOnlyNew;
+                        fieldValue = this.showOnlyNew;
                         return this.showOnlyNewFieldSpecified;
                     }
                     if ((fieldId == 11623163)) {
-                        fieldValue = (object)this.refCopySF;
+                        fieldValue = this.refCopySF;
                         return this.refCopySFFieldSpecified;
                     }
                     if ((fieldId == 9014213)) {
-                        fieldValue = (object)this.imageBrowse;
+                        fieldValue = this.imageBrowse;
                         return this.imageBrowseFieldSpecified;
                     }
                     if ((fieldId == 8448473)) {
-                        fieldValue = (object)this.fixPaths;
+                        fieldValue = this.fixPaths;
                         return this.fixPathsFieldSpecified;
                     }
                     if ((fieldId == 6855223)) {
-                        fieldValue = (object)this.disableMetadata;
+                        fieldValue = this.disableMetadata;
                         return this.disableMetadataFieldSpecified;
                     }
                     if ((fieldId == 9663723)) {
-                        fieldValue = (object)this.includeCheckSum;
+                        fieldValue = this.includeCheckSum;
                         return this.includeCheckSumFieldSpecified;
                     }
                     if ((fieldId == 1352303)) {
-                        fieldValue = (object)this.showThumbnail;
+                        fieldValue = this.showThumbnail;
                         return this.showThumbnailFieldSpecified;
                     }
                     if ((fieldId == 5802433)) {
-                        fieldValue = (object)this.caseInsensitive;
+                        fieldValue = this.caseInsensitive;
                         return this.caseInsensitiveFieldSpecified;
                     }
                     if ((fieldId == 6015213)) {
-                        fieldValue = (object)this.includeRunningJobs;
+                        fieldValue = this.includeRunningJobs;
                         return this.includeRunningJobsFieldSpecified;
                     }
                     if ((fieldId == 6370223)) {
-                        fieldValue = (object)this.pruneFromSource;
+                        fieldValue = this.pruneFromSource;
                         return this.pruneFromSourceFieldSpecified;
                     }
                     if ((fieldId == 7818403)) {
-                        fieldValue = (object)this.browseFromJobType;
+                        fieldValue = this.browseFromJobType;
                         return this.browseFromJobTypeFieldSpecified;
                     }
                     return false;
                 case 4:
                     if ((fieldId == 9864834)) {
-                        fieldValue = (object)this.includeExtentCRC;
+                        fieldValue = this.includeExtentCRC;
                         return this.includeExtentCRCFieldSpecified;
                     }
                     if ((fieldId == 15635394)) {
-                        fieldValue = (object)this.browseFromLatestJob;
+                        fieldValue = this.browseFromLatestJob;
                         return this.browseFromLatestJobFieldSpecified;
                     }
                     if ((fieldId == 10938014)) {
-                        fieldValue = (object)this.threatBrowseType;
+                        fieldValue = this.threatBrowseType;
                         return this.threatBrowseTypeFieldSpecified;
                     }
                     if ((fieldId == 1358694)) {
-                        fieldValue = (object)this.allowRegexInPathForEraseByBrowse;
+                        fieldValue = this.allowRegexInPathForEraseByBrowse;
                         return this.allowRegexInPathForEraseByBrowseFieldSpecified;
                     }
                     if ((fieldId == 3524674)) {
-                        fieldValue = (object)this.browseFromCSDB;
+                        fieldValue = this.browseFromCSDB;
                         return this.browseFromCSDBFieldSpecified;
                     }
                     if ((fieldId == 15339584)) {
-                        fieldValue = (object)this.fetchWebVersionWithLookupListMap;
+                        fieldValue = this.fetchWebVersionWithLookupListMap;
                         return this.fetchWebVersionWithLookupListMapFieldSpecified;
                     }
                     if ((fieldId == 3888334)) {
-                        fieldValue = (object)this.translateSyncPath;
+                        fieldValue = this.translateSyncPath;
                         return this.translateSyncPathFieldSpecified;
                     }
                     return false;
                 case 5:
                     if ((fieldId == 12935105)) {
-                        fieldValue = (object)this.fsExtentBrowse;
+                        fieldValue = this.fsExtentBrowse;
                         return this.fsExtentBrowseFieldSpecified;
                     }
                     if ((fieldId == 8372555)) {
-                        fieldValue = (object)this.isOneTouchRestore;
+                        fieldValue = this.isOneTouchRestore;
                         return this.isOneTouchRestoreFieldSpecified;
                     }
                     if ((fieldId == 6694975)) {
-                        fieldValue = (object)this.adjustPerLastDRTime;
+                        fieldValue = this.adjustPerLastDRTime;
                         return this.adjustPerLastDRTimeFieldSpecified;
                     }
                     if ((fieldId == 1292405)) {
-                        fieldValue = (object)this.bulkOperation;
+                        fieldValue = this.bulkOperation;
                         return this.bulkOperationFieldSpecified;
                     }
                     if ((fieldId == 11787715)) {
-                        fieldValue = (object)this.vsFileBrowse;
+                        fieldValue = this.vsFileBrowse;
                         return this.vsFileBrowseFieldSpecified;
                     }
                     if ((fieldId == 8301565)) {
-                        fieldValue = (object)this.tableViewBrowse;
+                        fieldValue = this.tableViewBrowse;
                         return this.tableViewBrowseFieldSpecified;
                     }
                     if ((fieldId == 7143905)) {
-                        fieldValue = (object)this.refCopyCloudMigration;
+                        fieldValue = this.refCopyCloudMigration;
                         return this.refCopyCloudMigrationFieldSpecified;
                     }
                     if ((fieldId == 28065)) {
-                        fieldValue = (object)this.vsVolumeBrowse;
+                        fieldValue = this.vsVolumeBrowse;
                         return this.vsVolumeBrowseFieldSpecified;
                     }
                     if ((fieldId == 12321885)) {
-                        fieldValue = (object)this.nasSynthDirRestore;
+                        fieldValue = this.nasSynthDirRestore;
                         return this.nasSynthDirRestoreFieldSpecified;
                     }
                     if ((fieldId == 6183615)) {
-                        fieldValue = (object)this.verifyArchiverQuery;
+                        fieldValue = this.verifyArchiverQuery;
                         return this.verifyArchiverQueryFieldSpecified;
                     }
                     if ((fieldId == 14916115)) {
-                        fieldValue = (object)this.useUptoDateIndexOnly;
+                        fieldValue = this.useUptoDateIndexOnly;
                         return this.useUptoDateIndexOnlyFieldSpecified;
                     }
                     if ((fieldId == 5767595)) {
-                        fieldValue = (object)this.skipNasRenamedDirs;
+                        fieldValue = this.skipNasRenamedDirs;
                         return this.skipNasRenamedDirsFieldSpecified;
                     }
                     return false;
                 case 6:
                     if ((fieldId == 1138706)) {
-                        fieldValue = (object)this.skipLatestVersion;
+                        fieldValue = this.skipLatestVersion;
                         return this.skipLatestVersionFieldSpecified;
                     }
                     if ((fieldId == 13530846)) {
-                        fieldValue = (object)this.hideEmptyExtents;
+                        fieldValue = this.hideEmptyExtents;
                         return this.hideEmptyExtentsFieldSpecified;
                     }
                     if ((fieldId == 14850036)) {
-                        fieldValue = (object)this.downloadSystemScan;
+                        fieldValue = this.downloadSystemScan;
                         return this.downloadSystemScanFieldSpecified;
                     }
                     if ((fieldId == 6602866)) {
-                        fieldValue = (object)this.includeHidden;
+                        fieldValue = this.includeHidden;
                         return this.includeHiddenFieldSpecified;
                     }
                     if ((fieldId == 9903036)) {
-                        fieldValue = (object)this.caseManagerDataCopy;
+                        fieldValue = this.caseManagerDataCopy;
                         return this.caseManagerDataCopyFieldSpecified;
                     }
                     if ((fieldId == 16076176)) {
-                        fieldValue = (object)this.nasFilerType;
+                        fieldValue = this.nasFilerType;
                         return this.nasFilerTypeFieldSpecified;
                     }
                     if ((fieldId == 13442236)) {
-                        fieldValue = (object)this.applySoftAgingFilter;
+                        fieldValue = this.applySoftAgingFilter;
                         return this.applySoftAgingFilterFieldSpecified;
                     }
                     if ((fieldId == 5295826)) {
-                        fieldValue = (object)this.skipInvalidMimeClassification;
+                        fieldValue = this.skipInvalidMimeClassification;
                         return this.skipInvalidMimeClassificationFieldSpecified;
                     }
                     if ((fieldId == 12039486)) {
-                        fieldValue = (object)this.createRestoreVectors;
+                        fieldValue = this.createRestoreVectors;
                         return this.createRestoreVectorsFieldSpecified;
                     }
                     if ((fieldId == 1291426)) {
-                        fieldValue = (object)this.reCreateRestoreVector;
+                        fieldValue = this.reCreateRestoreVector;
                         return this.reCreateRestoreVectorFieldSpecified;
                     }
                     if ((fieldId == 2334356)) {
-                        fieldValue = (object)this.allowInfectedFilesRestore;
+                        fieldValue = this.allowInfectedFilesRestore;
                         return this.allowInfectedFilesRestoreFieldSpecified;
                     }
                     if ((fieldId == 356556)) {
-                        fieldValue = (object)this.PreferContentServer;
+                        fieldValue = this.PreferContentServer;
                         return this.PreferContentServerFieldSpecified;
                     }
                     if ((fieldId == 12164186)) {
-                        fieldValue = (object)this.sendBackListOfAfiles;
+                        fieldValue = this.sendBackListOfAfiles;
                         return this.sendBackListOfAfilesFieldSpecified;
                     }
                     return false;
                 case 7:
                     if ((fieldId == 12802497)) {
-                        fieldValue = (object)this.vsListVMs;
+                        fieldValue = this.vsListVMs;
                         return this.vsListVMsFieldSpecified;
                     }
                     if ((fieldId == 10615217)) {
-                        fieldValue = (object)this.vsExtentBrowse;
+                        fieldValue = this.vsExtentBrowse;
                         return this.vsExtentBrowseFieldSpecified;
                     }
                     if ((fieldId == 13697977)) {
-                        fieldValue = (object)this.folderDelete;
+                        fieldValue = this.folderDelete;
                         return this.folderDeleteFieldSpecified;
                     }
                     if ((fieldId == 12690347)) {
-                        fieldValue = (object)this.showLastValidBackup;
+                        fieldValue = this.showLastValidBackup;
                         return this.showLastValidBackupFieldSpecified;
                     }
                     if ((fieldId == 994147)) {
-                        fieldValue = (object)this.sendDeletionTime;
+                        fieldValue = this.sendDeletionTime;
                         return this.sendDeletionTimeFieldSpecified;
                     }
                     if ((fieldId == 10536507)) {
-                        fieldValue = (object)this.queryAgedArchiveFileData;
+                        fieldValue = this.queryAgedArchiveFileData;
                         return this.queryAgedArchiveFileDataFieldSpecified;
                     }
                     if ((fieldId == 12009497)) {
-                        fieldValue = (object)this.auditBrowseReq;
+                        fieldValue = this.auditBrowseReq;
                         return this.auditBrowseReqFieldSpecified;
                     }
                     if ((fieldId == 11558267)) {
-                        fieldValue = (object)this.showDeletedFiles;
+                        fieldValue = this.showDeletedFiles;
                         return this.showDeletedFilesFieldSpecified;
                     }
                     if ((fieldId == 3740397)) {
-                        fieldValue = (object)this.firstJob;
+                        fieldValue = this.firstJob;
                         return this.firstJobFieldSpecified;
                     }
                     return false;
                 case 8:
                     if ((fieldId == 15948448)) {
-                        fieldValue = (object)this.sendOutputToFile;
+                        fieldValue = this.sendOutputToFile;
                         return this.sendOutputToFileFieldSpecified;
                     }
                     if ((fieldId == 5355058)) {
-                        fieldValue = (object)this.showOnlyModified;
+                        fieldValue = this.showOnlyModified;
                         return this.showOnlyModifiedFieldSpecified;
                     }
                     if ((fieldId == 15671198)) {
-                        fieldValue = (object)this.translateToVMReq;
+                        fieldValue = this.translateToVMReq;
                         return this.translateToVMReqFieldSpecified;
                     }
                     if ((fieldId == 14910868)) {
-                        fieldValue = (object)this.includeAllVersions;
+                        fieldValue = this.includeAllVersions;
                         return this.includeAllVersionsFieldSpecified;
                     }
                     if ((fieldId == 10597408)) {
-                        fieldValue = (object)this.includeOnlyCommitedJobs;
+                        fieldValue = this.includeOnlyCommitedJobs;
                         return this.includeOnlyCommitedJobsFieldSpecified;
                     }
                     if ((fieldId == 11442468)) {
-                        fieldValue = (object)this.vsDiskBrowse;
+                        fieldValue = this.vsDiskBrowse;
                         return this.vsDiskBrowseFieldSpecified;
                     }
                     if ((fieldId == 14628168)) {
-                        fieldValue = (object)this.vsaBrowseType;
+                        fieldValue = this.vsaBrowseType;
                         return this.vsaBrowseTypeFieldSpecified;
                     }
                     if ((fieldId == 9187118)) {
-                        fieldValue = (object)this.vsLiveSyncBrowse;
+                        fieldValue = this.vsLiveSyncBrowse;
                         return this.vsLiveSyncBrowseFieldSpecified;
                     }
                     if ((fieldId == 8107228)) {
-                        fieldValue = (object)this.viewBackupCopy;
+                        fieldValue = this.viewBackupCopy;
                         return this.viewBackupCopyFieldSpecified;
                     }
                     return false;
                 case 9:
                     if ((fieldId == 2373929)) {
-                        fieldValue = (object)this.fetchFileProperties;
+                        fieldValue = this.fetchFileProperties;
                         return this.fetchFilePropertiesFieldSpecified;
                     }
                     if ((fieldId == 357899)) {
-                        fieldValue = (object)this.vsaDiskLevelRestore;
+                        fieldValue = this.vsaDiskLevelRestore;
                         return this.vsaDiskLevelRestoreFieldSpecified;
                     }
                     if ((fieldId == 16615859)) {
-                        fieldValue = (object)this.prepareSystemScan;
+                        fieldValue = this.prepareSystemScan;
                         return this.prepareSystemScanFieldSpecified;
                     }
                     if ((fieldId == 16360609)) {
-                        fieldValue = (object)this.internalReq;
+                        fieldValue = this.internalReq;
                         return this.internalReqFieldSpecified;
                     }
                     if ((fieldId == 9994979)) {
-                        fieldValue = (object)this.showIncompleteLargeFilesOnly;
+                        fieldValue = this.showIncompleteLargeFilesOnly;
                         return this.showIncompleteLargeFilesOnlyFieldSpecified;
                     }
                     if ((fieldId == 2078109)) {
-                        fieldValue = (object)this.sharedFolderBrowse;
+                        fieldValue = this.sharedFolderBrowse;
                         return this.sharedFolderBrowseFieldSpecified;
                     }
                     if ((fieldId == 13906759)) {
-                        fieldValue = (object)this.recreateMountpointDuringRestore;
+                        fieldValue = this.recreateMountpointDuringRestore;
                         return this.recreateMountpointDuringRestoreFieldSpecified;
                     }
                     if ((fieldId == 16395119)) {
-                        fieldValue = (object)this.showFavoriteAndShareInfo;
+                        fieldValue = this.showFavoriteAndShareInfo;
                         return this.showFavoriteAndShareInfoFieldSpecified;
                     }
                     if ((fieldId == 4297469)) {
-                        fieldValue = (object)this.downloadTrueUpStubScanOutput;
+                        fieldValue = this.downloadTrueUpStubScanOutput;
                         return this.downloadTrueUpStubScanOutputFieldSpecified;
                     }
                     if ((fieldId == 7438499)) {
-                        fieldValue = (object)this.enforceSuperBrowse;
+                        fieldValue = this.enforceSuperBrowse;
                         return this.enforceSuperBrowseFieldSpecified;
                     }
                     if ((fieldId == 8911709)) {
-                        fieldValue = (object)this.skipMountPoints;
+                        fieldValue = this.skipMountPoints;
                         return this.skipMountPointsFieldSpecified;
                     }
                     if ((fieldId == 7912859)) {
-                        fieldValue = (object)this.skipProgressMessage;
+                        fieldValue = this.skipProgressMessage;
                         return this.skipProgressMessageFieldSpecified;
                     }
                     return false;

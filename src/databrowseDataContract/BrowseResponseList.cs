@@ -153,7 +153,7 @@ namespace databrowseDataContract {
 				    return new XmlManagedMsg.ListAttribute("databrowseMsg.BrowseResponse");
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -180,7 +180,7 @@ namespace databrowseDataContract {
 			    return new XmlRootAttribute("databrowse_BrowseResponseList") {Namespace = "", IsNullable = false};
 		    }
 		    case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
-			    return (System.Attribute)  new XmlManagedMsg.IMWSDataContract();
+			    return new XmlManagedMsg.IMWSDataContract();
 		    }
 		    default:
 			    return null;

@@ -163,9 +163,7 @@ namespace databrowseDataContract
 			// The last decimal digit of an id picks the outer case before the exact id is
 			// compared, e.g. 7885181 % 10 = 1 leads to aFile; a new field must go under the case
 			// matching its own last digit.
-			int fieldPosition = fieldId % 10;
-			
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -222,9 +220,7 @@ namespace databrowseDataContract
 		{
 			// Same last-digit dispatch as getFieldValue; both tables must list identical ids or a
 			// field would be readable but not writable.
-			int fieldPosition = fieldId % 10;
-			
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -284,9 +280,7 @@ namespace databrowseDataContract
 		{
 			// No field of this class is a nested element, so there is never an instance to create
 			// and null is always returned.
-			int fieldPosition = fieldId % 10;
-			
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 			}
 			return null;
@@ -322,9 +316,7 @@ namespace databrowseDataContract
         /// <returns></returns>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int fieldPosition = fieldId % 10;
-
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -392,8 +384,7 @@ namespace databrowseDataContract
 		{
 			// Every field answers only for XmlAttribute and IMWSDataMember, mirroring the
 			// attributes on its property; any other attribute kind yields null.
-			int fieldPosition = fieldId % 10;
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)

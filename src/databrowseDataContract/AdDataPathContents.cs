@@ -485,11 +485,9 @@ namespace databrowseDataContract {
                         case 12006521:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
@@ -500,22 +498,18 @@ namespace databrowseDataContract {
                         case 10948802:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
                         case 2677462:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
@@ -526,11 +520,9 @@ namespace databrowseDataContract {
                         case 10268693:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
@@ -541,22 +533,18 @@ namespace databrowseDataContract {
                         case 12520334:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
                         case 16063704:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
@@ -567,11 +555,9 @@ namespace databrowseDataContract {
                         case 2632605:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
@@ -582,11 +568,9 @@ namespace databrowseDataContract {
                         case 10812928:
                             switch (attributeName) {
                                 case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                    System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                    return xmlAttribFormat;
+                                    return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case XmlManagedMsg.AttributeEnum.DataMember:
-                                    XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                    return DcAttributeFormat;
+                                    return new XmlManagedMsg.IMWSDataMember();
                                           
                             }//endswitch
                         break;
@@ -603,16 +587,14 @@ namespace databrowseDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
              switch (attributeName) {
                  case XmlManagedMsg.AttributeEnum.Attribute_ComplicationSerialize:
-                    System.SerializableAttribute objCsAttrib = new System.SerializableAttribute();
-                    return objCsAttrib;
+                    return new System.SerializableAttribute();
                  case XmlManagedMsg.AttributeEnum.Attribute_ComplicationRoot:
                     XmlRootAttribute objRootAttrib = new XmlRootAttribute("databrowse_AdDataPathContents");
                     objRootAttrib.Namespace = "";
                     objRootAttrib.IsNullable = false;
                     return objRootAttrib;
                  case XmlManagedMsg.AttributeEnum.Attribute_IMWSDataContract:
-                    XmlManagedMsg.IMWSDataContract objDcAttrib = new XmlManagedMsg.IMWSDataContract();
-                    return objDcAttrib;
+                    return new XmlManagedMsg.IMWSDataContract();
             }//endswitch
             return null;
         }

@@ -328,8 +328,7 @@ namespace databrowseDataContract
         /// </summary>
         public override bool getFieldValue(Int32 fieldId, ref Object fieldValue)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (8): 
                 {
@@ -467,8 +466,7 @@ namespace databrowseDataContract
         /// </summary>
         public override void setFieldValue(Int32 fieldId, Object fieldValue)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (8): 
                 {
@@ -618,8 +616,7 @@ namespace databrowseDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (8): 
                 {
@@ -727,8 +724,7 @@ namespace databrowseDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (8): 
                 {

@@ -201,8 +201,7 @@ namespace databrowseDataContract
         /// </summary>
         public override bool getFieldValue(Int32 fieldId, ref Object fieldValue)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 // Each id must sit under the case equal to its last digit. An id placed in the
                 // wrong case can never be matched.
@@ -270,8 +269,7 @@ namespace databrowseDataContract
         /// </summary>
         public override void setFieldValue(Int32 fieldId, Object fieldValue)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (5): 
                 {
@@ -364,8 +362,7 @@ namespace databrowseDataContract
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (5): 
                 {
@@ -440,8 +437,7 @@ namespace databrowseDataContract
         /// </summary>
         public override System.Attribute getFieldAttribute(Int32 fieldId, XmlManagedMsg.AttributeEnum attributeName)
         {
-            Int32 tag = fieldId % 10;
-            switch (tag)
+            switch (fieldId % 10)
             {
                 case (0): 
                 {

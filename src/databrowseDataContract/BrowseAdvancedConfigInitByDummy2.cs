@@ -66,9 +66,8 @@ namespace databrowseDataContract {
         /// Returns a new empty list on each call, never null.
         /// </summary>
         public override List<Fdef> getAllFields() {
-            List<Fdef> allFields = new List<Fdef>() {
+            return new List<Fdef>() {
             };
-            return allFields;
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {

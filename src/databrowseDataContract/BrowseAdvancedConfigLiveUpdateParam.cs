@@ -690,7 +690,7 @@ namespace databrowseDataContract {
         /// the property order: attribute fields come first, then elements.
         /// </summary>
         public override List<Fdef> getAllFields() {
-            List<Fdef> allFields = new List<Fdef>() {
+            return new List<Fdef>() {
                 new Fdef("doUpdateThreatStats", PrimitiveType.BOOLEAN, 6441169, false, false),
                 new Fdef("opType", PrimitiveType.ENUM, 12335291, false, true),
                 new Fdef("sendImmediateReply", PrimitiveType.BOOLEAN, 4808545, false, false),
@@ -704,7 +704,6 @@ namespace databrowseDataContract {
                 new Fdef("fileDesc", PrimitiveType.T_NAMESPACE_databrowseMsg_FileDescription, 2181677, false, false),
                 new Fdef("tags", PrimitiveType.T_NAMESPACE_databrowseMsg_FileTag, 3552281, true, false)
             };
-            return allFields;
         }
 
         /// <summary>

@@ -1149,26 +1149,22 @@ namespace databrowseDataContract
 				case 8:
 					if (fieldId == 1626198)
 					{
-						BrowsePath newObj = new BrowsePath();
-						return newObj;
+						return new BrowsePath();
 					}
 					else if (fieldId == 776038)
 					{
-						Query newObj = new Query();
-						return newObj;
+						return new Query();
 					}
 					else if (fieldId == 5775598)
 					{
-						BrowsePath newObj = new BrowsePath();
-						return newObj;
+						return new BrowsePath();
 					}
 
 					break;
 				case 9:
 					if (fieldId == 9920289)
 					{
-						EntityWithFilters newObj = new EntityWithFilters();
-						return newObj;
+						return new EntityWithFilters();
 					}
 					break;
 			}

@@ -129,8 +129,7 @@ namespace databrowseDataContract {
         /// must stay in step with whatever reads the other side.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-			XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("BrowseThreatAnalysisData", "databrowseDataContract" , 1692175402);
-			return classDef;
+			return new XmlManagedMsg.Cdef("BrowseThreatAnalysisData", "databrowseDataContract" , 1692175402);
 		}
         
         /// <summary>

@@ -358,43 +358,43 @@ public class CheckPointInfoPerCycle : CSMessageBase
                 case 0:
                     if ((fieldId == 15328160))
                     {
-                        return new XmlManagedMsg.Fdef("checkpointEndTime", ((XmlManagedMsg.PrimitiveType)(5)), 15328160, false, false);
+                        return new XmlManagedMsg.Fdef("checkpointEndTime", XmlManagedMsg.PrimitiveType.Int64, 15328160, false, false);
                     }
                     if ((fieldId == 4522840))
                     {
-                        return new XmlManagedMsg.Fdef("afileId", ((XmlManagedMsg.PrimitiveType)(1)), 4522840, false, false);
+                        return new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.Int32, 4522840, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 9142044))
                     {
-                        return new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(5)), 9142044, false, false);
+                        return new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Int64, 9142044, false, false);
                     }
                     if ((fieldId == 9364224))
                     {
-                        return new XmlManagedMsg.Fdef("minIdxAfCtime", ((XmlManagedMsg.PrimitiveType)(5)), 9364224, false, false);
+                        return new XmlManagedMsg.Fdef("minIdxAfCtime", XmlManagedMsg.PrimitiveType.Int64, 9364224, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11270185))
                     {
-                        return new XmlManagedMsg.Fdef("commcellId", ((XmlManagedMsg.PrimitiveType)(5)), 11270185, false, false);
+                        return new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, 11270185, false, false);
                     }
                     if ((fieldId == 15699445))
                     {
-                        return new XmlManagedMsg.Fdef("latestIdxAfCtime", ((XmlManagedMsg.PrimitiveType)(5)), 15699445, false, false);
+                        return new XmlManagedMsg.Fdef("latestIdxAfCtime", XmlManagedMsg.PrimitiveType.Int64, 15699445, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10980426))
                     {
-                        return new XmlManagedMsg.Fdef("appGuid", ((XmlManagedMsg.PrimitiveType)(8)), 10980426, false, false);
+                        return new XmlManagedMsg.Fdef("appGuid", XmlManagedMsg.PrimitiveType.String, 10980426, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 1248679))
                     {
-                        return new XmlManagedMsg.Fdef("checkpointStartTime", ((XmlManagedMsg.PrimitiveType)(5)), 1248679, false, false);
+                        return new XmlManagedMsg.Fdef("checkpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 1248679, false, false);
                     }
                     break;
             }
@@ -408,14 +408,14 @@ public class CheckPointInfoPerCycle : CSMessageBase
         {
             List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>
     {
-        new XmlManagedMsg.Fdef("commcellId", ((XmlManagedMsg.PrimitiveType)(5)), 11270185, false, false),
-        new XmlManagedMsg.Fdef("checkpointStartTime", ((XmlManagedMsg.PrimitiveType)(5)), 1248679, false, false),
-        new XmlManagedMsg.Fdef("appId", ((XmlManagedMsg.PrimitiveType)(5)), 9142044, false, false),
-        new XmlManagedMsg.Fdef("checkpointEndTime", ((XmlManagedMsg.PrimitiveType)(5)), 15328160, false, false),
-        new XmlManagedMsg.Fdef("latestIdxAfCtime", ((XmlManagedMsg.PrimitiveType)(5)), 15699445, false, false),
-        new XmlManagedMsg.Fdef("appGuid", ((XmlManagedMsg.PrimitiveType)(8)), 10980426, false, false),
-        new XmlManagedMsg.Fdef("afileId", ((XmlManagedMsg.PrimitiveType)(1)), 4522840, false, false),
-        new XmlManagedMsg.Fdef("minIdxAfCtime", ((XmlManagedMsg.PrimitiveType)(5)), 9364224, false, false)
+        new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, 11270185, false, false),
+        new XmlManagedMsg.Fdef("checkpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 1248679, false, false),
+        new XmlManagedMsg.Fdef("appId", XmlManagedMsg.PrimitiveType.Int64, 9142044, false, false),
+        new XmlManagedMsg.Fdef("checkpointEndTime", XmlManagedMsg.PrimitiveType.Int64, 15328160, false, false),
+        new XmlManagedMsg.Fdef("latestIdxAfCtime", XmlManagedMsg.PrimitiveType.Int64, 15699445, false, false),
+        new XmlManagedMsg.Fdef("appGuid", XmlManagedMsg.PrimitiveType.String, 10980426, false, false),
+        new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.Int32, 4522840, false, false),
+        new XmlManagedMsg.Fdef("minIdxAfCtime", XmlManagedMsg.PrimitiveType.Int64, 9364224, false, false)
     };
             return allFields;
         }

@@ -111,7 +111,7 @@ namespace databrowseDataContract {
                         case 9365378: //mailboxInfo,XmlEl
                             // Code 13 marks a nested message here, unlike the scalar codes used in
                             // AggregateResult.
-                            return new Fdef("mailboxInfo", (PrimitiveType)13, 9365378, false, false);
+                            return new Fdef("mailboxInfo", PrimitiveType.Class, 9365378, false, false);
                         default:
                             return null;
                     }
@@ -124,7 +124,7 @@ namespace databrowseDataContract {
         {
             return new List<Fdef>
             {
-                new Fdef("mailboxInfo", (PrimitiveType)13, 9365378, false, false)
+                new Fdef("mailboxInfo", PrimitiveType.Class, 9365378, false, false)
             };
         }
 

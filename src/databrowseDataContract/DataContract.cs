@@ -243,7 +243,7 @@ namespace databrowseDataContract {
 			switch (fieldId % 10) {
 				case 0:
 					if(fieldId==15047970) {
-						return (new XmlManagedMsg.Fdef("values", (XmlManagedMsg.PrimitiveType)8, 15047970, true, false));
+						return (new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.String, 15047970, true, false));
 					}
 					return (null); 
 
@@ -251,7 +251,7 @@ namespace databrowseDataContract {
 
 				case 5:
 					if(fieldId==11309425) {
-						return (new XmlManagedMsg.Fdef("value", (XmlManagedMsg.PrimitiveType)8, 11309425, false, false));
+						return (new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false));
 					}
 					return (null); 
 
@@ -259,7 +259,7 @@ namespace databrowseDataContract {
 
 				case 6:
 					if(fieldId==3304646) {
-						return (new XmlManagedMsg.Fdef("flagType", (XmlManagedMsg.PrimitiveType)17, 3304646, false, true));
+						return (new XmlManagedMsg.Fdef("flagType", XmlManagedMsg.PrimitiveType.Enum, 3304646, false, true));
 					}
 					return (null); 
 
@@ -267,7 +267,7 @@ namespace databrowseDataContract {
 
 				case 9:
 					if(fieldId==106079) {
-						return (new XmlManagedMsg.Fdef("key", (XmlManagedMsg.PrimitiveType)8, 106079, false, false));
+						return (new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.String, 106079, false, false));
 					}
 					return (null); 
 
@@ -284,10 +284,10 @@ namespace databrowseDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			return (new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("flagType", (XmlManagedMsg.PrimitiveType)17, 3304646, false, true), 
-				new XmlManagedMsg.Fdef("value", (XmlManagedMsg.PrimitiveType)8, 11309425, false, false), 
-				new XmlManagedMsg.Fdef("key", (XmlManagedMsg.PrimitiveType)8, 106079, false, false), 
-				new XmlManagedMsg.Fdef("values", (XmlManagedMsg.PrimitiveType)8, 15047970, true, false)});
+				new XmlManagedMsg.Fdef("flagType", XmlManagedMsg.PrimitiveType.Enum, 3304646, false, true), 
+				new XmlManagedMsg.Fdef("value", XmlManagedMsg.PrimitiveType.String, 11309425, false, false), 
+				new XmlManagedMsg.Fdef("key", XmlManagedMsg.PrimitiveType.String, 106079, false, false), 
+				new XmlManagedMsg.Fdef("values", XmlManagedMsg.PrimitiveType.String, 15047970, true, false)});
 		}
 		
 		/// <summary>
@@ -584,7 +584,7 @@ namespace databrowseDataContract {
 			switch (fieldId % 10) {
 				case 3:
 					if(fieldId==2819413) {
-						return (new XmlManagedMsg.Fdef("includeHeader", (XmlManagedMsg.PrimitiveType)11, 2819413, false, false));
+						return (new XmlManagedMsg.Fdef("includeHeader", XmlManagedMsg.PrimitiveType.Bool, 2819413, false, false));
 					}
 					return (null); 
 
@@ -592,10 +592,10 @@ namespace databrowseDataContract {
 
 				case 7:
 					if(fieldId==10196957) {
-						return (new XmlManagedMsg.Fdef("columns", (XmlManagedMsg.PrimitiveType)17, 10196957, true, true));
+						return (new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.Enum, 10196957, true, true));
 					}
 					if(fieldId==4776677) {
-						return (new XmlManagedMsg.Fdef("separator", (XmlManagedMsg.PrimitiveType)8, 4776677, false, false));
+						return (new XmlManagedMsg.Fdef("separator", XmlManagedMsg.PrimitiveType.String, 4776677, false, false));
 					}
 					return (null); 
 
@@ -611,9 +611,9 @@ namespace databrowseDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			return (new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("separator", (XmlManagedMsg.PrimitiveType)8, 4776677, false, false), 
-				new XmlManagedMsg.Fdef("includeHeader", (XmlManagedMsg.PrimitiveType)11, 2819413, false, false), 
-				new XmlManagedMsg.Fdef("columns", (XmlManagedMsg.PrimitiveType)17, 10196957, true, true)});
+				new XmlManagedMsg.Fdef("separator", XmlManagedMsg.PrimitiveType.String, 4776677, false, false), 
+				new XmlManagedMsg.Fdef("includeHeader", XmlManagedMsg.PrimitiveType.Bool, 2819413, false, false), 
+				new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.Enum, 10196957, true, true)});
 		}
 		
 		/// <summary>
@@ -837,7 +837,7 @@ namespace databrowseDataContract {
 			switch (fieldId % 10) {
 				case 2:
 					if(fieldId==7461462) {
-						return (new XmlManagedMsg.Fdef("customCachePath", (XmlManagedMsg.PrimitiveType)8, 7461462, false, false));
+						return (new XmlManagedMsg.Fdef("customCachePath", XmlManagedMsg.PrimitiveType.String, 7461462, false, false));
 					}
 					return (null); 
 
@@ -845,7 +845,7 @@ namespace databrowseDataContract {
 
 				case 6:
 					if(fieldId==6411496) {
-						return (new XmlManagedMsg.Fdef("csvConfig", (XmlManagedMsg.PrimitiveType)13, 6411496, false, false));
+						return (new XmlManagedMsg.Fdef("csvConfig", XmlManagedMsg.PrimitiveType.Class, 6411496, false, false));
 					}
 					return (null); 
 
@@ -858,8 +858,8 @@ namespace databrowseDataContract {
 
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			return (new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("customCachePath", (XmlManagedMsg.PrimitiveType)8, 7461462, false, false), 
-				new XmlManagedMsg.Fdef("csvConfig", (XmlManagedMsg.PrimitiveType)13, 6411496, false, false)});
+				new XmlManagedMsg.Fdef("customCachePath", XmlManagedMsg.PrimitiveType.String, 7461462, false, false), 
+				new XmlManagedMsg.Fdef("csvConfig", XmlManagedMsg.PrimitiveType.Class, 6411496, false, false)});
 		}
 		
 		/// <summary>
@@ -1147,7 +1147,7 @@ namespace databrowseDataContract {
 			switch (fieldId % 10) {
 				case 1:
 					if(fieldId==6811691) {
-						return (new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)5, 6811691, false, false));
+						return (new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int64, 6811691, false, false));
 					}
 					return (null); 
 
@@ -1155,7 +1155,7 @@ namespace databrowseDataContract {
 
 				case 2:
 					if(fieldId==11981352) {
-						return (new XmlManagedMsg.Fdef("deletedItemsCount", (XmlManagedMsg.PrimitiveType)5, 11981352, false, false));
+						return (new XmlManagedMsg.Fdef("deletedItemsCount", XmlManagedMsg.PrimitiveType.Int64, 11981352, false, false));
 					}
 					return (null); 
 
@@ -1163,7 +1163,7 @@ namespace databrowseDataContract {
 
 				case 3:
 					if(fieldId==5492303) {
-						return (new XmlManagedMsg.Fdef("addedItemsCount", (XmlManagedMsg.PrimitiveType)5, 5492303, false, false));
+						return (new XmlManagedMsg.Fdef("addedItemsCount", XmlManagedMsg.PrimitiveType.Int64, 5492303, false, false));
 					}
 					return (null); 
 
@@ -1171,7 +1171,7 @@ namespace databrowseDataContract {
 
 				case 6:
 					if(fieldId==3737816) {
-						return (new XmlManagedMsg.Fdef("modifiedItemsCount", (XmlManagedMsg.PrimitiveType)5, 3737816, false, false));
+						return (new XmlManagedMsg.Fdef("modifiedItemsCount", XmlManagedMsg.PrimitiveType.Int64, 3737816, false, false));
 					}
 					return (null); 
 
@@ -1187,10 +1187,10 @@ namespace databrowseDataContract {
 		/// </summary>
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			return (new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("modifiedItemsCount", (XmlManagedMsg.PrimitiveType)5, 3737816, false, false), 
-				new XmlManagedMsg.Fdef("totalCount", (XmlManagedMsg.PrimitiveType)5, 6811691, false, false), 
-				new XmlManagedMsg.Fdef("addedItemsCount", (XmlManagedMsg.PrimitiveType)5, 5492303, false, false), 
-				new XmlManagedMsg.Fdef("deletedItemsCount", (XmlManagedMsg.PrimitiveType)5, 11981352, false, false)});
+				new XmlManagedMsg.Fdef("modifiedItemsCount", XmlManagedMsg.PrimitiveType.Int64, 3737816, false, false), 
+				new XmlManagedMsg.Fdef("totalCount", XmlManagedMsg.PrimitiveType.Int64, 6811691, false, false), 
+				new XmlManagedMsg.Fdef("addedItemsCount", XmlManagedMsg.PrimitiveType.Int64, 5492303, false, false), 
+				new XmlManagedMsg.Fdef("deletedItemsCount", XmlManagedMsg.PrimitiveType.Int64, 11981352, false, false)});
 		}
 		
 		/// <summary>

@@ -184,19 +184,19 @@ public class DatabaseInfo : CSMessageBase
                 case 2:
                     if ((fieldId == 12065472))
                     {
-                        return new XmlManagedMsg.Fdef("ViewId", ((XmlManagedMsg.PrimitiveType)(8)), 12065472, false, false);
+                        return new XmlManagedMsg.Fdef("ViewId", XmlManagedMsg.PrimitiveType.String, 12065472, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 7625084))
                     {
-                        return new XmlManagedMsg.Fdef("DbIdentifer", ((XmlManagedMsg.PrimitiveType)(8)), 7625084, false, false);
+                        return new XmlManagedMsg.Fdef("DbIdentifer", XmlManagedMsg.PrimitiveType.String, 7625084, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 10846936))
                     {
-                        return new XmlManagedMsg.Fdef("ComponentId", ((XmlManagedMsg.PrimitiveType)(8)), 10846936, false, false);
+                        return new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.String, 10846936, false, false);
                     }
                     break;
             }
@@ -210,9 +210,9 @@ public class DatabaseInfo : CSMessageBase
         {
            System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>
     {
-        new XmlManagedMsg.Fdef("DbIdentifer", ((XmlManagedMsg.PrimitiveType)(8)), 7625084, false, false),
-        new XmlManagedMsg.Fdef("ViewId", ((XmlManagedMsg.PrimitiveType)(8)), 12065472, false, false),
-        new XmlManagedMsg.Fdef("ComponentId", ((XmlManagedMsg.PrimitiveType)(8)), 10846936, false, false)
+        new XmlManagedMsg.Fdef("DbIdentifer", XmlManagedMsg.PrimitiveType.String, 7625084, false, false),
+        new XmlManagedMsg.Fdef("ViewId", XmlManagedMsg.PrimitiveType.String, 12065472, false, false),
+        new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.String, 10846936, false, false)
     };
             return allFields;
         }

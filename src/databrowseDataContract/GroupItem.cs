@@ -207,19 +207,19 @@ namespace databrowseDataContract {
                 case 3:
                     if (fieldId == 8721373) // groupItemName
                     {
-                        return new XmlManagedMsg.Fdef("groupItemName", (XmlManagedMsg.PrimitiveType)8, 8721373, false, false);
+                        return new XmlManagedMsg.Fdef("groupItemName", XmlManagedMsg.PrimitiveType.String, 8721373, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11304155) // groupItemDisplayName
                     {
-                        return new XmlManagedMsg.Fdef("groupItemDisplayName", (XmlManagedMsg.PrimitiveType)8, 11304155, false, false);
+                        return new XmlManagedMsg.Fdef("groupItemDisplayName", XmlManagedMsg.PrimitiveType.String, 11304155, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6074659) // statistics
                     {
-                        return new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false);
+                        return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false);
                     }
                     return null;
                 default:
@@ -233,9 +233,9 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("groupItemDisplayName", (XmlManagedMsg.PrimitiveType)8, 11304155, false, false),
-                new XmlManagedMsg.Fdef("groupItemName", (XmlManagedMsg.PrimitiveType)8, 8721373, false, false),
-                new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false)};
+                new XmlManagedMsg.Fdef("groupItemDisplayName", XmlManagedMsg.PrimitiveType.String, 11304155, false, false),
+                new XmlManagedMsg.Fdef("groupItemName", XmlManagedMsg.PrimitiveType.String, 8721373, false, false),
+                new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

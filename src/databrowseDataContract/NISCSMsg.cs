@@ -596,7 +596,7 @@ namespace databrowseDataContract {
                 case 0:
                     switch (fieldId) {
                         case 3648580:
-                            return new XmlManagedMsg.Fdef("isFailedFilesCarryForwardReq",((XmlManagedMsg.PrimitiveType)(11)),3648580,false,false);
+                            return new XmlManagedMsg.Fdef("isFailedFilesCarryForwardReq",XmlManagedMsg.PrimitiveType.Bool,3648580,false,false);
                         default:
                             break;
                     }
@@ -604,7 +604,7 @@ namespace databrowseDataContract {
                 case 1:
                     switch (fieldId) {
                         case 11315091:
-                            return new XmlManagedMsg.Fdef("snapJob",((XmlManagedMsg.PrimitiveType)(11)),11315091,false,false);
+                            return new XmlManagedMsg.Fdef("snapJob",XmlManagedMsg.PrimitiveType.Bool,11315091,false,false);
                         default:
                             break;
                     }
@@ -612,7 +612,7 @@ namespace databrowseDataContract {
                 case 3:
                     switch (fieldId) {
                         case 11054263:
-                            return new XmlManagedMsg.Fdef("vsaCatalogedSynthFull",((XmlManagedMsg.PrimitiveType)(11)),11054263,false,false);
+                            return new XmlManagedMsg.Fdef("vsaCatalogedSynthFull",XmlManagedMsg.PrimitiveType.Bool,11054263,false,false);
                         default:
                             break;
                     }
@@ -620,11 +620,11 @@ namespace databrowseDataContract {
                 case 4:
                     switch (fieldId) {
                         case 3219684:
-                            return new XmlManagedMsg.Fdef("catalogJob",((XmlManagedMsg.PrimitiveType)(11)),3219684,false,false);
+                            return new XmlManagedMsg.Fdef("catalogJob",XmlManagedMsg.PrimitiveType.Bool,3219684,false,false);
                         case 10421544:
                             // The fifth argument is true only for mappingType, the single
                             // enum-typed field of this message.
-                            return new XmlManagedMsg.Fdef("mappingType",((XmlManagedMsg.PrimitiveType)(17)),10421544,false,true);
+                            return new XmlManagedMsg.Fdef("mappingType",XmlManagedMsg.PrimitiveType.Enum,10421544,false,true);
                         default:
                             break;
                     }
@@ -634,15 +634,15 @@ namespace databrowseDataContract {
                         case 14544365:
                             // The fourth argument is true only for the two list fields. blrJobInfo
                             // shares type code 13 but passes false here.
-                            return new XmlManagedMsg.Fdef("viewcomponentIdToAfileMap",((XmlManagedMsg.PrimitiveType)(13)),14544365,true,false);
+                            return new XmlManagedMsg.Fdef("viewcomponentIdToAfileMap",XmlManagedMsg.PrimitiveType.Class,14544365,true,false);
                         case 6413105:
-                            return new XmlManagedMsg.Fdef("bkpJobFlags",((XmlManagedMsg.PrimitiveType)(5)),6413105,false,false);
+                            return new XmlManagedMsg.Fdef("bkpJobFlags",XmlManagedMsg.PrimitiveType.Int64,6413105,false,false);
                         case 6727575:
-                            return new XmlManagedMsg.Fdef("afileToAfileMap",((XmlManagedMsg.PrimitiveType)(13)),6727575,true,false);
+                            return new XmlManagedMsg.Fdef("afileToAfileMap",XmlManagedMsg.PrimitiveType.Class,6727575,true,false);
                         case 13856945:
-                            return new XmlManagedMsg.Fdef("bkpJobId",((XmlManagedMsg.PrimitiveType)(5)),13856945,false,false);
+                            return new XmlManagedMsg.Fdef("bkpJobId",XmlManagedMsg.PrimitiveType.Int64,13856945,false,false);
                         case 11270185:
-                            return new XmlManagedMsg.Fdef("commcellId",((XmlManagedMsg.PrimitiveType)(2)),11270185,false,false);
+                            return new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.UInt32,11270185,false,false);
                         default:
                             break;
                     }
@@ -650,9 +650,9 @@ namespace databrowseDataContract {
                 case 7:
                     switch (fieldId) {
                         case 12649347:
-                            return new XmlManagedMsg.Fdef("blrJobInfo",((XmlManagedMsg.PrimitiveType)(13)),12649347,false,false);
+                            return new XmlManagedMsg.Fdef("blrJobInfo",XmlManagedMsg.PrimitiveType.Class,12649347,false,false);
                         case 754977:
-                            return new XmlManagedMsg.Fdef("bkpType",((XmlManagedMsg.PrimitiveType)(2)),754977,false,false);
+                            return new XmlManagedMsg.Fdef("bkpType",XmlManagedMsg.PrimitiveType.UInt32,754977,false,false);
                         default:
                             break;
                     }
@@ -669,18 +669,18 @@ namespace databrowseDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(new XmlManagedMsg.Fdef[] {
-                        new XmlManagedMsg.Fdef("bkpJobFlags",((XmlManagedMsg.PrimitiveType)(5)),6413105,false,false),
-                        new XmlManagedMsg.Fdef("bkpJobId",((XmlManagedMsg.PrimitiveType)(5)),13856945,false,false),
-                        new XmlManagedMsg.Fdef("commcellId",((XmlManagedMsg.PrimitiveType)(2)),11270185,false,false),
-                        new XmlManagedMsg.Fdef("isFailedFilesCarryForwardReq",((XmlManagedMsg.PrimitiveType)(11)),3648580,false,false),
-                        new XmlManagedMsg.Fdef("catalogJob",((XmlManagedMsg.PrimitiveType)(11)),3219684,false,false),
-                        new XmlManagedMsg.Fdef("mappingType",((XmlManagedMsg.PrimitiveType)(17)),10421544,false,true),
-                        new XmlManagedMsg.Fdef("bkpType",((XmlManagedMsg.PrimitiveType)(2)),754977,false,false),
-                        new XmlManagedMsg.Fdef("snapJob",((XmlManagedMsg.PrimitiveType)(11)),11315091,false,false),
-                        new XmlManagedMsg.Fdef("vsaCatalogedSynthFull",((XmlManagedMsg.PrimitiveType)(11)),11054263,false,false),
-                        new XmlManagedMsg.Fdef("viewcomponentIdToAfileMap",((XmlManagedMsg.PrimitiveType)(13)),14544365,true,false),
-                        new XmlManagedMsg.Fdef("afileToAfileMap",((XmlManagedMsg.PrimitiveType)(13)),6727575,true,false),
-                        new XmlManagedMsg.Fdef("blrJobInfo",((XmlManagedMsg.PrimitiveType)(13)),12649347,false,false)});
+                        new XmlManagedMsg.Fdef("bkpJobFlags",XmlManagedMsg.PrimitiveType.Int64,6413105,false,false),
+                        new XmlManagedMsg.Fdef("bkpJobId",XmlManagedMsg.PrimitiveType.Int64,13856945,false,false),
+                        new XmlManagedMsg.Fdef("commcellId",XmlManagedMsg.PrimitiveType.UInt32,11270185,false,false),
+                        new XmlManagedMsg.Fdef("isFailedFilesCarryForwardReq",XmlManagedMsg.PrimitiveType.Bool,3648580,false,false),
+                        new XmlManagedMsg.Fdef("catalogJob",XmlManagedMsg.PrimitiveType.Bool,3219684,false,false),
+                        new XmlManagedMsg.Fdef("mappingType",XmlManagedMsg.PrimitiveType.Enum,10421544,false,true),
+                        new XmlManagedMsg.Fdef("bkpType",XmlManagedMsg.PrimitiveType.UInt32,754977,false,false),
+                        new XmlManagedMsg.Fdef("snapJob",XmlManagedMsg.PrimitiveType.Bool,11315091,false,false),
+                        new XmlManagedMsg.Fdef("vsaCatalogedSynthFull",XmlManagedMsg.PrimitiveType.Bool,11054263,false,false),
+                        new XmlManagedMsg.Fdef("viewcomponentIdToAfileMap",XmlManagedMsg.PrimitiveType.Class,14544365,true,false),
+                        new XmlManagedMsg.Fdef("afileToAfileMap",XmlManagedMsg.PrimitiveType.Class,6727575,true,false),
+                        new XmlManagedMsg.Fdef("blrJobInfo",XmlManagedMsg.PrimitiveType.Class,12649347,false,false)});
         }
 
         /// <summary>
@@ -995,7 +995,7 @@ namespace databrowseDataContract {
                         case 13344586:
                             // Type code 8 is used only for ixtetecMA, the one string field shown. It
                             // must match the entry in getAllFields.
-                            return new XmlManagedMsg.Fdef("ixtetecMA",((XmlManagedMsg.PrimitiveType)(8)),13344586,false,false);
+                            return new XmlManagedMsg.Fdef("ixtetecMA",XmlManagedMsg.PrimitiveType.String,13344586,false,false);
                         default:
                             break;
                     }
@@ -1006,7 +1006,7 @@ namespace databrowseDataContract {
         }
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(new XmlManagedMsg.Fdef[] {
-                        new XmlManagedMsg.Fdef("ixtetecMA",((XmlManagedMsg.PrimitiveType)(8)),13344586,false,false)});
+                        new XmlManagedMsg.Fdef("ixtetecMA",XmlManagedMsg.PrimitiveType.String,13344586,false,false)});
         }
 
         /// <summary>

@@ -119,7 +119,7 @@ namespace databrowseDataContract {
 					case 4823430 :
 						// The fourth argument is true here and false for scalar fields such as
 						// sessionId; keep it matched to getAllFields.
-						return new XmlManagedMsg.Fdef("queryList",(XmlManagedMsg.PrimitiveType)13,4823430,true,false);
+						return new XmlManagedMsg.Fdef("queryList",XmlManagedMsg.PrimitiveType.Class,4823430,true,false);
 					default :
 						return null;
 				}
@@ -131,7 +131,7 @@ namespace databrowseDataContract {
 		///only call this in a DataContract context
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			return new List<XmlManagedMsg.Fdef> {
-				new XmlManagedMsg.Fdef("queryList",(XmlManagedMsg.PrimitiveType)13,4823430,true,false)
+				new XmlManagedMsg.Fdef("queryList",XmlManagedMsg.PrimitiveType.Class,4823430,true,false)
 				};
 		}
 

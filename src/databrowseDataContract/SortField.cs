@@ -155,12 +155,12 @@ namespace databrowseDataContract {
             switch ((fieldId %10 )) {
                 case 6:
                     if ((fieldId == 7777016)) {
-                        return new XmlManagedMsg.Fdef("descending", ((XmlManagedMsg.PrimitiveType)(11)), 7777016, false, false);
+                        return new XmlManagedMsg.Fdef("descending", XmlManagedMsg.PrimitiveType.Bool, 7777016, false, false);
                     }
                 return null;
                 case 7:
                     if ((fieldId == 3373707)) {
-                        return new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                 return null;
                 default:
@@ -170,8 +170,8 @@ namespace databrowseDataContract {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>();
-            fields.Add(new XmlManagedMsg.Fdef("name", ((XmlManagedMsg.PrimitiveType)(8)), 3373707, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("descending", ((XmlManagedMsg.PrimitiveType)(11)), 7777016, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("descending", XmlManagedMsg.PrimitiveType.Bool, 7777016, false, false));
             return fields;
         }
 

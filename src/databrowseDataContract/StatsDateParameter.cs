@@ -352,37 +352,37 @@ namespace databrowseDataContract {
                 case 1:
                     if (fieldId == 2872941) // displayName
                     {
-                        return new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                     }
                     return null;
                 case 2:
                     if (fieldId == 5560722) // gapInDays
                     {
-                        return new XmlManagedMsg.Fdef("gapInDays", (XmlManagedMsg.PrimitiveType)1, 5560722, false, false);
+                        return new XmlManagedMsg.Fdef("gapInDays", XmlManagedMsg.PrimitiveType.Int32, 5560722, false, false);
                     }
                     return null;
                 case 3:
                     if (fieldId == 1973073) // endUnixDate
                     {
-                        return new XmlManagedMsg.Fdef("endUnixDate", (XmlManagedMsg.PrimitiveType)1, 1973073, false, false);
+                        return new XmlManagedMsg.Fdef("endUnixDate", XmlManagedMsg.PrimitiveType.Int32, 1973073, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 19744) // statsGroup
                     {
-                        return new XmlManagedMsg.Fdef("statsGroup", (XmlManagedMsg.PrimitiveType)13, 19744, true, false);
+                        return new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.Class, 19744, true, false);
                     }
                     return null;
                 case 6:
                     if (fieldId == 5431256) // startUnixDate
                     {
-                        return new XmlManagedMsg.Fdef("startUnixDate", (XmlManagedMsg.PrimitiveType)1, 5431256, false, false);
+                        return new XmlManagedMsg.Fdef("startUnixDate", XmlManagedMsg.PrimitiveType.Int32, 5431256, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6074659) // statistics
                     {
-                        return new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false);
+                        return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false);
                     }
                     return null;
                 default:
@@ -396,12 +396,12 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 2872941, false, false),
-                new XmlManagedMsg.Fdef("gapInDays", (XmlManagedMsg.PrimitiveType)1, 5560722, false, false),
-                new XmlManagedMsg.Fdef("startUnixDate", (XmlManagedMsg.PrimitiveType)1, 5431256, false, false),
-                new XmlManagedMsg.Fdef("endUnixDate", (XmlManagedMsg.PrimitiveType)1, 1973073, false, false),
-                new XmlManagedMsg.Fdef("statsGroup", (XmlManagedMsg.PrimitiveType)13, 19744, true, false),
-                new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false)};
+                new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false),
+                new XmlManagedMsg.Fdef("gapInDays", XmlManagedMsg.PrimitiveType.Int32, 5560722, false, false),
+                new XmlManagedMsg.Fdef("startUnixDate", XmlManagedMsg.PrimitiveType.Int32, 5431256, false, false),
+                new XmlManagedMsg.Fdef("endUnixDate", XmlManagedMsg.PrimitiveType.Int32, 1973073, false, false),
+                new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.Class, 19744, true, false),
+                new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -272,25 +272,25 @@ namespace databrowseDataContract {
                 case 1:
                     if (fieldId == 2872941) // displayName
                     {
-                        return new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 19744) // statsGroup
                     {
-                        return new XmlManagedMsg.Fdef("statsGroup", (XmlManagedMsg.PrimitiveType)13, 19744, true, false);
+                        return new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.Class, 19744, true, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707) // name
                     {
-                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6074659) // statistics
                     {
-                        return new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false);
+                        return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false);
                     }
                     return null;
                 default:
@@ -305,10 +305,10 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 2872941, false, false),
-                new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false),
-                new XmlManagedMsg.Fdef("statsGroup", (XmlManagedMsg.PrimitiveType)13, 19744, true, false),
-                new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false)};
+                new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false),
+                new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false),
+                new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.Class, 19744, true, false),
+                new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

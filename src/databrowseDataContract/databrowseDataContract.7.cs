@@ -228,7 +228,7 @@ namespace databrowseDataContract
                 case 0 : {
                     switch ( fieldId ) {
                         case 3575610 : {
-                            return new XmlManagedMsg.Fdef ("type", (XmlManagedMsg.PrimitiveType)17, 3575610, false, true);
+                            return new XmlManagedMsg.Fdef ("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true);
                         }
                     }
                     break;
@@ -236,7 +236,7 @@ namespace databrowseDataContract
                 case 7 : {
                     switch ( fieldId ) {
                         case 611697 : {
-                            return new XmlManagedMsg.Fdef("fileDir", (XmlManagedMsg.PrimitiveType)8, 611697, false, false);
+                            return new XmlManagedMsg.Fdef("fileDir", XmlManagedMsg.PrimitiveType.String, 611697, false, false);
                         }
                     }
                     break;
@@ -244,7 +244,7 @@ namespace databrowseDataContract
                 case 9 : {
                     switch ( fieldId ) {
                         case 2475559 : {
-                            return new XmlManagedMsg.Fdef("fileName", (XmlManagedMsg.PrimitiveType)8, 2475559, false, false);
+                            return new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.String, 2475559, false, false);
                         }
                     }
                     break;
@@ -259,9 +259,9 @@ namespace databrowseDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("fileName", (XmlManagedMsg.PrimitiveType)8, 2475559, false, false),
-                new XmlManagedMsg.Fdef("fileDir", (XmlManagedMsg.PrimitiveType)8, 611697, false, false),
-                new XmlManagedMsg.Fdef("type", (XmlManagedMsg.PrimitiveType)17, 3575610, false, true)
+                new XmlManagedMsg.Fdef("fileName", XmlManagedMsg.PrimitiveType.String, 2475559, false, false),
+                new XmlManagedMsg.Fdef("fileDir", XmlManagedMsg.PrimitiveType.String, 611697, false, false),
+                new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.Enum, 3575610, false, true)
             };
        }
 
@@ -429,7 +429,7 @@ namespace databrowseDataContract
                 case 9 : {
                     switch ( fieldId ) {
                         case 6094179 : {
-                            return new XmlManagedMsg.Fdef("numBuckets", (XmlManagedMsg.PrimitiveType)1, 6094179, false, false);
+                            return new XmlManagedMsg.Fdef("numBuckets", XmlManagedMsg.PrimitiveType.Int32, 6094179, false, false);
                         }
                     }
                     break;
@@ -440,7 +440,7 @@ namespace databrowseDataContract
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("numBuckets", (XmlManagedMsg.PrimitiveType)1, 6094179, false, false)
+                new XmlManagedMsg.Fdef("numBuckets", XmlManagedMsg.PrimitiveType.Int32, 6094179, false, false)
             };
        }
 
@@ -648,7 +648,7 @@ namespace databrowseDataContract
                 case 4 : {
                     switch ( fieldId ) {
                         case 15934704 : {
-                            return new XmlManagedMsg.Fdef("statsRequest", (XmlManagedMsg.PrimitiveType)13, 15934704, true, false);
+                            return new XmlManagedMsg.Fdef("statsRequest", XmlManagedMsg.PrimitiveType.Class, 15934704, true, false);
                         }
                     }
                     break;
@@ -656,7 +656,7 @@ namespace databrowseDataContract
                 case 6 : {
                     switch ( fieldId ) {
                         case 6686936 : {
-                            return new XmlManagedMsg.Fdef("facetRequest", (XmlManagedMsg.PrimitiveType)13, 6686936, true, false);
+                            return new XmlManagedMsg.Fdef("facetRequest", XmlManagedMsg.PrimitiveType.Class, 6686936, true, false);
                         }
                     }
                     break;
@@ -667,8 +667,8 @@ namespace databrowseDataContract
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("statsRequest", (XmlManagedMsg.PrimitiveType)13, 15934704, true, false),
-                new XmlManagedMsg.Fdef("facetRequest", (XmlManagedMsg.PrimitiveType)13, 6686936, true, false)
+                new XmlManagedMsg.Fdef("statsRequest", XmlManagedMsg.PrimitiveType.Class, 15934704, true, false),
+                new XmlManagedMsg.Fdef("facetRequest", XmlManagedMsg.PrimitiveType.Class, 6686936, true, false)
             };
        }
 
@@ -865,7 +865,7 @@ namespace databrowseDataContract
                 case 3 : {
                     switch ( fieldId ) {
                         case 2755283 : {
-                            return new XmlManagedMsg.Fdef("actualPath", (XmlManagedMsg.PrimitiveType)8, 2755283, false, false);
+                            return new XmlManagedMsg.Fdef("actualPath", XmlManagedMsg.PrimitiveType.String, 2755283, false, false);
                         }
                     }
                     break;
@@ -873,7 +873,7 @@ namespace databrowseDataContract
                 case 4 : {
                     switch ( fieldId ) {
                         case 7423224 : {
-                            return new XmlManagedMsg.Fdef("mappedPath", (XmlManagedMsg.PrimitiveType)8, 7423224, false, false);
+                            return new XmlManagedMsg.Fdef("mappedPath", XmlManagedMsg.PrimitiveType.String, 7423224, false, false);
                         }
                     }
                     break;
@@ -884,8 +884,8 @@ namespace databrowseDataContract
 
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("actualPath", (XmlManagedMsg.PrimitiveType)8, 2755283, false, false),
-                new XmlManagedMsg.Fdef("mappedPath", (XmlManagedMsg.PrimitiveType)8, 7423224, false, false)
+                new XmlManagedMsg.Fdef("actualPath", XmlManagedMsg.PrimitiveType.String, 2755283, false, false),
+                new XmlManagedMsg.Fdef("mappedPath", XmlManagedMsg.PrimitiveType.String, 7423224, false, false)
             };
        }
 
@@ -1249,13 +1249,13 @@ namespace databrowseDataContract
                 case 1 : {
                     switch ( fieldId ) {
                         case 9792641 : {
-                            return new XmlManagedMsg.Fdef("mPaths", (XmlManagedMsg.PrimitiveType)13, 9792641, true, false);
+                            return new XmlManagedMsg.Fdef("mPaths", XmlManagedMsg.PrimitiveType.Class, 9792641, true, false);
                         }
                         case 11371771 : {
-                            return new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)1, 11371771, false, false);
+                            return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, 11371771, false, false);
                         }
                         case 10347491 : {
-                            return new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)13, 10347491, false, false);
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, false, false);
                         }
                     }
                     break;
@@ -1263,7 +1263,7 @@ namespace databrowseDataContract
                 case 2 : {
                     switch ( fieldId ) {
                         case 7319152 : {
-                            return new XmlManagedMsg.Fdef("timeRange", (XmlManagedMsg.PrimitiveType)13, 7319152, false, false);
+                            return new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Class, 7319152, false, false);
                         }
                     }
                     break;
@@ -1271,7 +1271,7 @@ namespace databrowseDataContract
                 case 3 : {
                     switch ( fieldId ) {
                         case 14512033 : {
-                            return new XmlManagedMsg.Fdef("mapPath", (XmlManagedMsg.PrimitiveType)11, 14512033, false, false);
+                            return new XmlManagedMsg.Fdef("mapPath", XmlManagedMsg.PrimitiveType.Bool, 14512033, false, false);
                         }
                     }
                     break;
@@ -1287,11 +1287,11 @@ namespace databrowseDataContract
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             return new List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("appType", (XmlManagedMsg.PrimitiveType)1, 11371771, false, false),
-                new XmlManagedMsg.Fdef("mapPath", (XmlManagedMsg.PrimitiveType)11, 14512033, false, false),
-                new XmlManagedMsg.Fdef("mPaths", (XmlManagedMsg.PrimitiveType)13, 9792641, true, false),
-                new XmlManagedMsg.Fdef("entity", (XmlManagedMsg.PrimitiveType)13, 10347491, false, false),
-                new XmlManagedMsg.Fdef("timeRange", (XmlManagedMsg.PrimitiveType)13, 7319152, false, false)
+                new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.Int32, 11371771, false, false),
+                new XmlManagedMsg.Fdef("mapPath", XmlManagedMsg.PrimitiveType.Bool, 14512033, false, false),
+                new XmlManagedMsg.Fdef("mPaths", XmlManagedMsg.PrimitiveType.Class, 9792641, true, false),
+                new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.Class, 10347491, false, false),
+                new XmlManagedMsg.Fdef("timeRange", XmlManagedMsg.PrimitiveType.Class, 7319152, false, false)
             };
        }
 

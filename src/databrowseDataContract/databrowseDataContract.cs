@@ -178,7 +178,7 @@ namespace databrowseDataContract
             case (int)3357091:
                 // The name, type code and tag here must match the copy in getAllFields. The two
                 // false flags mark the field as not a list.
-                return  new Fdef("mode", (PrimitiveType)2, 3357091,false,false);
+                return  new Fdef("mode", PrimitiveType.UInt32, 3357091,false,false);
             default:
                 return null;
             }
@@ -192,7 +192,7 @@ namespace databrowseDataContract
     {
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("mode", (PrimitiveType)2, 3357091,false,false)
+            new Fdef("mode", PrimitiveType.UInt32, 3357091,false,false)
         };
 
 
@@ -214,9 +214,9 @@ namespace databrowseDataContract
             case (int)3357091:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -238,13 +238,13 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             // The root name and the empty, non-nullable namespace must stay in step with the
             // XmlRootAttribute on the class itself.
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseMode"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;
@@ -579,7 +579,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)3790640:
-                return  new Fdef("pageSize", (PrimitiveType)2, 3790640,false,false);
+                return  new Fdef("pageSize", PrimitiveType.UInt32, 3790640,false,false);
             default:
                 return null;
             }
@@ -589,7 +589,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)1285031:
-                return  new Fdef("startPath", (PrimitiveType)8, 1285031,false,false);
+                return  new Fdef("startPath", PrimitiveType.String, 1285031,false,false);
             default:
                 return null;
             }
@@ -599,7 +599,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)14561313:
-                return  new Fdef("skipNode", (PrimitiveType)2, 14561313,false,false);
+                return  new Fdef("skipNode", PrimitiveType.UInt32, 14561313,false,false);
             default:
                 return null;
             }
@@ -609,7 +609,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)15408338:
-                return  new Fdef("firstNode", (PrimitiveType)5, 15408338,false,false);
+                return  new Fdef("firstNode", PrimitiveType.Int64, 15408338,false,false);
             default:
                 return null;
             }
@@ -625,10 +625,10 @@ namespace databrowseDataContract
         // in step with getFieldDef.
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("startPath", (PrimitiveType)8, 1285031,false,false),
-            new Fdef("firstNode", (PrimitiveType)5, 15408338,false,false),
-            new Fdef("pageSize", (PrimitiveType)2, 3790640,false,false),
-            new Fdef("skipNode", (PrimitiveType)2, 14561313,false,false)
+            new Fdef("startPath", PrimitiveType.String, 1285031,false,false),
+            new Fdef("firstNode", PrimitiveType.Int64, 15408338,false,false),
+            new Fdef("pageSize", PrimitiveType.UInt32, 3790640,false,false),
+            new Fdef("skipNode", PrimitiveType.UInt32, 14561313,false,false)
         };
 
 
@@ -646,9 +646,9 @@ namespace databrowseDataContract
             case (int)3790640:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -664,9 +664,9 @@ namespace databrowseDataContract
             case (int)1285031:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -682,9 +682,9 @@ namespace databrowseDataContract
             case (int)14561313:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -700,9 +700,9 @@ namespace databrowseDataContract
             case (int)15408338:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -720,11 +720,11 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowsePaging"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;
@@ -1311,7 +1311,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)4544920:
-                return  new Fdef("jobIdActedOn", (PrimitiveType)5, 4544920,false,false);
+                return  new Fdef("jobIdActedOn", PrimitiveType.Int64, 4544920,false,false);
             default:
                 return null;
             }
@@ -1321,7 +1321,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)11315091:
-                return  new Fdef("snapJob", (PrimitiveType)11, 11315091,false,false);
+                return  new Fdef("snapJob", PrimitiveType.Bool, 11315091,false,false);
             default:
                 return null;
             }
@@ -1331,9 +1331,9 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)633272:
-                return  new Fdef("jobId", (PrimitiveType)5, 633272,false,false);
+                return  new Fdef("jobId", PrimitiveType.Int64, 633272,false,false);
             case (int)7150952:
-                return  new Fdef("isLatestCycleJob", (PrimitiveType)11, 7150952,false,false);
+                return  new Fdef("isLatestCycleJob", PrimitiveType.Bool, 7150952,false,false);
             default:
                 return null;
             }
@@ -1343,9 +1343,9 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)16191363:
-                return  new Fdef("catalogSnap", (PrimitiveType)11, 16191363,false,false);
+                return  new Fdef("catalogSnap", PrimitiveType.Bool, 16191363,false,false);
             case (int)1387933:
-                return  new Fdef("dataAfileCtime", (PrimitiveType)2, 1387933,false,false);
+                return  new Fdef("dataAfileCtime", PrimitiveType.UInt32, 1387933,false,false);
             default:
                 return null;
             }
@@ -1355,7 +1355,7 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)9142044:
-                return  new Fdef("appId", (PrimitiveType)1, 9142044,false,false);
+                return  new Fdef("appId", PrimitiveType.Int32, 9142044,false,false);
             default:
                 return null;
             }
@@ -1365,11 +1365,11 @@ namespace databrowseDataContract
             switch (fieldId)
             {
             case (int)11270185:
-                return  new Fdef("commcellId", (PrimitiveType)2, 11270185,false,false);
+                return  new Fdef("commcellId", PrimitiveType.UInt32, 11270185,false,false);
             case (int)13921875:
-                return  new Fdef("afileCtime", (PrimitiveType)2, 13921875,false,false);
+                return  new Fdef("afileCtime", PrimitiveType.UInt32, 13921875,false,false);
             case (int)13627015:
-                return  new Fdef("flags", (PrimitiveType)1, 13627015,false,false);
+                return  new Fdef("flags", PrimitiveType.Int32, 13627015,false,false);
             default:
                 return null;
             }
@@ -1385,16 +1385,16 @@ namespace databrowseDataContract
         // as the matching case in getFieldDef.
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("jobId", (PrimitiveType)5, 633272,false,false),
-            new Fdef("commcellId", (PrimitiveType)2, 11270185,false,false),
-            new Fdef("catalogSnap", (PrimitiveType)11, 16191363,false,false),
-            new Fdef("isLatestCycleJob", (PrimitiveType)11, 7150952,false,false),
-            new Fdef("appId", (PrimitiveType)1, 9142044,false,false),
-            new Fdef("afileCtime", (PrimitiveType)2, 13921875,false,false),
-            new Fdef("flags", (PrimitiveType)1, 13627015,false,false),
-            new Fdef("dataAfileCtime", (PrimitiveType)2, 1387933,false,false),
-            new Fdef("jobIdActedOn", (PrimitiveType)5, 4544920,false,false),
-            new Fdef("snapJob", (PrimitiveType)11, 11315091,false,false)
+            new Fdef("jobId", PrimitiveType.Int64, 633272,false,false),
+            new Fdef("commcellId", PrimitiveType.UInt32, 11270185,false,false),
+            new Fdef("catalogSnap", PrimitiveType.Bool, 16191363,false,false),
+            new Fdef("isLatestCycleJob", PrimitiveType.Bool, 7150952,false,false),
+            new Fdef("appId", PrimitiveType.Int32, 9142044,false,false),
+            new Fdef("afileCtime", PrimitiveType.UInt32, 13921875,false,false),
+            new Fdef("flags", PrimitiveType.Int32, 13627015,false,false),
+            new Fdef("dataAfileCtime", PrimitiveType.UInt32, 1387933,false,false),
+            new Fdef("jobIdActedOn", PrimitiveType.Int64, 4544920,false,false),
+            new Fdef("snapJob", PrimitiveType.Bool, 11315091,false,false)
         };
 
 
@@ -1412,9 +1412,9 @@ namespace databrowseDataContract
             case (int)4544920:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1430,9 +1430,9 @@ namespace databrowseDataContract
             case (int)11315091:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1448,9 +1448,9 @@ namespace databrowseDataContract
             case (int)633272:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1458,9 +1458,9 @@ namespace databrowseDataContract
             case (int)7150952:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1476,9 +1476,9 @@ namespace databrowseDataContract
             case (int)16191363:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1486,9 +1486,9 @@ namespace databrowseDataContract
             case (int)1387933:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1504,9 +1504,9 @@ namespace databrowseDataContract
             case (int)9142044:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1522,9 +1522,9 @@ namespace databrowseDataContract
             case (int)11270185:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1532,9 +1532,9 @@ namespace databrowseDataContract
             case (int)13921875:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1542,9 +1542,9 @@ namespace databrowseDataContract
             case (int)13627015:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1562,11 +1562,11 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_JobInfo"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;
@@ -1762,7 +1762,7 @@ namespace databrowseDataContract
             case (int)3044681:
                 // The true flag marks this field as a list, which is why getElementInstance
                 // supplies JobInfo items for the same tag.
-                return  new Fdef("jobInfoList", (PrimitiveType)13, 3044681,true,false);
+                return  new Fdef("jobInfoList", PrimitiveType.Class, 3044681,true,false);
             default:
                 return null;
             }
@@ -1776,7 +1776,7 @@ namespace databrowseDataContract
     {
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("jobInfoList", (PrimitiveType)13, 3044681,true,false)
+            new Fdef("jobInfoList", PrimitiveType.Class, 3044681,true,false)
         };
 
 
@@ -1796,14 +1796,14 @@ namespace databrowseDataContract
                 {
                 // A list field answers code 37, an XmlElement marker, instead of 36, and also code
                 // 25, its list item type.
-                case (AttributeEnum)37:
+                case AttributeEnum.XmlElement:
                     return new System.Xml.Serialization.XmlElementAttribute("jobInfoList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (AttributeEnum)25:
+                case AttributeEnum.List:
                     // This element type name differs from the one on the jobInfoList property,
                     // which names the databrowseDataContract namespace; both are returned as
                     // written.
                     return new ListAttribute("databrowseMsg.JobInfo");
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1821,11 +1821,11 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_JobInfoList"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;

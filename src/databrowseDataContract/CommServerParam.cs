@@ -63,7 +63,7 @@ namespace databrowseDataContract {
 			switch(fieldId%10)		{
 			case 0: 
 				if (fieldId == 3575610) { 
-					fieldValue = (System.Object)this.type; ;
+					fieldValue = this.type; ;
 					return this.typeFieldSpecified;
 				} else return false;
 			

@@ -908,11 +908,11 @@ namespace databrowseDataContract
 				case 0:
 					if( fieldId == 6940320 ) // 6940320 = mws::bitwisehash( "destDB" )
 					{
-						return new XmlManagedMsg.Fdef("destDB", XmlManagedMsg.PrimitiveType.STRING, (uint) 6940320, false, false);
+						return new XmlManagedMsg.Fdef("destDB", XmlManagedMsg.PrimitiveType.STRING, 6940320, false, false);
 					}
 					if( fieldId == 3197340 ) // 3197340 = mws::bitwisehash( "sourceSchema" )
 					{
-						return new XmlManagedMsg.Fdef("sourceSchema", XmlManagedMsg.PrimitiveType.STRING, (uint) 3197340, false, false);
+						return new XmlManagedMsg.Fdef("sourceSchema", XmlManagedMsg.PrimitiveType.STRING, 3197340, false, false);
 					}
 					break;
 				case 1:
@@ -920,85 +920,85 @@ namespace databrowseDataContract
 					{
 						// mode is the only field whose last flag is true, and the only one typed
 						// as an enum.
-						return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.ENUM, (uint) 3357091, false, true);
+						return new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.ENUM, 3357091, false, true);
 					}
 					break;
 				case 2:
 					if( fieldId == 10055502 ) // 10055502 = mws::bitwisehash( "queryWhereClause" )
 					{
-						return new XmlManagedMsg.Fdef("queryWhereClause", XmlManagedMsg.PrimitiveType.STRING, (uint) 10055502, false, false);
+						return new XmlManagedMsg.Fdef("queryWhereClause", XmlManagedMsg.PrimitiveType.STRING, 10055502, false, false);
 					}
 					if( fieldId == 14158272 ) // 14158272 = mws::bitwisehash( "addChildren" )
 					{
-						return new XmlManagedMsg.Fdef("addChildren", XmlManagedMsg.PrimitiveType.BOOL, (uint) 14158272, false, false);
+						return new XmlManagedMsg.Fdef("addChildren", XmlManagedMsg.PrimitiveType.BOOL, 14158272, false, false);
 					}
 					if( fieldId == 11008062 ) // 11008062 = mws::bitwisehash( "addParentsOfChildren" )
 					{
-						return new XmlManagedMsg.Fdef("addParentsOfChildren", XmlManagedMsg.PrimitiveType.BOOL, (uint) 11008062, false, false);
+						return new XmlManagedMsg.Fdef("addParentsOfChildren", XmlManagedMsg.PrimitiveType.BOOL, 11008062, false, false);
 					}
 					break;
 				case 3:
 					if( fieldId == 12588103 ) // 12588103 = mws::bitwisehash( "drivingTable" )
 					{
-						return new XmlManagedMsg.Fdef("drivingTable", XmlManagedMsg.PrimitiveType.STRING, (uint) 12588103, false, false);
+						return new XmlManagedMsg.Fdef("drivingTable", XmlManagedMsg.PrimitiveType.STRING, 12588103, false, false);
 					}
 					if( fieldId == 14856363 ) // 14856363 = mws::bitwisehash( "addParent" )
 					{
-						return new XmlManagedMsg.Fdef("addParent", XmlManagedMsg.PrimitiveType.BOOL, (uint) 14856363, false, false);
+						return new XmlManagedMsg.Fdef("addParent", XmlManagedMsg.PrimitiveType.BOOL, 14856363, false, false);
 					}
 					if( fieldId == 9026203 ) // 9026203 = mws::bitwisehash( "password" )
 					{
-						return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, (uint) 9026203, false, false);
+						return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false);
 					}
 					break;
 				case 5:
 					if( fieldId == 10607885 ) // 10607885 = mws::bitwisehash( "destClient" )
 					{
-						return new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 10607885, false, false);
+						return new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.COMPLEX, 10607885, false, false);
 					}
 					break;
 				case 6:
 					if( fieldId == 6457286 ) // 6457286 = mws::bitwisehash( "sourceClient" )
 					{
-						return new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 6457286, false, false);
+						return new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.COMPLEX, 6457286, false, false);
 					}
 					break;
 				case 7:
 					if( fieldId == 1008747 ) // 1008747 = mws::bitwisehash( "rspFile" )
 					{
-						return new XmlManagedMsg.Fdef("rspFile", XmlManagedMsg.PrimitiveType.STRING, (uint) 1008747, false, false);
+						return new XmlManagedMsg.Fdef("rspFile", XmlManagedMsg.PrimitiveType.STRING, 1008747, false, false);
 					}
 					if( fieldId == 1496537 ) // 1496537 = mws::bitwisehash( "sourceDB" )
 					{
-						return new XmlManagedMsg.Fdef("sourceDB", XmlManagedMsg.PrimitiveType.STRING, (uint) 1496537, false, false);
+						return new XmlManagedMsg.Fdef("sourceDB", XmlManagedMsg.PrimitiveType.STRING, 1496537, false, false);
 					}
 					if( fieldId == 3599307 ) // 3599307 = mws::bitwisehash( "user" )
 					{
-						return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.STRING, (uint) 3599307, false, false);
+						return new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.STRING, 3599307, false, false);
 					}
 					break;
 				case 8:
 					if( fieldId == 13702608 ) // 13702608 = mws::bitwisehash( "sourceInstance" )
 					{
-						return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 13702608, false, false);
+						return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.COMPLEX, 13702608, false, false);
 					}
 					if( fieldId == 3169548 ) // 3169548 = mws::bitwisehash( "mergeIntoSingleDestTable" )
 					{
-						return new XmlManagedMsg.Fdef("mergeIntoSingleDestTable", XmlManagedMsg.PrimitiveType.BOOL, (uint) 3169548, false, false);
+						return new XmlManagedMsg.Fdef("mergeIntoSingleDestTable", XmlManagedMsg.PrimitiveType.BOOL, 3169548, false, false);
 					}
 					break;
 				case 9:
 					if( fieldId == 9450839 ) // 9450839 = mws::bitwisehash( "destInstance" )
 					{
-						return new XmlManagedMsg.Fdef("destInstance", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 9450839, false, false);
+						return new XmlManagedMsg.Fdef("destInstance", XmlManagedMsg.PrimitiveType.COMPLEX, 9450839, false, false);
 					}
 					if( fieldId == 5636569 ) // 5636569 = mws::bitwisehash( "destViewPrefix" )
 					{
-						return new XmlManagedMsg.Fdef("destViewPrefix", XmlManagedMsg.PrimitiveType.STRING, (uint) 5636569, false, false);
+						return new XmlManagedMsg.Fdef("destViewPrefix", XmlManagedMsg.PrimitiveType.STRING, 5636569, false, false);
 					}
 					if( fieldId == 7347939 ) // 7347939 = mws::bitwisehash( "destSchema" )
 					{
-						return new XmlManagedMsg.Fdef("destSchema", XmlManagedMsg.PrimitiveType.STRING, (uint) 7347939, false, false);
+						return new XmlManagedMsg.Fdef("destSchema", XmlManagedMsg.PrimitiveType.STRING, 7347939, false, false);
 					}
 					break;
 				default:
@@ -1014,25 +1014,25 @@ namespace databrowseDataContract
 		public override List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			List<XmlManagedMsg.Fdef> fieldDefList = new List<XmlManagedMsg.Fdef>();
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("rspFile", XmlManagedMsg.PrimitiveType.STRING, (uint) 1008747, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("drivingTable", XmlManagedMsg.PrimitiveType.STRING, (uint) 12588103, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("addParent", XmlManagedMsg.PrimitiveType.BOOL, (uint) 14856363, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("destDB", XmlManagedMsg.PrimitiveType.STRING, (uint) 6940320, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceSchema", XmlManagedMsg.PrimitiveType.STRING, (uint) 3197340, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceDB", XmlManagedMsg.PrimitiveType.STRING, (uint) 1496537, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("destViewPrefix", XmlManagedMsg.PrimitiveType.STRING, (uint) 5636569, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.ENUM, (uint) 3357091, false, true ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, (uint) 9026203, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("destSchema", XmlManagedMsg.PrimitiveType.STRING, (uint) 7347939, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("queryWhereClause", XmlManagedMsg.PrimitiveType.STRING, (uint) 10055502, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("addChildren", XmlManagedMsg.PrimitiveType.BOOL, (uint) 14158272, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("addParentsOfChildren", XmlManagedMsg.PrimitiveType.BOOL, (uint) 11008062, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("mergeIntoSingleDestTable", XmlManagedMsg.PrimitiveType.BOOL, (uint) 3169548, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.STRING, (uint) 3599307, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 13702608, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 6457286, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("destInstance", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 9450839, false, false ) );
-			fieldDefList.Add ( new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.COMPLEX, (uint) 10607885, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("rspFile", XmlManagedMsg.PrimitiveType.STRING, 1008747, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("drivingTable", XmlManagedMsg.PrimitiveType.STRING, 12588103, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("addParent", XmlManagedMsg.PrimitiveType.BOOL, 14856363, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("destDB", XmlManagedMsg.PrimitiveType.STRING, 6940320, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceSchema", XmlManagedMsg.PrimitiveType.STRING, 3197340, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceDB", XmlManagedMsg.PrimitiveType.STRING, 1496537, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("destViewPrefix", XmlManagedMsg.PrimitiveType.STRING, 5636569, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("mode", XmlManagedMsg.PrimitiveType.ENUM, 3357091, false, true ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.STRING, 9026203, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("destSchema", XmlManagedMsg.PrimitiveType.STRING, 7347939, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("queryWhereClause", XmlManagedMsg.PrimitiveType.STRING, 10055502, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("addChildren", XmlManagedMsg.PrimitiveType.BOOL, 14158272, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("addParentsOfChildren", XmlManagedMsg.PrimitiveType.BOOL, 11008062, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("mergeIntoSingleDestTable", XmlManagedMsg.PrimitiveType.BOOL, 3169548, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("user", XmlManagedMsg.PrimitiveType.STRING, 3599307, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.COMPLEX, 13702608, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("sourceClient", XmlManagedMsg.PrimitiveType.COMPLEX, 6457286, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("destInstance", XmlManagedMsg.PrimitiveType.COMPLEX, 9450839, false, false ) );
+			fieldDefList.Add ( new XmlManagedMsg.Fdef("destClient", XmlManagedMsg.PrimitiveType.COMPLEX, 10607885, false, false ) );
 			return fieldDefList;
 		}
 

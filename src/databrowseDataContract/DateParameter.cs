@@ -493,47 +493,47 @@ namespace databrowseDataContract {
             switch (fieldId % 10) {
                 case 2:
                     if ((fieldId == 5560722)) {
-                        return new XmlManagedMsg.Fdef("gapInDays", XmlManagedMsg.PrimitiveType.integer, ((uint)(5560722)), false, false);
+                        return new XmlManagedMsg.Fdef("gapInDays", XmlManagedMsg.PrimitiveType.integer, 5560722, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 15195613)) {
-                        return new XmlManagedMsg.Fdef("minCount", XmlManagedMsg.PrimitiveType.integer, ((uint)(15195613)), false, false);
+                        return new XmlManagedMsg.Fdef("minCount", XmlManagedMsg.PrimitiveType.integer, 15195613, false, false);
                     }
                     else {
                         if ((fieldId == 1973073)) {
-                            return new XmlManagedMsg.Fdef("endUnixDate", XmlManagedMsg.PrimitiveType.integer, ((uint)(1973073)), false, false);
+                            return new XmlManagedMsg.Fdef("endUnixDate", XmlManagedMsg.PrimitiveType.integer, 1973073, false, false);
                         }
                         else {
                             if ((fieldId == 10965263)) {
-                                return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.@long, ((uint)(10965263)), false, false);
+                                return new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.@long, 10965263, false, false);
                             }
                         }
                     }
                     return null;
                 case 6:
                     if ((fieldId == 5431256)) {
-                        return new XmlManagedMsg.Fdef("startUnixDate", XmlManagedMsg.PrimitiveType.integer, ((uint)(5431256)), false, false);
+                        return new XmlManagedMsg.Fdef("startUnixDate", XmlManagedMsg.PrimitiveType.integer, 5431256, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 12762108)) {
-                        return new XmlManagedMsg.Fdef("subFacets", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(12762108)), true, false);
+                        return new XmlManagedMsg.Fdef("subFacets", XmlManagedMsg.PrimitiveType.DataContractType, 12762108, true, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 9866097)) {
-                        return new XmlManagedMsg.Fdef("custom", XmlManagedMsg.PrimitiveType.boolean, ((uint)(9866097)), false, false);
+                        return new XmlManagedMsg.Fdef("custom", XmlManagedMsg.PrimitiveType.boolean, 9866097, false, false);
                     }
                     else {
                         if ((fieldId == 389787)) {
-                            return new XmlManagedMsg.Fdef("selected", XmlManagedMsg.PrimitiveType.boolean, ((uint)(389787)), false, false);
+                            return new XmlManagedMsg.Fdef("selected", XmlManagedMsg.PrimitiveType.boolean, 389787, false, false);
                         }
                     }
                     return null;
                 case 1:
                     if ((fieldId == 2872941)) {
-                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.@string, ((uint)(2872941)), false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.@string, 2872941, false, false);
                     }
                     return null;
                 default:
@@ -548,15 +548,15 @@ namespace databrowseDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                    new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.@string, ((uint)(2872941)), false, false),
-                    new XmlManagedMsg.Fdef("gapInDays", XmlManagedMsg.PrimitiveType.integer, ((uint)(5560722)), false, false),
-                    new XmlManagedMsg.Fdef("custom", XmlManagedMsg.PrimitiveType.boolean, ((uint)(9866097)), false, false),
-                    new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.@long, ((uint)(10965263)), false, false),
-                    new XmlManagedMsg.Fdef("minCount", XmlManagedMsg.PrimitiveType.integer, ((uint)(15195613)), false, false),
-                    new XmlManagedMsg.Fdef("startUnixDate", XmlManagedMsg.PrimitiveType.integer, ((uint)(5431256)), false, false),
-                    new XmlManagedMsg.Fdef("selected", XmlManagedMsg.PrimitiveType.boolean, ((uint)(389787)), false, false),
-                    new XmlManagedMsg.Fdef("endUnixDate", XmlManagedMsg.PrimitiveType.integer, ((uint)(1973073)), false, false),
-                    new XmlManagedMsg.Fdef("subFacets", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(12762108)), true, false)};
+                    new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.@string, 2872941, false, false),
+                    new XmlManagedMsg.Fdef("gapInDays", XmlManagedMsg.PrimitiveType.integer, 5560722, false, false),
+                    new XmlManagedMsg.Fdef("custom", XmlManagedMsg.PrimitiveType.boolean, 9866097, false, false),
+                    new XmlManagedMsg.Fdef("count", XmlManagedMsg.PrimitiveType.@long, 10965263, false, false),
+                    new XmlManagedMsg.Fdef("minCount", XmlManagedMsg.PrimitiveType.integer, 15195613, false, false),
+                    new XmlManagedMsg.Fdef("startUnixDate", XmlManagedMsg.PrimitiveType.integer, 5431256, false, false),
+                    new XmlManagedMsg.Fdef("selected", XmlManagedMsg.PrimitiveType.boolean, 389787, false, false),
+                    new XmlManagedMsg.Fdef("endUnixDate", XmlManagedMsg.PrimitiveType.integer, 1973073, false, false),
+                    new XmlManagedMsg.Fdef("subFacets", XmlManagedMsg.PrimitiveType.DataContractType, 12762108, true, false)};
         }
         
         /// <summary>

@@ -280,9 +280,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -292,9 +292,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -306,9 +306,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -320,9 +320,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -337,17 +337,17 @@ namespace databrowseDataContract
             switch (attributeName)
             {
                 case AttributeEnum.SerializeClass:
-                    return (Attribute)new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRootClass:
                     // This must match the class's XmlRoot name "databrowse_ExchangeMailboxInfo",
                     // with an empty namespace and IsNullable false.
-                    return (Attribute)new System.Xml.Serialization.XmlRootAttribute("databrowse_ExchangeMailboxInfo")
+                    return new System.Xml.Serialization.XmlRootAttribute("databrowse_ExchangeMailboxInfo")
                     {
                         Namespace = "",
                         IsNullable = false
                     };
                 case AttributeEnum.DataContractClass:
-                    return (Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 default:
                     return (Attribute)null;
             }

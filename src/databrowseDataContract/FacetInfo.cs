@@ -495,7 +495,7 @@ namespace databrowseDataContract {
                     switch(fieldId)
                     {
                         case 521880:
-                            return new XmlManagedMsg.Fdef("stringParameter",XmlManagedMsg.PrimitiveType.Class, (uint) 521880, true/*isRepeated*/, false);
+                            return new XmlManagedMsg.Fdef("stringParameter",XmlManagedMsg.PrimitiveType.Class, 521880, true/*isRepeated*/, false);
                         default:
                             return null;
                     }
@@ -503,9 +503,9 @@ namespace databrowseDataContract {
                     switch(fieldId)
                     {
                         case 632731:
-                            return new XmlManagedMsg.Fdef("dateParameter",XmlManagedMsg.PrimitiveType.Class, (uint) 632731, true/*isRepeated*/, false);
+                            return new XmlManagedMsg.Fdef("dateParameter",XmlManagedMsg.PrimitiveType.Class, 632731, true/*isRepeated*/, false);
                         case 2872941:
-                            return new XmlManagedMsg.Fdef("displayName",XmlManagedMsg.PrimitiveType.String, (uint) 2872941, false, false);
+                            return new XmlManagedMsg.Fdef("displayName",XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                         default:
                             return null;
                     }
@@ -513,7 +513,7 @@ namespace databrowseDataContract {
                     switch(fieldId)
                     {
                         case 11316972:
-                            return new XmlManagedMsg.Fdef("rangeParameter",XmlManagedMsg.PrimitiveType.Class, (uint) 11316972, true/*isRepeated*/, false);
+                            return new XmlManagedMsg.Fdef("rangeParameter",XmlManagedMsg.PrimitiveType.Class, 11316972, true/*isRepeated*/, false);
                         default:
                             return null;
                     }
@@ -521,9 +521,9 @@ namespace databrowseDataContract {
                     switch(fieldId)
                     {
                         case 1640043:
-                            return new XmlManagedMsg.Fdef("advOptions",XmlManagedMsg.PrimitiveType.Class, (uint) 1640043, false, false);
+                            return new XmlManagedMsg.Fdef("advOptions",XmlManagedMsg.PrimitiveType.Class, 1640043, false, false);
                         case 10965263:
-                            return new XmlManagedMsg.Fdef("count",XmlManagedMsg.PrimitiveType.Int32, (uint) 10965263, false, false);
+                            return new XmlManagedMsg.Fdef("count",XmlManagedMsg.PrimitiveType.Int32, 10965263, false, false);
                         default:
                             return null;
                     }
@@ -532,7 +532,7 @@ namespace databrowseDataContract {
                     {
                         case 15233214:
                             // Only identity passes true as the last argument of Fdef.
-                            return new XmlManagedMsg.Fdef("identity",XmlManagedMsg.PrimitiveType.Enum, (uint) 15233214, false, true);
+                            return new XmlManagedMsg.Fdef("identity",XmlManagedMsg.PrimitiveType.Enum, 15233214, false, true);
                         default:
                             return null;
                     }
@@ -540,9 +540,9 @@ namespace databrowseDataContract {
                     switch(fieldId)
                     {
                         case 3630227:
-                            return new XmlManagedMsg.Fdef("offset",XmlManagedMsg.PrimitiveType.Int32, (uint) 3630227, false, false);
+                            return new XmlManagedMsg.Fdef("offset",XmlManagedMsg.PrimitiveType.Int32, 3630227, false, false);
                         case 3373707:
-                            return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.String, (uint) 3373707, false, false);
+                            return new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                         default:
                             return null;
                     }
@@ -558,15 +558,15 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(){
-new XmlManagedMsg.Fdef("offset",XmlManagedMsg.PrimitiveType.Int32, (uint) 3630227, false, false), 
-new XmlManagedMsg.Fdef("displayName",XmlManagedMsg.PrimitiveType.String, (uint) 2872941, false, false), 
-new XmlManagedMsg.Fdef("identity",XmlManagedMsg.PrimitiveType.Enum, (uint) 15233214, false, true), 
-new XmlManagedMsg.Fdef("count",XmlManagedMsg.PrimitiveType.Int32, (uint) 10965263, false, false), 
-new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.String, (uint) 3373707, false, false), 
-new XmlManagedMsg.Fdef("rangeParameter",XmlManagedMsg.PrimitiveType.Class, (uint) 11316972, true/*isRepeated*/, false), 
-new XmlManagedMsg.Fdef("dateParameter",XmlManagedMsg.PrimitiveType.Class, (uint) 632731, true/*isRepeated*/, false), 
-new XmlManagedMsg.Fdef("advOptions",XmlManagedMsg.PrimitiveType.Class, (uint) 1640043, false, false), 
-new XmlManagedMsg.Fdef("stringParameter",XmlManagedMsg.PrimitiveType.Class, (uint) 521880, true/*isRepeated*/, false)};
+new XmlManagedMsg.Fdef("offset",XmlManagedMsg.PrimitiveType.Int32, 3630227, false, false), 
+new XmlManagedMsg.Fdef("displayName",XmlManagedMsg.PrimitiveType.String, 2872941, false, false), 
+new XmlManagedMsg.Fdef("identity",XmlManagedMsg.PrimitiveType.Enum, 15233214, false, true), 
+new XmlManagedMsg.Fdef("count",XmlManagedMsg.PrimitiveType.Int32, 10965263, false, false), 
+new XmlManagedMsg.Fdef("name",XmlManagedMsg.PrimitiveType.String, 3373707, false, false), 
+new XmlManagedMsg.Fdef("rangeParameter",XmlManagedMsg.PrimitiveType.Class, 11316972, true/*isRepeated*/, false), 
+new XmlManagedMsg.Fdef("dateParameter",XmlManagedMsg.PrimitiveType.Class, 632731, true/*isRepeated*/, false), 
+new XmlManagedMsg.Fdef("advOptions",XmlManagedMsg.PrimitiveType.Class, 1640043, false, false), 
+new XmlManagedMsg.Fdef("stringParameter",XmlManagedMsg.PrimitiveType.Class, 521880, true/*isRepeated*/, false)};
         }
 
         /// <summary>

@@ -141,7 +141,7 @@ namespace databrowseDataContract {
                         case 12762108:
                             // Type 13 marks a nested message and isRepeated marks a list. Keep
                             // this entry identical to the one in getAllFields.
-                            return new XmlManagedMsg.Fdef("subFacets",XmlManagedMsg.PrimitiveType.Class, (uint) 12762108, true/*isRepeated*/, false);
+                            return new XmlManagedMsg.Fdef("subFacets",XmlManagedMsg.PrimitiveType.Class, 12762108, true/*isRepeated*/, false);
                         default:
                             return null;
                     }
@@ -153,7 +153,7 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(){
-new XmlManagedMsg.Fdef("subFacets",XmlManagedMsg.PrimitiveType.Class, (uint) 12762108, true/*isRepeated*/, false)};
+new XmlManagedMsg.Fdef("subFacets",XmlManagedMsg.PrimitiveType.Class, 12762108, true/*isRepeated*/, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -39,7 +39,7 @@ namespace databrowseDataContract {
 			
 			case 3: 
 				if (fieldId == 10965263) { 
-					fieldValue = (System.Object)this.count; ;
+					fieldValue = this.count; ;
 					return this.countFieldSpecified;
 				} else return false;
 			

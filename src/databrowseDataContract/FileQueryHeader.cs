@@ -85,11 +85,11 @@ namespace databrowseDataContract {
 					if (fieldId == 7022658) {
 						// Boxes the bool; the return value, not the boxed value, says whether it
 						// was set, since false is both default and a real choice.
-						fieldValue = (System.Object)this.sendBackNotFoundItems; 
+						fieldValue = this.sendBackNotFoundItems; 
 						return this.sendBackNotFoundItemsFieldSpecified;
 					}
 					else if (fieldId == 4744918) {
-						fieldValue = (System.Object)this.isRestubbingEnabled; 
+						fieldValue = this.isRestubbingEnabled; 
 						return this.isRestubbingEnabledFieldSpecified;
 					} 
 					else return false;

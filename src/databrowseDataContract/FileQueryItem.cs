@@ -76,18 +76,18 @@ namespace databrowseDataContract {
 				if (fieldId == 2535361) { 
 					// A null string is returned as is with its flag, unlike message fields, which
 					// get an empty instance substituted.
-					fieldValue = (System.Object)this.filePath; ;
+					fieldValue = this.filePath; ;
 					return this.filePathFieldSpecified;
 				}
 				else if (fieldId == 819041) { 
-					fieldValue = (System.Object)this.versionGUID; ;
+					fieldValue = this.versionGUID; ;
 					return this.versionGUIDFieldSpecified;
 				} 
 				else return false;
 			
 			case 8: 
 				if (fieldId == 9468488) { 
-					fieldValue = (System.Object)this.objectGUID; ;
+					fieldValue = this.objectGUID; ;
 					return this.objectGUIDFieldSpecified;
 				} else return false;
 			

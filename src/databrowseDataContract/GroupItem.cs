@@ -248,9 +248,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -262,9 +262,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -276,9 +276,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -296,11 +296,11 @@ namespace databrowseDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new XmlRootAttribute("databrowse_GroupItem") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("databrowse_GroupItem") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

@@ -232,7 +232,7 @@ namespace databrowseDataContract {
 				    return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -252,7 +252,7 @@ namespace databrowseDataContract {
 				    return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -280,7 +280,7 @@ namespace databrowseDataContract {
 			    return new XmlRootAttribute("databrowse_PredictionData") {Namespace = "", IsNullable = false};
 		    }
 		    case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
-			    return (System.Attribute)  new XmlManagedMsg.IMWSDataContract();
+			    return new XmlManagedMsg.IMWSDataContract();
 		    }
 		    default:
 			    return null;

@@ -344,9 +344,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -358,9 +358,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -372,9 +372,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -386,9 +386,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -400,9 +400,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -417,16 +417,16 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
       switch (attributeName)
       {
         case AttributeEnum.SerializeClass:
-          return (Attribute) new SerializableAttribute();
+          return new SerializableAttribute();
         case AttributeEnum.XmlRootClass:
           // Mirrors the class's XmlRoot attribute; the element name must stay identical to it.
-          return (Attribute) new System.Xml.Serialization.XmlRootAttribute("databrowse_SPCreateRecoveryPointRequest")
+          return new System.Xml.Serialization.XmlRootAttribute("databrowse_SPCreateRecoveryPointRequest")
           {
             Namespace = "",
             IsNullable = false
           };
         case AttributeEnum.DataContractClass:
-          return (Attribute) new IMWSDataContract();
+          return new IMWSDataContract();
         default:
           return (Attribute) null;
       }

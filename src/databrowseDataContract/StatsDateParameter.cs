@@ -414,9 +414,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -428,9 +428,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -442,9 +442,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -456,13 +456,13 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
                                 // The element type here is named under databrowseMsg, while the
                                 // property attribute uses databrowseDataContract.
-                                return (System.Attribute)new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
+                                return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -474,9 +474,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -488,9 +488,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -508,11 +508,11 @@ namespace databrowseDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new XmlRootAttribute("databrowse_StatsDateParameter") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("databrowse_StatsDateParameter") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

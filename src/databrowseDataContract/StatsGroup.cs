@@ -337,13 +337,13 @@ namespace databrowseDataContract
                 fieldValue = new Stats();
                 return false;
             }
-            fieldValue = (System.Object)minCountStats;
+            fieldValue = minCountStats;
             return minCountStatsFieldSpecified;
         }
                     break;
                 case 1:
         if (fieldId == 6811691) {
-            fieldValue = (System.Object)totalCount;
+            fieldValue = totalCount;
             return totalCountFieldSpecified;
         }
                     break;
@@ -356,41 +356,41 @@ namespace databrowseDataContract
                 fieldValue = new List<GroupItem>();
                 return false;
             }
-            fieldValue = (System.Object)groupItem;
+            fieldValue = groupItem;
             return groupItemFieldSpecified;
         }
                     break;
                 case 3:
         if (fieldId == 10965263) {
-            fieldValue = (System.Object)count;
+            fieldValue = count;
             return countFieldSpecified;
         }
         if (fieldId == 15195613) {
-            fieldValue = (System.Object)minCount;
+            fieldValue = minCount;
             return minCountFieldSpecified;
         }
                     break;
                 case 5:
         if (fieldId == 10554035) {
-            fieldValue = (System.Object)sortStyle;
+            fieldValue = sortStyle;
             return sortStyleFieldSpecified;
         }
                     break;
                 case 6:
         if (fieldId == 14978556) {
-            fieldValue = (System.Object)sortField;
+            fieldValue = sortField;
             return sortFieldFieldSpecified;
         }
                     break;
                 case 7:
         if (fieldId == 3630227) {
-            fieldValue = (System.Object)offset;
+            fieldValue = offset;
             return offsetFieldSpecified;
         }
                     break;
                 case 8:
         if (fieldId == 9997738) {
-            fieldValue = (System.Object)groupName;
+            fieldValue = groupName;
             return groupNameFieldSpecified;
         }
                     break;

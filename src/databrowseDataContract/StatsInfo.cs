@@ -422,36 +422,36 @@ namespace databrowseDataContract {
             switch (fieldId % 10) {
                 case 0:
                     if ((fieldId == 16222810)) {
-                        return new XmlManagedMsg.Fdef("responseFields", XmlManagedMsg.PrimitiveType.@string, ((uint)(16222810)), true, false);
+                        return new XmlManagedMsg.Fdef("responseFields", XmlManagedMsg.PrimitiveType.@string, 16222810, true, false);
                     }
                     else {
                         if ((fieldId == 521880)) {
-                            return new XmlManagedMsg.Fdef("stringParameter", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(521880)), true, false);
+                            return new XmlManagedMsg.Fdef("stringParameter", XmlManagedMsg.PrimitiveType.DataContractType, 521880, true, false);
                         }
                     }
                     return null;
                 case 1:
                     if ((fieldId == 632731)) {
-                        return new XmlManagedMsg.Fdef("dateParameter", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(632731)), true, false);
+                        return new XmlManagedMsg.Fdef("dateParameter", XmlManagedMsg.PrimitiveType.DataContractType, 632731, true, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 11316972)) {
-                        return new XmlManagedMsg.Fdef("rangeParameter", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(11316972)), true, false);
+                        return new XmlManagedMsg.Fdef("rangeParameter", XmlManagedMsg.PrimitiveType.DataContractType, 11316972, true, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 19744)) {
-                        return new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(19744)), true, false);
+                        return new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.DataContractType, 19744, true, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 15595419)) {
-                        return new XmlManagedMsg.Fdef("statsField", XmlManagedMsg.PrimitiveType.@string, ((uint)(15595419)), false, false);
+                        return new XmlManagedMsg.Fdef("statsField", XmlManagedMsg.PrimitiveType.@string, 15595419, false, false);
                     }
                     else {
                         if ((fieldId == 6074659)) {
-                            return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(6074659)), false, false);
+                            return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.DataContractType, 6074659, false, false);
                         }
                     }
                     return null;
@@ -467,13 +467,13 @@ namespace databrowseDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                    new XmlManagedMsg.Fdef("statsField", XmlManagedMsg.PrimitiveType.@string, ((uint)(15595419)), false, false),
-                    new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(19744)), true, false),
-                    new XmlManagedMsg.Fdef("rangeParameter", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(11316972)), true, false),
-                    new XmlManagedMsg.Fdef("dateParameter", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(632731)), true, false),
-                    new XmlManagedMsg.Fdef("responseFields", XmlManagedMsg.PrimitiveType.@string, ((uint)(16222810)), true, false),
-                    new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(6074659)), false, false),
-                    new XmlManagedMsg.Fdef("stringParameter", XmlManagedMsg.PrimitiveType.DataContractType, ((uint)(521880)), true, false)
+                    new XmlManagedMsg.Fdef("statsField", XmlManagedMsg.PrimitiveType.@string, 15595419, false, false),
+                    new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.DataContractType, 19744, true, false),
+                    new XmlManagedMsg.Fdef("rangeParameter", XmlManagedMsg.PrimitiveType.DataContractType, 11316972, true, false),
+                    new XmlManagedMsg.Fdef("dateParameter", XmlManagedMsg.PrimitiveType.DataContractType, 632731, true, false),
+                    new XmlManagedMsg.Fdef("responseFields", XmlManagedMsg.PrimitiveType.@string, 16222810, true, false),
+                    new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.DataContractType, 6074659, false, false),
+                    new XmlManagedMsg.Fdef("stringParameter", XmlManagedMsg.PrimitiveType.DataContractType, 521880, true, false)
                 };
         }
         

@@ -221,21 +221,21 @@ namespace databrowseDataContract
             switch (fieldId % 10) {
                 case 1:
         if (fieldId == 2872941) {
-            fieldValue = (System.Object)displayName;
+            fieldValue = displayName;
             return displayNameFieldSpecified;
         }
         if (fieldId == 100571) {
-            fieldValue = (System.Object)end;
+            fieldValue = end;
             return endFieldSpecified;
         }
                     break;
                 case 2:
         if (fieldId == 102102) {
-            fieldValue = (System.Object)gap;
+            fieldValue = gap;
             return gapFieldSpecified;
         }
         if (fieldId == 9094242) {
-            fieldValue = (System.Object)start;
+            fieldValue = start;
             return startFieldSpecified;
         }
                     break;
@@ -248,7 +248,7 @@ namespace databrowseDataContract
                 fieldValue = new List<StatsGroup>();
                 return false;
             }
-            fieldValue = (System.Object)statsGroup;
+            fieldValue = statsGroup;
             return statsGroupFieldSpecified;
         }
                     break;
@@ -259,7 +259,7 @@ namespace databrowseDataContract
                 fieldValue = new Stats();
                 return false;
             }
-            fieldValue = (System.Object)statistics;
+            fieldValue = statistics;
             return statisticsFieldSpecified;
         }
                     break;

@@ -321,9 +321,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -335,13 +335,13 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
                                 // This names the element type under databrowseMsg, while the
                                 // attribute on the property uses databrowseDataContract.
-                                return (System.Attribute)new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
+                                return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -353,9 +353,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -367,9 +367,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -387,11 +387,11 @@ namespace databrowseDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new XmlRootAttribute("databrowse_StatsStringParameter") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("databrowse_StatsStringParameter") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

@@ -121,7 +121,7 @@ public class SuperBrowseInfo : CSMessageBase {
         switch (fieldId % 10) {
             case 4:
                 switch(fieldId) {
-                    case (System.Int32)2589004:
+                    case 2589004:
                         // A null list reports not-set and hands back an empty list, so callers
                         // never receive null for this field even when it was never assigned.
                         if(this.conflictingObjs == null) { 
@@ -138,7 +138,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 break;
             case 5:
                 switch(fieldId) {
-                    case (System.Int32)16608665:
+                    case 16608665:
                         fieldValue = this.handleConflicts;
                         return this.handleConflictsFieldSpecified;
                     default:
@@ -147,7 +147,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 break;
             case 7:
                 switch(fieldId) {
-                    case (System.Int32)6444057:
+                    case 6444057:
                         fieldValue = this.SendConflictResolutionItem;
                         return this.SendConflictResolutionItemFieldSpecified;
                     default:
@@ -164,7 +164,7 @@ public class SuperBrowseInfo : CSMessageBase {
         switch (fieldId % 10) {
             case 4:
                 switch(fieldId) {
-                    case (System.Int32)2589004:
+                    case 2589004:
                         // Goes through the property setter, so even a null value marks the field
                         // as specified; the casts throw if the value has another type.
                         this.conflictingObjs = ((List<long>)fieldValue);
@@ -175,7 +175,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 break;
             case 5:
                 switch(fieldId) {
-                    case (System.Int32)16608665:
+                    case 16608665:
                         this.handleConflicts = ((System.Boolean)fieldValue);
                         return;
                     default:
@@ -184,7 +184,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 break;
             case 7:
                 switch(fieldId) {
-                    case (System.Int32)6444057:
+                    case 6444057:
                         this.SendConflictResolutionItem = ((System.Boolean)fieldValue);
                         return;
                     default:
@@ -224,35 +224,35 @@ public class SuperBrowseInfo : CSMessageBase {
         switch (fieldId % 10) {
             case 4:
                 switch(fieldId) {
-                    case (System.Int32)2589004:
+                    case 2589004:
                         // The two flags differ between the list and the booleans, matching
                         // getAllFields; keep both places in agreement.
                         return new XmlManagedMsg.Fdef(
                             "conflictingObjs", 
                             XmlManagedMsg.PrimitiveType.INT64, 
-                            (System.UInt32)2589004U, 
+                            2589004U, 
                             true, 
                             false);
                 }
                 break;
             case 5:
                 switch(fieldId) {
-                    case (System.Int32)16608665:
+                    case 16608665:
                         return new XmlManagedMsg.Fdef(
                             "handleConflicts", 
                             XmlManagedMsg.PrimitiveType.BOOLEAN, 
-                            (System.UInt32)16608665U, 
+                            16608665U, 
                             false, 
                             false);
                 }
                 break;
             case 7:
                 switch(fieldId) {
-                    case (System.Int32)6444057:
+                    case 6444057:
                         return new XmlManagedMsg.Fdef(
                             "SendConflictResolutionItem", 
                             XmlManagedMsg.PrimitiveType.BOOLEAN, 
-                            (System.UInt32)6444057U, 
+                            6444057U, 
                             false, 
                             false);
                 }
@@ -270,17 +270,17 @@ public class SuperBrowseInfo : CSMessageBase {
         return new List<XmlManagedMsg.Fdef>() {new XmlManagedMsg.Fdef(
                 "handleConflicts", 
                 XmlManagedMsg.PrimitiveType.BOOLEAN, 
-                (System.UInt32)16608665U, 
+                16608665U, 
                 false, 
                 false), new XmlManagedMsg.Fdef(
                 "SendConflictResolutionItem", 
                 XmlManagedMsg.PrimitiveType.BOOLEAN, 
-                (System.UInt32)6444057U, 
+                6444057U, 
                 false, 
                 false), new XmlManagedMsg.Fdef(
                 "conflictingObjs", 
                 XmlManagedMsg.PrimitiveType.INT64, 
-                (System.UInt32)2589004U, 
+                2589004U, 
                 true, 
                 false)};
     }
@@ -294,7 +294,7 @@ public class SuperBrowseInfo : CSMessageBase {
         switch (fieldId % 10) {
             case 4:
                 switch(fieldId) {
-                    case (System.Int32)2589004:
+                    case 2589004:
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
                                 return new System.Xml.Serialization.XmlElementAttribute("conflictingObjs") { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -308,7 +308,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 break;
             case 5:
                 switch(fieldId) {
-                    case (System.Int32)16608665:
+                    case 16608665:
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -320,7 +320,7 @@ public class SuperBrowseInfo : CSMessageBase {
                 break;
             case 7:
                 switch(fieldId) {
-                    case (System.Int32)6444057:
+                    case 6444057:
                         switch(attributeName) {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();

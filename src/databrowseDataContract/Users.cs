@@ -146,7 +146,7 @@ namespace databrowseDataContract {
                         case 10003226:
                             // Type code 13 is used for nested message types and lists of them. The
                             // true flag marks the field as repeated.
-                            return new XmlManagedMsg.Fdef("usersDetails",XmlManagedMsg.PrimitiveType.Class, (uint) 10003226, true/*isRepeated*/, false);
+                            return new XmlManagedMsg.Fdef("usersDetails",XmlManagedMsg.PrimitiveType.Class, 10003226, true/*isRepeated*/, false);
                         default:
                             return null;
                     }
@@ -161,7 +161,7 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>(){
-new XmlManagedMsg.Fdef("usersDetails",XmlManagedMsg.PrimitiveType.Class, (uint) 10003226, true/*isRepeated*/, false)};
+new XmlManagedMsg.Fdef("usersDetails",XmlManagedMsg.PrimitiveType.Class, 10003226, true/*isRepeated*/, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

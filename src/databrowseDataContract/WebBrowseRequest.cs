@@ -784,13 +784,13 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 3790640)
                         {
-                            fieldValue = (Object)((int)this.pageSize);
+                            fieldValue = (int)this.pageSize;
                             return this.pageSizeFieldSpecified;
                         }
 
                         if (fieldId == 8450250)
                         {
-                            fieldValue = (Object)((bool)this.isDirectoryShareFolder);
+                            fieldValue = (bool)this.isDirectoryShareFolder;
                             return this.isDirectoryShareFolderFieldSpecified;
                         }
 
@@ -798,13 +798,13 @@ namespace databrowseDataContract {
                         {
                             // Strings are returned as stored, so this can be null while the method
                             // still returns true if null was assigned through the property.
-                            fieldValue = (Object)((string)this.requestId);
+                            fieldValue = (string)this.requestId;
                             return this.requestIdFieldSpecified;
                         }
 
                         if (fieldId == 108640)
                         {
-                            fieldValue = (Object)((bool)this.viewVersions);
+                            fieldValue = (bool)this.viewVersions;
                             return this.viewVersionsFieldSpecified;
                         }
 
@@ -819,7 +819,7 @@ namespace databrowseDataContract {
                                 return false;
                             }
 
-                            fieldValue = (Object)((System.Collections.Generic.List<string>)this.browseViewNameList);
+                            fieldValue = (System.Collections.Generic.List<string>)this.browseViewNameList;
                             return this.browseViewNameListFieldSpecified;
                         }
 
@@ -830,43 +830,43 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 1117971)
                         {
-                            fieldValue = (Object)((bool)this.isDelegateAccess);
+                            fieldValue = (bool)this.isDelegateAccess;
                             return this.isDelegateAccessFieldSpecified;
                         }
 
                         if (fieldId == 6847471)
                         {
-                            fieldValue = (Object)((string)this.parentPath);
+                            fieldValue = (string)this.parentPath;
                             return this.parentPathFieldSpecified;
                         }
 
                         if (fieldId == 14540431)
                         {
-                            fieldValue = (Object)((bool)this.findQuery);
+                            fieldValue = (bool)this.findQuery;
                             return this.findQueryFieldSpecified;
                         }
 
                         if (fieldId == 2311601)
                         {
-                            fieldValue = (Object)((bool)this.machineBrowse);
+                            fieldValue = (bool)this.machineBrowse;
                             return this.machineBrowseFieldSpecified;
                         }
 
                         if (fieldId == 11371771)
                         {
-                            fieldValue = (Object)((int)this.appType);
+                            fieldValue = (int)this.appType;
                             return this.appTypeFieldSpecified;
                         }
 
                         if (fieldId == 9714371)
                         {
-                            fieldValue = (Object)((bool)this.filesOnly);
+                            fieldValue = (bool)this.filesOnly;
                             return this.filesOnlyFieldSpecified;
                         }
 
                         if (fieldId == 8942311)
                         {
-                            fieldValue = (Object)((string)this.browseSessionId);
+                            fieldValue = (string)this.browseSessionId;
                             return this.browseSessionIdFieldSpecified;
                         }
 
@@ -877,37 +877,37 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 12009842)
                         {
-                            fieldValue = (Object)((string)this.searchKeywords);
+                            fieldValue = (string)this.searchKeywords;
                             return this.searchKeywordsFieldSpecified;
                         }
 
                         if (fieldId == 14650052)
                         {
-                            fieldValue = (Object)((bool)this.showDeletedItems);
+                            fieldValue = (bool)this.showDeletedItems;
                             return this.showDeletedItemsFieldSpecified;
                         }
 
                         if (fieldId == 3547112)
                         {
-                            fieldValue = (Object)((long)this.toTime);
+                            fieldValue = (long)this.toTime;
                             return this.toTimeFieldSpecified;
                         }
 
                         if (fieldId == 1579252)
                         {
-                            fieldValue = (Object)((string)this.userGuid);
+                            fieldValue = (string)this.userGuid;
                             return this.userGuidFieldSpecified;
                         }
 
                         if (fieldId == 664742)
                         {
-                            fieldValue = (Object)((string)this.additionalCriteria);
+                            fieldValue = (string)this.additionalCriteria;
                             return this.additionalCriteriaFieldSpecified;
                         }
 
                         if (fieldId == 8638712)
                         {
-                            fieldValue = (Object)((bool)this.retrieveFacets);
+                            fieldValue = (bool)this.retrieveFacets;
                             return this.retrieveFacetsFieldSpecified;
                         }
 
@@ -918,7 +918,7 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 16132543)
                         {
-                            fieldValue = (Object)((WebBrowseEchoRequestOption)this.echoRequestOption);
+                            fieldValue = (WebBrowseEchoRequestOption)this.echoRequestOption;
                             return this.echoRequestOptionFieldSpecified;
                         }
 
@@ -937,19 +937,19 @@ namespace databrowseDataContract {
                                 return false;
                             }
 
-                            fieldValue = (Object)((BrowseRequestPagingMetaInfo)this.browseRequestPagingMetaInfo);
+                            fieldValue = (BrowseRequestPagingMetaInfo)this.browseRequestPagingMetaInfo;
                             return this.browseRequestPagingMetaInfoFieldSpecified;
                         }
 
                         if (fieldId == 11732214)
                         {
-                            fieldValue = (Object)((string)this.clientName);
+                            fieldValue = (string)this.clientName;
                             return this.clientNameFieldSpecified;
                         }
 
                         if (fieldId == 2815384)
                         {
-                            fieldValue = (Object)((bool)this.contentIndexingEnabled);
+                            fieldValue = (bool)this.contentIndexingEnabled;
                             return this.contentIndexingEnabledFieldSpecified;
                         }
 
@@ -960,25 +960,25 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 10317405)
                         {
-                            fieldValue = (Object)((string)this.machineUserName);
+                            fieldValue = (string)this.machineUserName;
                             return this.machineUserNameFieldSpecified;
                         }
 
                         if (fieldId == 16142585)
                         {
-                            fieldValue = (Object)((bool)this.showHiddenItems);
+                            fieldValue = (bool)this.showHiddenItems;
                             return this.showHiddenItemsFieldSpecified;
                         }
 
                         if (fieldId == 15871505)
                         {
-                            fieldValue = (Object)((string)this.overridePath);
+                            fieldValue = (string)this.overridePath;
                             return this.overridePathFieldSpecified;
                         }
 
                         if (fieldId == 10722065)
                         {
-                            fieldValue = (Object)((bool)this.foldersOnly);
+                            fieldValue = (bool)this.foldersOnly;
                             return this.foldersOnlyFieldSpecified;
                         }
 
@@ -989,37 +989,37 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 188816)
                         {
-                            fieldValue = (Object)((int)this.startIndex);
+                            fieldValue = (int)this.startIndex;
                             return this.startIndexFieldSpecified;
                         }
 
                         if (fieldId == 10956336)
                         {
-                            fieldValue = (Object)((int)this.cloudId);
+                            fieldValue = (int)this.cloudId;
                             return this.cloudIdFieldSpecified;
                         }
 
                         if (fieldId == 9346286)
                         {
-                            fieldValue = (Object)((string)this.webServiceUrl);
+                            fieldValue = (string)this.webServiceUrl;
                             return this.webServiceUrlFieldSpecified;
                         }
 
                         if (fieldId == 2438726)
                         {
-                            fieldValue = (Object)((int)this.clientId);
+                            fieldValue = (int)this.clientId;
                             return this.clientIdFieldSpecified;
                         }
 
                         if (fieldId == 12920616)
                         {
-                            fieldValue = (Object)((int)this.shareFolderId);
+                            fieldValue = (int)this.shareFolderId;
                             return this.shareFolderIdFieldSpecified;
                         }
 
                         if (fieldId == 220076)
                         {
-                            fieldValue = (Object)((int)this.reviewDeletionClientId);
+                            fieldValue = (int)this.reviewDeletionClientId;
                             return this.reviewDeletionClientIdFieldSpecified;
                         }
 
@@ -1030,25 +1030,25 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 13699227)
                         {
-                            fieldValue = (Object)((int)this.backupsetId);
+                            fieldValue = (int)this.backupsetId;
                             return this.backupsetIdFieldSpecified;
                         }
 
                         if (fieldId == 13629847)
                         {
-                            fieldValue = (Object)((long)this.fromTime);
+                            fieldValue = (long)this.fromTime;
                             return this.fromTimeFieldSpecified;
                         }
 
                         if (fieldId == 12057227)
                         {
-                            fieldValue = (Object)((int)this.applicationId);
+                            fieldValue = (int)this.applicationId;
                             return this.applicationIdFieldSpecified;
                         }
 
                         if (fieldId == 3221967)
                         {
-                            fieldValue = (Object)((string)this.browsePath);
+                            fieldValue = (string)this.browsePath;
                             return this.browsePathFieldSpecified;
                         }
 
@@ -1059,19 +1059,19 @@ namespace databrowseDataContract {
                     {
                         if (fieldId == 797698)
                         {
-                            fieldValue = (Object)((string)this.machinePassword);
+                            fieldValue = (string)this.machinePassword;
                             return this.machinePasswordFieldSpecified;
                         }
 
                         if (fieldId == 12831888)
                         {
-                            fieldValue = (Object)((int)this.instanceId);
+                            fieldValue = (int)this.instanceId;
                             return this.instanceIdFieldSpecified;
                         }
 
                         if (fieldId == 10794118)
                         {
-                            fieldValue = (Object)((int)this.subclientId);
+                            fieldValue = (int)this.subclientId;
                             return this.subclientIdFieldSpecified;
                         }
 
@@ -1090,13 +1090,13 @@ namespace databrowseDataContract {
                                 return false;
                             }
 
-                            fieldValue = (Object)((FacetRequests)this.facetRequests);
+                            fieldValue = (FacetRequests)this.facetRequests;
                             return this.facetRequestsFieldSpecified;
                         }
 
                         if (fieldId == 9352669)
                         {
-                            fieldValue = (Object)((bool)this.showReviewDeletionItems);
+                            fieldValue = (bool)this.showReviewDeletionItems;
                             return this.showReviewDeletionItemsFieldSpecified;
                         }
 
@@ -1110,7 +1110,7 @@ namespace databrowseDataContract {
                                 return false;
                             }
 
-                            fieldValue = (Object)((System.Collections.Generic.List<SortField>)this.sortFields);
+                            fieldValue = (System.Collections.Generic.List<SortField>)this.sortFields;
                             return this.sortFieldsFieldSpecified;
                         }
 

@@ -333,7 +333,7 @@ namespace databrowseDataContract {
             case 923771: 
                 // Boxing the int copies it, so changing fieldValue afterwards does not affect this
                 // header.
-                fieldValue = (object)backupSetId;
+                fieldValue = backupSetId;
                 return backupSetIdFieldSpecified;
             default:
                 return false;
@@ -343,7 +343,7 @@ namespace databrowseDataContract {
 		case 2: {
             switch(fieldId) {
             case 3547112: 
-                fieldValue = (object)toTime;
+                fieldValue = toTime;
                 return toTimeFieldSpecified;
             default:
                 return false;
@@ -353,7 +353,7 @@ namespace databrowseDataContract {
 		case 4: {
             switch(fieldId) {
             case 11732214: 
-                fieldValue = (object)clientName;
+                fieldValue = clientName;
                 return clientNameFieldSpecified;
             default:
                 return false;
@@ -363,7 +363,7 @@ namespace databrowseDataContract {
 		case 5: {
             switch(fieldId) {
             case 12369525: 
-                fieldValue = (object)impersonateUserToken;
+                fieldValue = impersonateUserToken;
                 return impersonateUserTokenFieldSpecified;
             default:
                 return false;
@@ -373,10 +373,10 @@ namespace databrowseDataContract {
 		case 6: {
             switch(fieldId) {
             case 2438726: 
-                fieldValue = (object)clientId;
+                fieldValue = clientId;
                 return clientIdFieldSpecified;
             case 7104696: 
-                fieldValue = (object)referenceTime;
+                fieldValue = referenceTime;
                 return referenceTimeFieldSpecified;
             default:
                 return false;
@@ -386,13 +386,13 @@ namespace databrowseDataContract {
 		case 7: {
             switch(fieldId) {
             case 1167587: 
-                fieldValue = (object)csHostName;
+                fieldValue = csHostName;
                 return csHostNameFieldSpecified;
             case 3062187: 
-                fieldValue = (object)csId;
+                fieldValue = csId;
                 return csIdFieldSpecified;
             case 13629847: 
-                fieldValue = (object)fromTime;
+                fieldValue = fromTime;
                 return fromTimeFieldSpecified;
             default:
                 return false;
@@ -402,13 +402,13 @@ namespace databrowseDataContract {
 		case 8: {
             switch(fieldId) {
             case 10794118: 
-                fieldValue = (object)subclientId;
+                fieldValue = subclientId;
                 return subclientIdFieldSpecified;
             case 12831888: 
-                fieldValue = (object)instanceId;
+                fieldValue = instanceId;
                 return instanceIdFieldSpecified;
             case 6306678: 
-                fieldValue = (object)appTypeId;
+                fieldValue = appTypeId;
                 return appTypeIdFieldSpecified;
             default:
                 return false;
@@ -686,7 +686,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -706,7 +706,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -726,7 +726,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -746,7 +746,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -766,7 +766,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -778,7 +778,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -798,7 +798,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -810,7 +810,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -822,7 +822,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -842,7 +842,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -854,7 +854,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -866,7 +866,7 @@ namespace databrowseDataContract {
 				    return new System.Xml.Serialization.XmlAttributeAttribute();
 			    }
 			    case XmlManagedMsg.AttributeEnum.IMWSDataMember: {
-				    return (System.Attribute) new XmlManagedMsg.IMWSDataMember();
+				    return new XmlManagedMsg.IMWSDataMember();
 			    }
 			    default:
 				    return null;
@@ -895,7 +895,7 @@ namespace databrowseDataContract {
 			    return new XmlRootAttribute("databrowse_WebServiceBrowseHeader") {Namespace = "", IsNullable = false};
 		    }
 		    case XmlManagedMsg.AttributeEnum.IMWSDataContract: {
-			    return (System.Attribute)  new XmlManagedMsg.IMWSDataContract();
+			    return new XmlManagedMsg.IMWSDataContract();
 		    }
 		    default:
 			    return null;

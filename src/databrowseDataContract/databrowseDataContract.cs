@@ -85,8 +85,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3357091:
-                fieldValue = (System.Object)(this.mode);
+            case 3357091:
+                fieldValue = this.mode;
                 // The value is always copied out, but the return tells the caller whether mode was
                 // ever set. An untouched instance returns the default 2 together with false.
                 return modeFieldSpecified;
@@ -115,7 +115,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3357091:
+            case 3357091:
                 // The direct unboxing cast needs a boxed uint exactly. A boxed int or long throws
                 // InvalidCastException, and so does null.
                 this.mode = ((uint)fieldValue);
@@ -175,7 +175,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3357091:
+            case 3357091:
                 // The name, type code and tag here must match the copy in getAllFields. The two
                 // false flags mark the field as not a list.
                 return  new Fdef("mode", PrimitiveType.UInt32, 3357091,false,false);
@@ -211,7 +211,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3357091:
+            case 3357091:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -425,8 +425,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3790640:
-                fieldValue = (System.Object)(this.pageSize);
+            case 3790640:
+                fieldValue = this.pageSize;
                 return pageSizeFieldSpecified;
             default:
                 return false;
@@ -436,8 +436,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
-                fieldValue = (System.Object)(this.startPath);
+            case 1285031:
+                fieldValue = this.startPath;
                 return startPathFieldSpecified;
             default:
                 return false;
@@ -447,8 +447,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
-                fieldValue = (System.Object)(this.skipNode);
+            case 14561313:
+                fieldValue = this.skipNode;
                 return skipNodeFieldSpecified;
             default:
                 return false;
@@ -458,8 +458,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
-                fieldValue = (System.Object)(this.firstNode);
+            case 15408338:
+                fieldValue = this.firstNode;
                 return firstNodeFieldSpecified;
             default:
                 return false;
@@ -486,7 +486,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3790640:
+            case 3790640:
                 // Each cast must match the declared type exactly: uint for pageSize and skipNode,
                 // long for firstNode and string for startPath. Any other boxed type throws.
                 this.pageSize = ((uint)fieldValue);
@@ -498,7 +498,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
+            case 1285031:
                 // A string cast lets null through, and storing it marks startPath as specified.
                 this.startPath = ((string)fieldValue);
                 break;
@@ -509,7 +509,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
+            case 14561313:
                 this.skipNode = ((uint)fieldValue);
                 break;
             }
@@ -519,7 +519,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
+            case 15408338:
                 this.firstNode = ((long)fieldValue);
                 break;
             }
@@ -578,7 +578,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3790640:
+            case 3790640:
                 return  new Fdef("pageSize", PrimitiveType.UInt32, 3790640,false,false);
             default:
                 return null;
@@ -588,7 +588,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
+            case 1285031:
                 return  new Fdef("startPath", PrimitiveType.String, 1285031,false,false);
             default:
                 return null;
@@ -598,7 +598,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
+            case 14561313:
                 return  new Fdef("skipNode", PrimitiveType.UInt32, 14561313,false,false);
             default:
                 return null;
@@ -608,7 +608,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
+            case 15408338:
                 return  new Fdef("firstNode", PrimitiveType.Int64, 15408338,false,false);
             default:
                 return null;
@@ -643,7 +643,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3790640:
+            case 3790640:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -661,7 +661,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
+            case 1285031:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -679,7 +679,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
+            case 14561313:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -697,7 +697,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
+            case 15408338:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1077,8 +1077,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)4544920:
-                fieldValue = (System.Object)(this.jobIdActedOn);
+            case 4544920:
+                fieldValue = this.jobIdActedOn;
                 return jobIdActedOnFieldSpecified;
             default:
                 return false;
@@ -1088,8 +1088,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
-                fieldValue = (System.Object)(this.snapJob);
+            case 11315091:
+                fieldValue = this.snapJob;
                 return snapJobFieldSpecified;
             default:
                 return false;
@@ -1099,11 +1099,11 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
-                fieldValue = (System.Object)(this.jobId);
+            case 633272:
+                fieldValue = this.jobId;
                 return jobIdFieldSpecified;
-            case (int)7150952:
-                fieldValue = (System.Object)(this.isLatestCycleJob);
+            case 7150952:
+                fieldValue = this.isLatestCycleJob;
                 return isLatestCycleJobFieldSpecified;
             default:
                 return false;
@@ -1113,11 +1113,11 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
-                fieldValue = (System.Object)(this.catalogSnap);
+            case 16191363:
+                fieldValue = this.catalogSnap;
                 return catalogSnapFieldSpecified;
-            case (int)1387933:
-                fieldValue = (System.Object)(this.dataAfileCtime);
+            case 1387933:
+                fieldValue = this.dataAfileCtime;
                 return dataAfileCtimeFieldSpecified;
             default:
                 return false;
@@ -1127,8 +1127,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
-                fieldValue = (System.Object)(this.appId);
+            case 9142044:
+                fieldValue = this.appId;
                 return appIdFieldSpecified;
             default:
                 return false;
@@ -1140,14 +1140,14 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
-                fieldValue = (System.Object)(this.commcellId);
+            case 11270185:
+                fieldValue = this.commcellId;
                 return commcellIdFieldSpecified;
-            case (int)13921875:
-                fieldValue = (System.Object)(this.afileCtime);
+            case 13921875:
+                fieldValue = this.afileCtime;
                 return afileCtimeFieldSpecified;
-            case (int)13627015:
-                fieldValue = (System.Object)(this.flags);
+            case 13627015:
+                fieldValue = this.flags;
                 return flagsFieldSpecified;
             default:
                 return false;
@@ -1174,7 +1174,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)4544920:
+            case 4544920:
                 // jobId and jobIdActedOn need a boxed long, appId and flags need an int, and the
                 // uint and bool fields need exactly those types. A mismatch throws
                 // InvalidCastException.
@@ -1187,7 +1187,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
+            case 11315091:
                 this.snapJob = ((bool)fieldValue);
                 break;
             }
@@ -1197,10 +1197,10 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
+            case 633272:
                 this.jobId = ((long)fieldValue);
                 break;
-            case (int)7150952:
+            case 7150952:
                 this.isLatestCycleJob = ((bool)fieldValue);
                 break;
             }
@@ -1210,10 +1210,10 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
+            case 16191363:
                 this.catalogSnap = ((bool)fieldValue);
                 break;
-            case (int)1387933:
+            case 1387933:
                 this.dataAfileCtime = ((uint)fieldValue);
                 break;
             }
@@ -1223,7 +1223,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
+            case 9142044:
                 this.appId = ((int)fieldValue);
                 break;
             }
@@ -1233,13 +1233,13 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
+            case 11270185:
                 this.commcellId = ((uint)fieldValue);
                 break;
-            case (int)13921875:
+            case 13921875:
                 this.afileCtime = ((uint)fieldValue);
                 break;
-            case (int)13627015:
+            case 13627015:
                 this.flags = ((int)fieldValue);
                 break;
             }
@@ -1310,7 +1310,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)4544920:
+            case 4544920:
                 return  new Fdef("jobIdActedOn", PrimitiveType.Int64, 4544920,false,false);
             default:
                 return null;
@@ -1320,7 +1320,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
+            case 11315091:
                 return  new Fdef("snapJob", PrimitiveType.Bool, 11315091,false,false);
             default:
                 return null;
@@ -1330,9 +1330,9 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
+            case 633272:
                 return  new Fdef("jobId", PrimitiveType.Int64, 633272,false,false);
-            case (int)7150952:
+            case 7150952:
                 return  new Fdef("isLatestCycleJob", PrimitiveType.Bool, 7150952,false,false);
             default:
                 return null;
@@ -1342,9 +1342,9 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
+            case 16191363:
                 return  new Fdef("catalogSnap", PrimitiveType.Bool, 16191363,false,false);
-            case (int)1387933:
+            case 1387933:
                 return  new Fdef("dataAfileCtime", PrimitiveType.UInt32, 1387933,false,false);
             default:
                 return null;
@@ -1354,7 +1354,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
+            case 9142044:
                 return  new Fdef("appId", PrimitiveType.Int32, 9142044,false,false);
             default:
                 return null;
@@ -1364,11 +1364,11 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
+            case 11270185:
                 return  new Fdef("commcellId", PrimitiveType.UInt32, 11270185,false,false);
-            case (int)13921875:
+            case 13921875:
                 return  new Fdef("afileCtime", PrimitiveType.UInt32, 13921875,false,false);
-            case (int)13627015:
+            case 13627015:
                 return  new Fdef("flags", PrimitiveType.Int32, 13627015,false,false);
             default:
                 return null;
@@ -1409,7 +1409,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)4544920:
+            case 4544920:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1427,7 +1427,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
+            case 11315091:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1445,7 +1445,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
+            case 633272:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1455,7 +1455,7 @@ namespace databrowseDataContract
                 default:
                     return null;
                 }
-            case (int)7150952:
+            case 7150952:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1473,7 +1473,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
+            case 16191363:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1483,7 +1483,7 @@ namespace databrowseDataContract
                 default:
                     return null;
                 }
-            case (int)1387933:
+            case 1387933:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1501,7 +1501,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
+            case 9142044:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1519,7 +1519,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
+            case 11270185:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1529,7 +1529,7 @@ namespace databrowseDataContract
                 default:
                     return null;
                 }
-            case (int)13921875:
+            case 13921875:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1539,7 +1539,7 @@ namespace databrowseDataContract
                 default:
                     return null;
                 }
-            case (int)13627015:
+            case 13627015:
                 switch (attributeName)
                 {
                 case AttributeEnum.XmlAttribute:
@@ -1655,7 +1655,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // A null list reports an empty list and false, so a caller never gets null back,
                 // and a list that was never assigned reads as unset even when the flag is true.
                 if (this.jobInfoList == (System.Collections.Generic.List<JobInfo>)null)
@@ -1665,7 +1665,7 @@ namespace databrowseDataContract
                 }
                 else
                 {
-                    fieldValue = (System.Object)(this.jobInfoList);
+                    fieldValue = this.jobInfoList;
                     return jobInfoListFieldSpecified;
                 }
 
@@ -1694,7 +1694,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // The cast accepts null and marks the field as specified, but getFieldValue will
                 // still report a null list as unset.
                 this.jobInfoList = ((System.Collections.Generic.List<JobInfo>)fieldValue);
@@ -1723,7 +1723,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // This gives the parser a fresh element to fill for each item it reads into
                 // jobInfoList.
                 return  new JobInfo();
@@ -1759,7 +1759,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // The true flag marks this field as a list, which is why getElementInstance
                 // supplies JobInfo items for the same tag.
                 return  new Fdef("jobInfoList", PrimitiveType.Class, 3044681,true,false);
@@ -1791,7 +1791,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 switch (attributeName)
                 {
                 // A list field answers code 37, an XmlElement marker, instead of 36, and also code

@@ -45,8 +45,7 @@ public bool compatibilityItemResultsFieldSpecified;
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-      Cdef cdef = new Cdef("CVSPCompatibilityResults", "databrowseDataContract", 1682005654);
-      return cdef;
+      return new Cdef("CVSPCompatibilityResults", "databrowseDataContract", 1682005654);
     }
 
     /// <summary>
@@ -56,9 +55,7 @@ public bool compatibilityItemResultsFieldSpecified;
     public override bool getFieldValue(int fieldId, ref Object fieldValue)
     {
       // 1010131 % 10 = 1, so the single field is handled under case 1.
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 1:
           if (fieldId == 1010131)
@@ -85,9 +82,7 @@ public bool compatibilityItemResultsFieldSpecified;
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 1:
           if (fieldId == 1010131)
@@ -106,9 +101,7 @@ public bool compatibilityItemResultsFieldSpecified;
     /// </summary>
     public override Object getElementInstance(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 1:
           if (fieldId == 1010131)
@@ -140,16 +133,12 @@ public bool compatibilityItemResultsFieldSpecified;
 
     public override Fdef getFieldDef(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 1:
           if (fieldId == 1010131)
           {
-            Fdef f = new Fdef("compatibilityItemResults", PrimitiveType.Composite, 1010131, true, false);
-
-            return f;
+            return new Fdef("compatibilityItemResults", PrimitiveType.Composite, 1010131, true, false);
           }
           return null;
 
@@ -174,9 +163,7 @@ public bool compatibilityItemResultsFieldSpecified;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 1:
           if (fieldId == 1010131)
@@ -189,12 +176,10 @@ public bool compatibilityItemResultsFieldSpecified;
                 return xml_attrv19;
 
               case AttributeEnum.ListAttribute:
-                ListAttribute xml_attrv20 = new ListAttribute("databrowseMsg.CVSPCompatibilityItemResult");
-                return xml_attrv20;
+                return new ListAttribute("databrowseMsg.CVSPCompatibilityItemResult");
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr0 = new IMWSDataMember();
-                return ismsdm_attr0;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -215,16 +200,14 @@ public bool compatibilityItemResultsFieldSpecified;
       switch (attributeName)
       {
         case AttributeEnum.SerializableAttribute:
-          SerializableAttribute serial_attr = new System.SerializableAttribute ();
-          return serial_attr;
+          return new System.SerializableAttribute ();
         case AttributeEnum.XmlRootAttribute:
           System.Xml.Serialization.XmlRootAttribute xml_attr = new System.Xml.Serialization.XmlRootAttribute("databrowse_CVSPCompatibilityResults");
           xml_attr.Namespace = "";
           xml_attr.IsNullable = false;
           return xml_attr;
         case AttributeEnum.IMWSDataContract:
-          IMWSDataContract imsdc_attr = new IMWSDataContract ();
-          return imsdc_attr;
+          return new IMWSDataContract ();
         default:
           return null;
       }

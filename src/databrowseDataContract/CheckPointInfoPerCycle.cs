@@ -406,7 +406,7 @@ public class CheckPointInfoPerCycle : CSMessageBase
         /// </summary>
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
-            List<XmlManagedMsg.Fdef> allFields = new List<XmlManagedMsg.Fdef>
+            return new List<XmlManagedMsg.Fdef>
     {
         new XmlManagedMsg.Fdef("commcellId", XmlManagedMsg.PrimitiveType.Int64, 11270185, false, false),
         new XmlManagedMsg.Fdef("checkpointStartTime", XmlManagedMsg.PrimitiveType.Int64, 1248679, false, false),
@@ -417,7 +417,6 @@ public class CheckPointInfoPerCycle : CSMessageBase
         new XmlManagedMsg.Fdef("afileId", XmlManagedMsg.PrimitiveType.Int32, 4522840, false, false),
         new XmlManagedMsg.Fdef("minIdxAfCtime", XmlManagedMsg.PrimitiveType.Int64, 9364224, false, false)
     };
-            return allFields;
         }
         /// <summary>
         /// Every known field reports an XML attribute and a data member. Any other attributeName,

@@ -93,8 +93,7 @@ namespace databrowseDataContract
 		/// </summary>
 		public override bool getFieldValue(int fieldId, ref object fieldValue)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 7:					if (fieldId == 7992397)
 					{
@@ -124,8 +123,7 @@ namespace databrowseDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 7:					if (fieldId == 7992397)
 					{
@@ -163,8 +161,7 @@ namespace databrowseDataContract
 		
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 7:					if (fieldId == 7992397)
 					{
@@ -192,8 +189,7 @@ namespace databrowseDataContract
 		
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 7:					if (fieldId == 7992397)
 					{

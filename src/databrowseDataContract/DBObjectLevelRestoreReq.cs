@@ -136,8 +136,7 @@ namespace databrowseDataContract {
                                 xmlAttribFormat.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                                 return xmlAttribFormat;
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                return DcAttributeFormat;
+                                return new XmlManagedMsg.IMWSDataMember();
                                       
                         }//endswitch
                     break;
@@ -153,16 +152,14 @@ namespace databrowseDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
              switch (attributeName) {
                  case XmlManagedMsg.AttributeEnum.Attribute_ComplicationSerialize:
-                    System.SerializableAttribute objCsAttrib = new System.SerializableAttribute();
-                    return objCsAttrib;
+                    return new System.SerializableAttribute();
                  case XmlManagedMsg.AttributeEnum.Attribute_ComplicationRoot:
                     XmlRootAttribute objRootAttrib = new XmlRootAttribute("databrowse_DBObjectLevelRestoreReq");
                     objRootAttrib.Namespace = "";
                     objRootAttrib.IsNullable = false;
                     return objRootAttrib;
                  case XmlManagedMsg.AttributeEnum.Attribute_IMWSDataContract:
-                    XmlManagedMsg.IMWSDataContract objDcAttrib = new XmlManagedMsg.IMWSDataContract();
-                    return objDcAttrib;
+                    return new XmlManagedMsg.IMWSDataContract();
             }//endswitch
             return null;
         }

@@ -118,11 +118,9 @@ namespace databrowseDataContract {
                     case 3357091:
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.Attribute_XmlAttribute:
-                                System.Xml.Serialization.XmlAttributeAttribute xmlAttribFormat = new System.Xml.Serialization.XmlAttributeAttribute();
-                                return xmlAttribFormat;
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DataMember:
-                                XmlManagedMsg.IMWSDataMember DcAttributeFormat = new XmlManagedMsg.IMWSDataMember();
-                                return DcAttributeFormat;
+                                return new XmlManagedMsg.IMWSDataMember();
                                       
                         }//endswitch
                     break;
@@ -138,16 +136,14 @@ namespace databrowseDataContract {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
              switch (attributeName) {
                  case XmlManagedMsg.AttributeEnum.Attribute_ComplicationSerialize:
-                    System.SerializableAttribute objCsAttrib = new System.SerializableAttribute();
-                    return objCsAttrib;
+                    return new System.SerializableAttribute();
                  case XmlManagedMsg.AttributeEnum.Attribute_ComplicationRoot:
                     XmlRootAttribute objRootAttrib = new XmlRootAttribute("databrowse_DBObjectLevelRestoreRsp");
                     objRootAttrib.Namespace = "";
                     objRootAttrib.IsNullable = false;
                     return objRootAttrib;
                  case XmlManagedMsg.AttributeEnum.Attribute_IMWSDataContract:
-                    XmlManagedMsg.IMWSDataContract objDcAttrib = new XmlManagedMsg.IMWSDataContract();
-                    return objDcAttrib;
+                    return new XmlManagedMsg.IMWSDataContract();
             }//endswitch
             return null;
         }

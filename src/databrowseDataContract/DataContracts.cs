@@ -631,8 +631,7 @@ namespace databrowseDataContract {
         /// null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int inst = fieldId % 10;
-            switch (inst) {
+            switch (fieldId % 10) {
                 case 6:
                     if ((fieldId == 13213196)) {
                         return new AdDataPathContents();

@@ -208,13 +208,12 @@ public class DatabaseInfo : CSMessageBase
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
-           System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = new System.Collections.Generic.List<XmlManagedMsg.Fdef>
+           return new System.Collections.Generic.List<XmlManagedMsg.Fdef>
     {
         new XmlManagedMsg.Fdef("DbIdentifer", XmlManagedMsg.PrimitiveType.String, 7625084, false, false),
         new XmlManagedMsg.Fdef("ViewId", XmlManagedMsg.PrimitiveType.String, 12065472, false, false),
         new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.String, 10846936, false, false)
     };
-            return allFields;
         }
         /// <summary>
         /// Returns null for an unknown id or for an attribute kind that is not listed.

@@ -151,8 +151,7 @@ namespace databrowseDataContract
         {
             // This id is what the generic serializer uses to recognise this class, so changing it
             // breaks matching with existing messages.
-            Cdef cdef = new Cdef("ExchangeMailboxInfo", "databrowseDataContract", 1685562687);
-            return cdef;
+            return new Cdef("ExchangeMailboxInfo", "databrowseDataContract", 1685562687);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)

@@ -105,8 +105,7 @@ namespace databrowseDataContract
         {
             // The class name and namespace strings must match the type this Cdef describes,
             // because the same pair is used for RangeParameter with its own number.
-            Cdef c = new Cdef("StringParameter", "databrowseDataContract", 1687858808);
-            return c;
+            return new Cdef("StringParameter", "databrowseDataContract", 1687858808);
         }
         /// <summary>
         /// Returns whether the field was assigned and writes its current value into fieldValue. The
@@ -640,8 +639,7 @@ namespace databrowseDataContract
         public override Cdef getClassDef()
         {
             // Its own class number, distinct from StringParameter's.
-            Cdef c = new Cdef("RangeParameter", "databrowseDataContract", 1693678348);
-            return c;
+            return new Cdef("RangeParameter", "databrowseDataContract", 1693678348);
         }
         /// <summary>
         /// Same lookup scheme as in StringParameter: the bucket is the id's last digit, then the id

@@ -46,8 +46,7 @@ namespace databrowseDataContract
             // The last decimal digit of a field id selects the outer branch, for example 10347491
             // % 10 = 1; an id whose last digit has no branch returns false without looking
             // further.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                     switch (fieldId)
@@ -77,8 +76,7 @@ namespace databrowseDataContract
         public override void setFieldValue(int fieldId,
                 System.Object fieldValue)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                 switch (fieldId)
@@ -96,8 +94,7 @@ namespace databrowseDataContract
         public override System.Object getElementInstance(int fieldId)
         {
             // This message has no field that needs an element instance, so every id yields null.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 default: return null;
             }
@@ -117,8 +114,7 @@ namespace databrowseDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                     switch (fieldId)
@@ -145,8 +141,7 @@ namespace databrowseDataContract
         public override System.Attribute getFieldAttribute(int fieldId,
                 XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                     switch (fieldId)

@@ -162,8 +162,7 @@ namespace databrowseDataContract
 								return retValue10347491;
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue10347491_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue10347491_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -181,8 +180,7 @@ namespace databrowseDataContract
 		{
 			if (attributeName == XmlManagedMsg.AttributeEnum.SerializableType)
 			{
-				SerializableAttribute serAttribute = new SerializableAttribute();
-				return serAttribute;
+				return new SerializableAttribute();
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootType)
 			{
@@ -193,8 +191,7 @@ namespace databrowseDataContract
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContractType)
 			{
-				XmlManagedMsg.IMWSDataContract retValue = new XmlManagedMsg.IMWSDataContract();
-				return retValue;
+				return new XmlManagedMsg.IMWSDataContract();
 			}
 
 			return null;

@@ -249,12 +249,10 @@ namespace databrowseDataContract
 								return retValue14814452;
 							
 							case XmlManagedMsg.AttributeEnum.ListAttributeType : 
-								XmlManagedMsg.ListAttribute retValue14814452_List = new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseCriteria");
-								return retValue14814452_List;
+								return new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseCriteria");
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue14814452_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue14814452_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -273,12 +271,10 @@ namespace databrowseDataContract
 								return retValue881366;
 							
 							case XmlManagedMsg.AttributeEnum.ListAttributeType : 
-								XmlManagedMsg.ListAttribute retValue881366_List = new XmlManagedMsg.ListAttribute("databrowseMsg.RetentionCriteriaTags");
-								return retValue881366_List;
+								return new XmlManagedMsg.ListAttribute("databrowseMsg.RetentionCriteriaTags");
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue881366_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue881366_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -300,8 +296,7 @@ namespace databrowseDataContract
 		{
 			if (attributeName == XmlManagedMsg.AttributeEnum.SerializableType)
 			{
-				SerializableAttribute serAttribute = new SerializableAttribute();
-				return serAttribute;
+				return new SerializableAttribute();
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootType)
 			{
@@ -312,8 +307,7 @@ namespace databrowseDataContract
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContractType)
 			{
-				XmlManagedMsg.IMWSDataContract retValue = new XmlManagedMsg.IMWSDataContract();
-				return retValue;
+				return new XmlManagedMsg.IMWSDataContract();
 			}
 
 			return null;

@@ -72,8 +72,7 @@ namespace databrowseDataContract {
         }
         
         public override XmlManagedMsg.Cdef getClassDef(){
-			XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("JiraIssueHierarchy", "databrowseDataContract" , 1692087498);
-			return classDef;
+			return new XmlManagedMsg.Cdef("JiraIssueHierarchy", "databrowseDataContract" , 1692087498);
 		}
         
         /// <summary>
@@ -115,8 +114,7 @@ namespace databrowseDataContract {
         /// or any other id, gives null.
         /// </summary>
         public override object getElementInstance(int fieldId){
-			int lst = fieldId % 10;
-			if(lst == 9){
+			if(fieldId % 10 == 9){
 				if(fieldId == 12873369){
 					return new JiraRelationshipData();
 				}

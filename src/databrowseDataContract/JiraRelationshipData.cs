@@ -201,8 +201,7 @@ namespace databrowseDataContract {
         /// on its own.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef(){
-			XmlManagedMsg.Cdef classDef = new XmlManagedMsg.Cdef("JiraRelationshipData", "databrowseDataContract" , 1680941552);
-			return classDef;
+			return new XmlManagedMsg.Cdef("JiraRelationshipData", "databrowseDataContract" , 1680941552);
 		}
         
         /// <summary>

@@ -180,8 +180,7 @@ namespace databrowseDataContract
         {
             // Ids are grouped by their last digit, for example 11136888 % 10 = 8 and 3237038 % 10
             // = 8, so aFileId and info share group 8 and are told apart in the inner switch.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 2:
                     switch (fieldId)
@@ -257,8 +256,7 @@ namespace databrowseDataContract
                 System.Object fieldValue)
         {
             // The default branch comes first here, but in C# case order does not affect matching.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 default: return;
                 case 2:
@@ -319,8 +317,7 @@ namespace databrowseDataContract
         public override System.Object getElementInstance(int fieldId)
         {
             // No field here is a repeated element, so this returns null for every id.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 default: return null;
             }
@@ -352,8 +349,7 @@ namespace databrowseDataContract
 
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 2:
                     switch (fieldId)
@@ -425,8 +421,7 @@ namespace databrowseDataContract
         public override System.Attribute getFieldAttribute(int fieldId,
                 XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 2:
                     switch (fieldId)

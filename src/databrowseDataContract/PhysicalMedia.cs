@@ -628,7 +628,7 @@ public class PhysicalMedia : CSMessageBase
 	/// and the three class-typed fields last, which is a different order from the properties.
 	/// </summary>
 	public override List<Fdef> getAllFields() {//same code for both nested and parent getFdef
-	List<Fdef> flist = new List<Fdef>(){
+	return new List<Fdef>(){
 			new Fdef("copyPrecedence",PrimitiveType.ULONG,12336991,false,false)
 			,new Fdef("exportLocation",PrimitiveType.STRING,11412361,false,false)
 			,new Fdef("flags",PrimitiveType.ULONG,13627015,false,false)
@@ -644,7 +644,6 @@ public class PhysicalMedia : CSMessageBase
 			,new Fdef("storageCopy",PrimitiveType.CLASS,10793104,false,false)
 			,new Fdef("subclient",PrimitiveType.CLASS,14483979,false,false)
 		};
-		return flist;
 		}//end function
 	/// <summary>
 	/// The attribute object returned mirrors the attributes on the matching property. Attribute

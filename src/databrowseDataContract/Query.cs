@@ -481,8 +481,7 @@ namespace databrowseDataContract
 		{
 			// This only narrows the search. Several ids share a bucket, such as 5968539, 5248309,
 			// 14377469 and 11772589 in bucket 9.
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				// Value-type fields are returned even when never set, as the type's default. The
 				// Specified flag alone tells whether the value is real.
@@ -648,8 +647,7 @@ namespace databrowseDataContract
 		/// </summary>
 		public override void setFieldValue(int fieldId, object fieldValue)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 0:					if (fieldId == 3575610)
 					{
@@ -716,8 +714,7 @@ namespace databrowseDataContract
 		/// </summary>
 		public override object getElementInstance(int fieldId)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 2:					if (fieldId == 11840822)
 					{
@@ -766,8 +763,7 @@ namespace databrowseDataContract
 		/// </summary>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 0:					if (fieldId == 3575610)
 					{
@@ -861,8 +857,7 @@ namespace databrowseDataContract
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
-			int resultType = fieldId % 10;
-			switch (resultType)
+			switch (fieldId % 10)
 			{
 				case 0:					if (fieldId == 3575610)
 					{

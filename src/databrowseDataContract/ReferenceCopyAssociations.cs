@@ -167,12 +167,10 @@ namespace databrowseDataContract
 								// The list attribute here uses the CvEntitiesMsg prefix, while the
 								// attribute on the property names
 								// CvEntitiesDataContract.GenericEntity.
-								XmlManagedMsg.ListAttribute retValue5420050_List = new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
-								return retValue5420050_List;
+								return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity");
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue5420050_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue5420050_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -194,8 +192,7 @@ namespace databrowseDataContract
 		{
 			if (attributeName == XmlManagedMsg.AttributeEnum.SerializableType)
 			{
-				SerializableAttribute serAttribute = new SerializableAttribute();
-				return serAttribute;
+				return new SerializableAttribute();
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootType)
 			{
@@ -206,8 +203,7 @@ namespace databrowseDataContract
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContractType)
 			{
-				XmlManagedMsg.IMWSDataContract retValue = new XmlManagedMsg.IMWSDataContract();
-				return retValue;
+				return new XmlManagedMsg.IMWSDataContract();
 			}
 
 			return null;

@@ -425,12 +425,10 @@ namespace databrowseDataContract
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.XmlAttributeType : 
-								XmlAttributeAttribute retValue2665880 = new XmlAttributeAttribute();
-								return retValue2665880;
+								return new XmlAttributeAttribute();
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue2665880_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue2665880_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -449,8 +447,7 @@ namespace databrowseDataContract
 								return retValue3193881;
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue3193881_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue3193881_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -472,12 +469,10 @@ namespace databrowseDataContract
 								// This list attribute names its element type with the
 								// databrowseMsg prefix, while the attribute declared on the
 								// property uses databrowseDataContract.
-								XmlManagedMsg.ListAttribute retValue14814452_List = new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseCriteria");
-								return retValue14814452_List;
+								return new XmlManagedMsg.ListAttribute("databrowseMsg.FilteredBrowseCriteria");
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue14814452_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue14814452_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -488,12 +483,10 @@ namespace databrowseDataContract
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.XmlAttributeType : 
-								XmlAttributeAttribute retValue3547112 = new XmlAttributeAttribute();
-								return retValue3547112;
+								return new XmlAttributeAttribute();
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue3547112_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue3547112_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -507,12 +500,10 @@ namespace databrowseDataContract
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.XmlAttributeType : 
-								XmlAttributeAttribute retValue13629847 = new XmlAttributeAttribute();
-								return retValue13629847;
+								return new XmlAttributeAttribute();
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue13629847_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue13629847_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -534,8 +525,7 @@ namespace databrowseDataContract
 		{
 			if (attributeName == XmlManagedMsg.AttributeEnum.SerializableType)
 			{
-				SerializableAttribute serAttribute = new SerializableAttribute();
-				return serAttribute;
+				return new SerializableAttribute();
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootType)
 			{
@@ -546,8 +536,7 @@ namespace databrowseDataContract
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContractType)
 			{
-				XmlManagedMsg.IMWSDataContract retValue = new XmlManagedMsg.IMWSDataContract();
-				return retValue;
+				return new XmlManagedMsg.IMWSDataContract();
 			}
 
 			return null;

@@ -136,9 +136,7 @@ namespace databrowseDataContract
 		{
 			// Dispatch on the last decimal digit, e.g. 10841214 % 10 = 4 selects
 			// maximumSuggestedTaskSizeMB; new ids belong under the case matching their last digit.
-			int fieldPosition = fieldId % 10;
-			
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -186,9 +184,7 @@ namespace databrowseDataContract
 		public override void setFieldValue(int fieldId, Object fieldValue)
 		{
 			// Must list the same ids as getFieldValue so every readable field can also be written.
-			int fieldPosition = fieldId % 10;
-			
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -237,9 +233,7 @@ namespace databrowseDataContract
 		public override Object getElementInstance(int fieldId)
 		{
 			// This class has no nested elements, so null is always returned.
-			int fieldPosition = fieldId % 10;
-			
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 			}
 			return null;
@@ -272,9 +266,7 @@ namespace databrowseDataContract
         /// <returns></returns>
 		public override Fdef getFieldDef(int fieldId)
 		{
-			int fieldPosition = fieldId % 10;
-
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 				case 0:
 					switch (fieldId)
@@ -333,8 +325,7 @@ namespace databrowseDataContract
 		{
 			// Each field reports only XmlAttribute and IMWSDataMember, matching its property
 			// attributes; other kinds return null.
-			int fieldPosition = fieldId % 10;
-			switch (fieldPosition)
+			switch (fieldId % 10)
 			{
 			case 0:
 				switch (fieldId)

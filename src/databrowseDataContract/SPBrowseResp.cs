@@ -94,8 +94,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
-      Cdef cdef = new Cdef("SPBrowseResp", "databrowseDataContract", 1679062967);
-      return cdef;
+      return new Cdef("SPBrowseResp", "databrowseDataContract", 1679062967);
     }
 
     /// <summary>
@@ -110,9 +109,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
       // it. For example, 9192233 % 10 = 3 and 11633362 % 10 = 2. A new id must go under the case
       // for its own last digit, or it will never be reached. A negative id gives a negative
       // remainder and falls to default.
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 3:
           if (fieldId == 9192233)
@@ -167,9 +164,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 3:
           if (fieldId == 9192233)
@@ -199,9 +194,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
     /// </summary>
     public override Object getElementInstance(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 3:
           if (fieldId == 9192233)
@@ -242,31 +235,23 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 3:
           if (fieldId == 9192233)
           {
-            Fdef f = new Fdef("dataPathContents", PrimitiveType.Composite, 9192233, true, false);
-
-            return f;
+            return new Fdef("dataPathContents", PrimitiveType.Composite, 9192233, true, false);
           }
           if (fieldId == 8311843)
           {
-            Fdef f = new Fdef("spCreateRecoveryPointResponse", PrimitiveType.Composite, 8311843, false, false);
-
-            return f;
+            return new Fdef("spCreateRecoveryPointResponse", PrimitiveType.Composite, 8311843, false, false);
           }
           return null;
 
         case 2:
           if (fieldId == 11633362)
           {
-            Fdef f = new Fdef("permissionsResults", PrimitiveType.Composite, 11633362, false, false);
-
-            return f;
+            return new Fdef("permissionsResults", PrimitiveType.Composite, 11633362, false, false);
           }
           return null;
 
@@ -296,9 +281,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 3:
           if (fieldId == 9192233)
@@ -311,12 +294,10 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
                 return xml_attrv8;
 
               case AttributeEnum.ListAttribute:
-                ListAttribute xml_attrv9 = new ListAttribute("databrowseMsg.SPDataPathContents");
-                return xml_attrv9;
+                return new ListAttribute("databrowseMsg.SPDataPathContents");
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr0 = new IMWSDataMember();
-                return ismsdm_attr0;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -334,8 +315,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
                 return xml_attrv15;
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr1 = new IMWSDataMember();
-                return ismsdm_attr1;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -355,8 +335,7 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
                 return xml_attrv17;
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr2 = new IMWSDataMember();
-                return ismsdm_attr2;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -379,16 +358,14 @@ public bool spCreateRecoveryPointResponseFieldSpecified;
       switch (attributeName)
       {
         case AttributeEnum.SerializableAttribute:
-          SerializableAttribute serial_attr = new System.SerializableAttribute ();
-          return serial_attr;
+          return new System.SerializableAttribute ();
         case AttributeEnum.XmlRootAttribute:
           System.Xml.Serialization.XmlRootAttribute xml_attr = new System.Xml.Serialization.XmlRootAttribute("databrowse_SPBrowseResp");
           xml_attr.Namespace = "";
           xml_attr.IsNullable = false;
           return xml_attr;
         case AttributeEnum.IMWSDataContract:
-          IMWSDataContract imsdc_attr = new IMWSDataContract ();
-          return imsdc_attr;
+          return new IMWSDataContract ();
         default:
           return null;
       }

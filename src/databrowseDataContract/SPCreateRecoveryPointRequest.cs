@@ -186,8 +186,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
     {
       // The numeric id identifies this class to the generic message serializer and must stay
       // stable for messages to match.
-      Cdef cdef = new Cdef("SPCreateRecoveryPointRequest", "databrowseDataContract", 1681631853);
-      return cdef;
+      return new Cdef("SPCreateRecoveryPointRequest", "databrowseDataContract", 1681631853);
     }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue)

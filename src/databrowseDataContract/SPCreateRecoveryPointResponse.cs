@@ -198,8 +198,7 @@ public bool toTimeFieldSpecified;
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-      Cdef cdef = new Cdef("SPCreateRecoveryPointResponse", "databrowseDataContract", 1684101155);
-      return cdef;
+      return new Cdef("SPCreateRecoveryPointResponse", "databrowseDataContract", 1684101155);
     }
 
     /// <summary>
@@ -211,9 +210,7 @@ public bool toTimeFieldSpecified;
     {
       // Examples of the dispatch: 371252, 6711912 and 3547112 all end in 2 and share case 2.
       // 12831888 and 11184118 both end in 8. Within a case, each id must stay distinct.
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 2:
           if (fieldId == 371252)
@@ -288,9 +285,7 @@ public bool toTimeFieldSpecified;
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 2:
           if (fieldId == 371252)
@@ -347,9 +342,7 @@ public bool toTimeFieldSpecified;
     /// </summary>
     public override Object getElementInstance(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         default:
           return null;
@@ -392,70 +385,52 @@ public bool toTimeFieldSpecified;
     /// </summary>
     public override Fdef getFieldDef(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 2:
           if (fieldId == 371252)
           {
-            Fdef f = new Fdef("sqlClientId", PrimitiveType.Int, 371252, false, false);
-
-            return f;
+            return new Fdef("sqlClientId", PrimitiveType.Int, 371252, false, false);
           }
           else if (fieldId == 6711912)
           {
-            Fdef f = new Fdef("sqlBackupJobId", PrimitiveType.Long, 6711912, false, false);
-
-            return f;
+            return new Fdef("sqlBackupJobId", PrimitiveType.Long, 6711912, false, false);
           }
           else if (fieldId == 3547112)
           {
-            Fdef f = new Fdef("toTime", PrimitiveType.UInt, 3547112, false, false);
-
-            return f;
+            return new Fdef("toTime", PrimitiveType.UInt, 3547112, false, false);
           }
           return null;
 
         case 4:
           if (fieldId == 5371384)
           {
-            Fdef f = new Fdef("sqlSubClientId", PrimitiveType.Int, 5371384, false, false);
-
-            return f;
+            return new Fdef("sqlSubClientId", PrimitiveType.Int, 5371384, false, false);
           }
           return null;
 
         case 7:
           if (fieldId == 13629847)
           {
-            Fdef f = new Fdef("fromTime", PrimitiveType.UInt, 13629847, false, false);
-
-            return f;
+            return new Fdef("fromTime", PrimitiveType.UInt, 13629847, false, false);
           }
           return null;
 
         case 8:
           if (fieldId == 12831888)
           {
-            Fdef f = new Fdef("instanceId", PrimitiveType.String, 12831888, false, false);
-
-            return f;
+            return new Fdef("instanceId", PrimitiveType.String, 12831888, false, false);
           }
           else if (fieldId == 11184118)
           {
-            Fdef f = new Fdef("databaseId", PrimitiveType.Int, 11184118, false, false);
-
-            return f;
+            return new Fdef("databaseId", PrimitiveType.Int, 11184118, false, false);
           }
           return null;
 
         case 9:
           if (fieldId == 13186239)
           {
-            Fdef f = new Fdef("extraResponseInfo", PrimitiveType.String, 13186239, false, false);
-
-            return f;
+            return new Fdef("extraResponseInfo", PrimitiveType.String, 13186239, false, false);
           }
           return null;
 
@@ -488,9 +463,7 @@ public bool toTimeFieldSpecified;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 2:
           if (fieldId == 371252)
@@ -498,12 +471,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv1 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv1;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr0 = new IMWSDataMember();
-                return ismsdm_attr0;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -514,12 +485,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv3 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv3;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr1 = new IMWSDataMember();
-                return ismsdm_attr1;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -530,12 +499,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv7 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv7;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr2 = new IMWSDataMember();
-                return ismsdm_attr2;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -550,12 +517,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv9 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv9;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr3 = new IMWSDataMember();
-                return ismsdm_attr3;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -570,12 +535,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv13 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv13;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr4 = new IMWSDataMember();
-                return ismsdm_attr4;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -590,12 +553,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv15 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv15;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr5 = new IMWSDataMember();
-                return ismsdm_attr5;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -606,12 +567,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv17 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv17;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr6 = new IMWSDataMember();
-                return ismsdm_attr6;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -626,12 +585,10 @@ public bool toTimeFieldSpecified;
             switch (attributeName)
             {
               case AttributeEnum.XmlAttributeAttribute:
-                System.Xml.Serialization.XmlAttributeAttribute xml_attrv21 = new System.Xml.Serialization.XmlAttributeAttribute();
-                return xml_attrv21;
+                return new System.Xml.Serialization.XmlAttributeAttribute();
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr7 = new IMWSDataMember();
-                return ismsdm_attr7;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -653,16 +610,14 @@ public bool toTimeFieldSpecified;
       switch (attributeName)
       {
         case AttributeEnum.SerializableAttribute:
-          SerializableAttribute serial_attr = new System.SerializableAttribute ();
-          return serial_attr;
+          return new System.SerializableAttribute ();
         case AttributeEnum.XmlRootAttribute:
           System.Xml.Serialization.XmlRootAttribute xml_attr = new System.Xml.Serialization.XmlRootAttribute("databrowse_SPCreateRecoveryPointResponse");
           xml_attr.Namespace = "";
           xml_attr.IsNullable = false;
           return xml_attr;
         case AttributeEnum.IMWSDataContract:
-          IMWSDataContract imsdc_attr = new IMWSDataContract ();
-          return imsdc_attr;
+          return new IMWSDataContract ();
         default:
           return null;
       }

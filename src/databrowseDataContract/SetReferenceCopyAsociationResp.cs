@@ -62,8 +62,7 @@ namespace databrowseDataContract
         {
             // Fields are grouped by the last digit of their id: entity 10347491 falls in group 1
             // and refCopyAssociations 8431322 falls in group 2.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                     switch (fieldId)
@@ -110,8 +109,7 @@ namespace databrowseDataContract
         {
             // The outer switch has no default branch; an id with any other last digit simply
             // reaches the end of the method and changes nothing.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                 switch (fieldId)
@@ -134,8 +132,7 @@ namespace databrowseDataContract
         public override System.Object getElementInstance(int fieldId)
         {
             // There are no elements needing an instance, so this returns null for every id.
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 default: return null;
             }
@@ -156,8 +153,7 @@ namespace databrowseDataContract
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                     switch (fieldId)
@@ -192,8 +188,7 @@ namespace databrowseDataContract
         public override System.Attribute getFieldAttribute(int fieldId,
                 XmlManagedMsg.AttributeEnum attributeName)
         {
-            int fidType = (int)(fieldId % 10);
-            switch (fidType)
+            switch ((int)(fieldId % 10))
             {
                 case 1:
                     switch (fieldId)

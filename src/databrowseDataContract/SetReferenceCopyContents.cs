@@ -231,8 +231,7 @@ namespace databrowseDataContract
 								return retValue10347491;
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue10347491_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue10347491_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -251,8 +250,7 @@ namespace databrowseDataContract
 								return retValue3103514;
 							
 							case XmlManagedMsg.AttributeEnum.IMWSDataMemberType : 
-								XmlManagedMsg.IMWSDataMember retValue3103514_Pb = new XmlManagedMsg.IMWSDataMember();
-								return retValue3103514_Pb;
+								return new XmlManagedMsg.IMWSDataMember();
 							
 							default : 
 								return null;
@@ -270,8 +268,7 @@ namespace databrowseDataContract
 		{
 			if (attributeName == XmlManagedMsg.AttributeEnum.SerializableType)
 			{
-				SerializableAttribute serAttribute = new SerializableAttribute();
-				return serAttribute;
+				return new SerializableAttribute();
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.XmlRootType)
 			{
@@ -282,8 +279,7 @@ namespace databrowseDataContract
 			}
 			if (attributeName == XmlManagedMsg.AttributeEnum.IMWSDataContractType)
 			{
-				XmlManagedMsg.IMWSDataContract retValue = new XmlManagedMsg.IMWSDataContract();
-				return retValue;
+				return new XmlManagedMsg.IMWSDataContract();
 			}
 
 			return null;

@@ -45,8 +45,7 @@ public bool contentsFieldSpecified;
 
     public override XmlManagedMsg.Cdef getClassDef()
     {
-      Cdef cdef = new Cdef("SplunkBrowseResp", "databrowseDataContract", 1689007837);
-      return cdef;
+      return new Cdef("SplunkBrowseResp", "databrowseDataContract", 1689007837);
     }
 
     /// <summary>
@@ -55,9 +54,7 @@ public bool contentsFieldSpecified;
     /// </summary>
     public override bool getFieldValue(int fieldId, ref Object fieldValue)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 4:
           if (fieldId == 3103514)
@@ -84,9 +81,7 @@ public bool contentsFieldSpecified;
     /// </summary>
     public override void setFieldValue(int fieldId, Object fieldValue)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 4:
           if (fieldId == 3103514)
@@ -105,9 +100,7 @@ public bool contentsFieldSpecified;
     /// </summary>
     public override Object getElementInstance(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 4:
           if (fieldId == 3103514)
@@ -139,16 +132,12 @@ public bool contentsFieldSpecified;
 
     public override Fdef getFieldDef(int fieldId)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 4:
           if (fieldId == 3103514)
           {
-            Fdef f = new Fdef("contents", PrimitiveType.Composite, 3103514, true, false);
-
-            return f;
+            return new Fdef("contents", PrimitiveType.Composite, 3103514, true, false);
           }
           return null;
 
@@ -173,9 +162,7 @@ public bool contentsFieldSpecified;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-      int id0 = fieldId % 10;
-
-      switch (id0)
+      switch (fieldId % 10)
       {
         case 4:
           if (fieldId == 3103514)
@@ -188,12 +175,10 @@ public bool contentsFieldSpecified;
                 return xml_attrv16;
 
               case AttributeEnum.ListAttribute:
-                ListAttribute xml_attrv17 = new ListAttribute("AppMsg.SplunkItem");
-                return xml_attrv17;
+                return new ListAttribute("AppMsg.SplunkItem");
 
               case AttributeEnum.IMWSDataMember:
-                IMWSDataMember ismsdm_attr0 = new IMWSDataMember();
-                return ismsdm_attr0;
+                return new IMWSDataMember();
 
               default:
                 return null;
@@ -214,16 +199,14 @@ public bool contentsFieldSpecified;
       switch (attributeName)
       {
         case AttributeEnum.SerializableAttribute:
-          SerializableAttribute serial_attr = new System.SerializableAttribute ();
-          return serial_attr;
+          return new System.SerializableAttribute ();
         case AttributeEnum.XmlRootAttribute:
           System.Xml.Serialization.XmlRootAttribute xml_attr = new System.Xml.Serialization.XmlRootAttribute("databrowse_SplunkBrowseResp");
           xml_attr.Namespace = "";
           xml_attr.IsNullable = false;
           return xml_attr;
         case AttributeEnum.IMWSDataContract:
-          IMWSDataContract imsdc_attr = new IMWSDataContract ();
-          return imsdc_attr;
+          return new IMWSDataContract ();
         default:
           return null;
       }

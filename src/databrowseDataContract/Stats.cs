@@ -307,8 +307,7 @@ namespace databrowseDataContract {
         public override XmlManagedMsg.Cdef getClassDef() {
             // The class name and namespace passed here identify this type to the message
             // framework, so they must match the declared class.
-            XmlManagedMsg.Cdef result = new XmlManagedMsg.Cdef("Stats", "databrowseDataContract", 1690817663);
-            return result;
+            return new XmlManagedMsg.Cdef("Stats", "databrowseDataContract", 1690817663);
         }
         
         /// <summary>
@@ -577,8 +576,7 @@ namespace databrowseDataContract {
         /// missing here will not be enumerated by the serializer.
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<XmlManagedMsg.Fdef> result =
-                new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
+            return new System.Collections.Generic.List<XmlManagedMsg.Fdef>{
                     new XmlManagedMsg.Fdef("sumOfSquares", XmlManagedMsg.PrimitiveType.DOUBLE, 8760084, false, false),
                     new XmlManagedMsg.Fdef("min", XmlManagedMsg.PrimitiveType.DOUBLE, 108114, false, false),
                     new XmlManagedMsg.Fdef("max", XmlManagedMsg.PrimitiveType.DOUBLE, 107876, false, false),
@@ -590,7 +588,6 @@ namespace databrowseDataContract {
                     new XmlManagedMsg.Fdef("stddev", XmlManagedMsg.PrimitiveType.DOUBLE, 13561618, false, false),
                     new XmlManagedMsg.Fdef("minCountDuplicateSum", XmlManagedMsg.PrimitiveType.DOUBLE, 5449661, false, false),
                     new XmlManagedMsg.Fdef("additionalResponse", XmlManagedMsg.PrimitiveType.COMPLEX, 6773128, true, false)};
-            return result;
         }
 
         /// <summary>

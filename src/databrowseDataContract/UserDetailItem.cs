@@ -148,11 +148,10 @@ public class UserDetailItem : CSMessageBase
 		return null;
 	}
 	public override List<Fdef> getAllFields() {//same code for both nested and parent getFdef
-	List<Fdef> flist = new List<Fdef>(){
+	return new List<Fdef>(){
 			new Fdef("name",PrimitiveType.STRING,3373707,false,false)
 			,new Fdef("enabled",PrimitiveType.BOOL,1018689,false,false)
 		};
-		return flist;
 		}//end function
 	/// <summary>
 	/// Both fields are XML attributes, so an INFO_XMLELEMENT request returns null for either id.

@@ -64,8 +64,7 @@ public class BrowseAdvancedConfigFlushCount: CSMessageBase {
     /// 14449928 % 10 = 8, so any id that does not end in 8 is rejected without the full compare.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        int num = fieldId % 10;
-        if ((num != 8)) {
+        if ((fieldId % 10 != 8)) {
             return false;
         }
         if ((fieldId != 14449928)) {
@@ -83,8 +82,7 @@ public class BrowseAdvancedConfigFlushCount: CSMessageBase {
     /// Unknown ids are silently ignored. Nothing signals that a write was dropped.
     /// </summary>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        int num = fieldId % 10;
-        if ((num != 8)) {
+        if ((fieldId % 10 != 8)) {
             return;
         }
         if ((fieldId != 14449928)) {
@@ -120,8 +118,7 @@ public class BrowseAdvancedConfigFlushCount: CSMessageBase {
     /// layer uses these lookups interchangeably.
     /// </summary>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        int num = fieldId % 10;
-        if ((num != 8)) {
+        if ((fieldId % 10 != 8)) {
             return null;
         }
         if ((fieldId != 14449928)) {
@@ -144,8 +141,7 @@ public class BrowseAdvancedConfigFlushCount: CSMessageBase {
     /// are not handled return null.
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        int num = fieldId % 10;
-        if ((num != 8)) {
+        if ((fieldId % 10 != 8)) {
             return null;
         }
         if ((fieldId != 14449928)) {
@@ -492,8 +488,7 @@ public class FileDescription: CSMessageBase {
     /// 3079825 % 10 = 5, so only ids ending in 5 reach the exact compare.
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        int num = fieldId % 10;
-        if ((num != 5)) {
+        if ((fieldId % 10 != 5)) {
             return false;
         }
         if ((fieldId != 3079825)) {
@@ -504,8 +499,7 @@ public class FileDescription: CSMessageBase {
     }
 
     public override void setFieldValue(int fieldId, object fieldValue) {
-        int num = fieldId % 10;
-        if ((num != 5)) {
+        if ((fieldId % 10 != 5)) {
             return;
         }
         if ((fieldId != 3079825)) {
@@ -531,8 +525,7 @@ public class FileDescription: CSMessageBase {
     }
 
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        int num = fieldId % 10;
-        if ((num != 5)) {
+        if ((fieldId % 10 != 5)) {
             return null;
         }
         if ((fieldId != 3079825)) {
@@ -548,8 +541,7 @@ public class FileDescription: CSMessageBase {
     }
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        int num = fieldId % 10;
-        if ((num != 5)) {
+        if ((fieldId % 10 != 5)) {
             return null;
         }
         if ((fieldId != 3079825)) {
@@ -888,8 +880,7 @@ public class BrowseAdvancedConfigLiveUpdateDummy1: CSMessageBase {
     /// Always empty, so iterating fields yields nothing.
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
-        List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-        return ret;
+        return new List<XmlManagedMsg.Fdef>();
     }
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -952,8 +943,7 @@ public class BrowseAdvancedConfigLiveUpdateDummy2: CSMessageBase {
     }
 
     public override List<XmlManagedMsg.Fdef> getAllFields() {
-        List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-        return ret;
+        return new List<XmlManagedMsg.Fdef>();
     }
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1015,8 +1005,7 @@ public class BrowseAdvancedConfigLiveUpdateDummy3: CSMessageBase {
     }
 
     public override List<XmlManagedMsg.Fdef> getAllFields() {
-        List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-        return ret;
+        return new List<XmlManagedMsg.Fdef>();
     }
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1078,8 +1067,7 @@ public class BrowseAdvancedConfigLiveUpdateDummy4: CSMessageBase {
     }
 
     public override List<XmlManagedMsg.Fdef> getAllFields() {
-        List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-        return ret;
+        return new List<XmlManagedMsg.Fdef>();
     }
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
@@ -1141,8 +1129,7 @@ public class BrowseAdvancedConfigLiveUpdateDummy5: CSMessageBase {
     }
 
     public override List<XmlManagedMsg.Fdef> getAllFields() {
-        List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
-        return ret;
+        return new List<XmlManagedMsg.Fdef>();
     }
 
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {

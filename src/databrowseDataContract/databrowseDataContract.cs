@@ -74,12 +74,10 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
         // Fields are first bucketed by the last decimal digit of their tag, then matched on the
         // full tag. For example, 3357091 % 10 is 1, so mode sits under case 1. A new field must go
         // under the case for its own last digit, or it will never be found.
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -107,9 +105,7 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -138,9 +134,7 @@ namespace databrowseDataContract
     {
         // No field of this class holds a nested message, so there is nothing to build and every
         // tag yields null.
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -167,9 +161,7 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -204,8 +196,7 @@ namespace databrowseDataContract
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 1:
         {
@@ -414,12 +405,10 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
         // Four tags fall into four different buckets by last digit: 0 for pageSize, 1 for
         // startPath, 3 for skipNode and 8 for firstNode. Buckets that have no field fall through
         // to false.
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
@@ -478,9 +467,7 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
@@ -538,9 +525,7 @@ namespace databrowseDataContract
 /// <param name="fieldId"></param>
     public override Object getElementInstance(int fieldId)
     {
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -570,9 +555,7 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
@@ -636,8 +619,7 @@ namespace databrowseDataContract
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 0:
         {
@@ -1067,11 +1049,9 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
         // Several fields share one last digit and are told apart only by their full tag. For
         // example, 633272 and 7150952 both end in 2, so jobId and isLatestCycleJob share case 2.
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
@@ -1166,9 +1146,7 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
@@ -1258,9 +1236,7 @@ namespace databrowseDataContract
 /// <param name="fieldId"></param>
     public override Object getElementInstance(int fieldId)
     {
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -1302,9 +1278,7 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
@@ -1402,8 +1376,7 @@ namespace databrowseDataContract
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 0:
         {
@@ -1647,9 +1620,7 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -1686,9 +1657,7 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -1715,9 +1684,7 @@ namespace databrowseDataContract
 /// <param name="fieldId"></param>
     public override Object getElementInstance(int fieldId)
     {
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -1751,9 +1718,7 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
@@ -1784,8 +1749,7 @@ namespace databrowseDataContract
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 1:
         {

@@ -48,8 +48,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("SetWorkflowOwner", "WorkflowDataContract", 673943826);
-            return cdef;
+            return new XmlManagedMsg.Cdef("SetWorkflowOwner", "WorkflowDataContract", 673943826);
         }
 
         /// <summary>
@@ -219,7 +218,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlElement:
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -244,7 +243,7 @@ namespace WorkflowDataContract {
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
                     return new System.Xml.Serialization.XmlRootAttribute("Workflow_SetWorkflowOwner") { Namespace="", IsNullable=false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract() { };
+                    return new XmlManagedMsg.IMWSDataContract() { };
             }
             return null;
             }

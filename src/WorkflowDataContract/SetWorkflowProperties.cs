@@ -204,8 +204,7 @@ namespace WorkflowDataContract {
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef("SetWorkflowProperties", "WorkflowDataContract", 673518132);
-            return cdef;
+            return new XmlManagedMsg.Cdef("SetWorkflowProperties", "WorkflowDataContract", 673518132);
         }
 
         /// <summary>
@@ -560,7 +559,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -580,7 +579,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -600,7 +599,7 @@ namespace WorkflowDataContract {
                                         // annotation on the workflow property.
                                         return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -618,7 +617,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -636,7 +635,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -654,7 +653,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -672,7 +671,7 @@ namespace WorkflowDataContract {
                                     case XmlManagedMsg.AttributeEnum.XmlAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                        return (System.Attribute) new XmlManagedMsg.IMWSDataMember() { };
+                                        return new XmlManagedMsg.IMWSDataMember() { };
                                     default:
                                         break;
                                 } // switchon
@@ -699,7 +698,7 @@ namespace WorkflowDataContract {
                     // The root name must match the XmlRoot on the class.
                     return new System.Xml.Serialization.XmlRootAttribute("Workflow_SetWorkflowProperties") { Namespace="", IsNullable=false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute) new XmlManagedMsg.IMWSDataContract() { };
+                    return new XmlManagedMsg.IMWSDataContract() { };
             }
             return null;
             }

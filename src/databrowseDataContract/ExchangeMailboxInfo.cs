@@ -151,8 +151,7 @@ namespace databrowseDataContract
         {
             // This id is what the generic serializer uses to recognise this class, so changing it
             // breaks matching with existing messages.
-            Cdef cdef = new Cdef("ExchangeMailboxInfo", "databrowseDataContract", 1685562687);
-            return cdef;
+            return new Cdef("ExchangeMailboxInfo", "databrowseDataContract", 1685562687);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -280,9 +279,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -292,9 +291,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -306,9 +305,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -320,9 +319,9 @@ namespace databrowseDataContract
                         switch (attributeName)
                         {
                             case AttributeEnum.XmlAttribute:
-                                return (Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
+                                return new System.Xml.Serialization.XmlAttributeAttribute();
                             case AttributeEnum.DataMember:
-                                return (Attribute)new IMWSDataMember();
+                                return new IMWSDataMember();
                             default:
                                 return (Attribute)null;
                         }
@@ -337,17 +336,17 @@ namespace databrowseDataContract
             switch (attributeName)
             {
                 case AttributeEnum.SerializeClass:
-                    return (Attribute)new SerializableAttribute();
+                    return new SerializableAttribute();
                 case AttributeEnum.XmlRootClass:
                     // This must match the class's XmlRoot name "databrowse_ExchangeMailboxInfo",
                     // with an empty namespace and IsNullable false.
-                    return (Attribute)new System.Xml.Serialization.XmlRootAttribute("databrowse_ExchangeMailboxInfo")
+                    return new System.Xml.Serialization.XmlRootAttribute("databrowse_ExchangeMailboxInfo")
                     {
                         Namespace = "",
                         IsNullable = false
                     };
                 case AttributeEnum.DataContractClass:
-                    return (Attribute)new IMWSDataContract();
+                    return new IMWSDataContract();
                 default:
                     return (Attribute)null;
             }

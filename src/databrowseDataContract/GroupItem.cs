@@ -207,19 +207,19 @@ namespace databrowseDataContract {
                 case 3:
                     if (fieldId == 8721373) // groupItemName
                     {
-                        return new XmlManagedMsg.Fdef("groupItemName", (XmlManagedMsg.PrimitiveType)8, 8721373, false, false);
+                        return new XmlManagedMsg.Fdef("groupItemName", XmlManagedMsg.PrimitiveType.String, 8721373, false, false);
                     }
                     return null;
                 case 5:
                     if (fieldId == 11304155) // groupItemDisplayName
                     {
-                        return new XmlManagedMsg.Fdef("groupItemDisplayName", (XmlManagedMsg.PrimitiveType)8, 11304155, false, false);
+                        return new XmlManagedMsg.Fdef("groupItemDisplayName", XmlManagedMsg.PrimitiveType.String, 11304155, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6074659) // statistics
                     {
-                        return new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false);
+                        return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false);
                     }
                     return null;
                 default:
@@ -233,9 +233,9 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("groupItemDisplayName", (XmlManagedMsg.PrimitiveType)8, 11304155, false, false),
-                new XmlManagedMsg.Fdef("groupItemName", (XmlManagedMsg.PrimitiveType)8, 8721373, false, false),
-                new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false)};
+                new XmlManagedMsg.Fdef("groupItemDisplayName", XmlManagedMsg.PrimitiveType.String, 11304155, false, false),
+                new XmlManagedMsg.Fdef("groupItemName", XmlManagedMsg.PrimitiveType.String, 8721373, false, false),
+                new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -248,9 +248,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -262,9 +262,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -276,9 +276,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -296,11 +296,11 @@ namespace databrowseDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new XmlRootAttribute("databrowse_GroupItem") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("databrowse_GroupItem") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

@@ -186,8 +186,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
     {
       // The numeric id identifies this class to the generic message serializer and must stay
       // stable for messages to match.
-      Cdef cdef = new Cdef("SPCreateRecoveryPointRequest", "databrowseDataContract", 1681631853);
-      return cdef;
+      return new Cdef("SPCreateRecoveryPointRequest", "databrowseDataContract", 1681631853);
     }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -344,9 +343,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -358,9 +357,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -372,9 +371,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -386,9 +385,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -400,9 +399,9 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
             switch (attributeName)
             {
               case AttributeEnum.XmlAttribute:
-                return (Attribute) new System.Xml.Serialization.XmlAttributeAttribute();
+                return new System.Xml.Serialization.XmlAttributeAttribute();
               case AttributeEnum.DataMember:
-                return (Attribute) new IMWSDataMember();
+                return new IMWSDataMember();
               default:
                 return (Attribute) null;
             }
@@ -417,16 +416,16 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
       switch (attributeName)
       {
         case AttributeEnum.SerializeClass:
-          return (Attribute) new SerializableAttribute();
+          return new SerializableAttribute();
         case AttributeEnum.XmlRootClass:
           // Mirrors the class's XmlRoot attribute; the element name must stay identical to it.
-          return (Attribute) new System.Xml.Serialization.XmlRootAttribute("databrowse_SPCreateRecoveryPointRequest")
+          return new System.Xml.Serialization.XmlRootAttribute("databrowse_SPCreateRecoveryPointRequest")
           {
             Namespace = "",
             IsNullable = false
           };
         case AttributeEnum.DataContractClass:
-          return (Attribute) new IMWSDataContract();
+          return new IMWSDataContract();
         default:
           return (Attribute) null;
       }

@@ -272,25 +272,25 @@ namespace databrowseDataContract {
                 case 1:
                     if (fieldId == 2872941) // displayName
                     {
-                        return new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 2872941, false, false);
+                        return new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false);
                     }
                     return null;
                 case 4:
                     if (fieldId == 19744) // statsGroup
                     {
-                        return new XmlManagedMsg.Fdef("statsGroup", (XmlManagedMsg.PrimitiveType)13, 19744, true, false);
+                        return new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.Class, 19744, true, false);
                     }
                     return null;
                 case 7:
                     if (fieldId == 3373707) // name
                     {
-                        return new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false);
+                        return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false);
                     }
                     return null;
                 case 9:
                     if (fieldId == 6074659) // statistics
                     {
-                        return new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false);
+                        return new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false);
                     }
                     return null;
                 default:
@@ -305,10 +305,10 @@ namespace databrowseDataContract {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef> {
-                new XmlManagedMsg.Fdef("displayName", (XmlManagedMsg.PrimitiveType)8, 2872941, false, false),
-                new XmlManagedMsg.Fdef("name", (XmlManagedMsg.PrimitiveType)8, 3373707, false, false),
-                new XmlManagedMsg.Fdef("statsGroup", (XmlManagedMsg.PrimitiveType)13, 19744, true, false),
-                new XmlManagedMsg.Fdef("statistics", (XmlManagedMsg.PrimitiveType)13, 6074659, false, false)};
+                new XmlManagedMsg.Fdef("displayName", XmlManagedMsg.PrimitiveType.String, 2872941, false, false),
+                new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.String, 3373707, false, false),
+                new XmlManagedMsg.Fdef("statsGroup", XmlManagedMsg.PrimitiveType.Class, 19744, true, false),
+                new XmlManagedMsg.Fdef("statistics", XmlManagedMsg.PrimitiveType.Class, 6074659, false, false)};
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
@@ -321,9 +321,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -335,13 +335,13 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute("statsGroup") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.List:
                                 // This names the element type under databrowseMsg, while the
                                 // attribute on the property uses databrowseDataContract.
-                                return (System.Attribute)new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
+                                return new XmlManagedMsg.ListAttribute("databrowseMsg.StatsGroup");
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -353,9 +353,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlAttribute:
-                                return (System.Attribute)new XmlAttributeAttribute();
+                                return new XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -367,9 +367,9 @@ namespace databrowseDataContract {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.XmlElement:
-                                return (System.Attribute)new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+                                return new XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             case XmlManagedMsg.AttributeEnum.IMWSDataMember:
-                                return (System.Attribute)new XmlManagedMsg.IMWSDataMember();
+                                return new XmlManagedMsg.IMWSDataMember();
                             default:
                                 return null;
                         }
@@ -387,11 +387,11 @@ namespace databrowseDataContract {
             switch (attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.Serializable:
-                    return (System.Attribute)new System.SerializableAttribute();
+                    return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRoot:
-                    return (System.Attribute)new XmlRootAttribute("databrowse_StatsStringParameter") { Namespace = "", IsNullable = false };
+                    return new XmlRootAttribute("databrowse_StatsStringParameter") { Namespace = "", IsNullable = false };
                 case XmlManagedMsg.AttributeEnum.IMWSDataContract:
-                    return (System.Attribute)new XmlManagedMsg.IMWSDataContract();
+                    return new XmlManagedMsg.IMWSDataContract();
                 default:
                     return null;
             }

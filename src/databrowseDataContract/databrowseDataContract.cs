@@ -74,19 +74,17 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
         // Fields are first bucketed by the last decimal digit of their tag, then matched on the
         // full tag. For example, 3357091 % 10 is 1, so mode sits under case 1. A new field must go
         // under the case for its own last digit, or it will never be found.
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3357091:
-                fieldValue = (System.Object)(this.mode);
+            case 3357091:
+                fieldValue = this.mode;
                 // The value is always copied out, but the return tells the caller whether mode was
                 // ever set. An untouched instance returns the default 2 together with false.
                 return modeFieldSpecified;
@@ -107,15 +105,13 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3357091:
+            case 3357091:
                 // The direct unboxing cast needs a boxed uint exactly. A boxed int or long throws
                 // InvalidCastException, and so does null.
                 this.mode = ((uint)fieldValue);
@@ -138,9 +134,7 @@ namespace databrowseDataContract
     {
         // No field of this class holds a nested message, so there is nothing to build and every
         // tag yields null.
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -167,18 +161,16 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3357091:
+            case 3357091:
                 // The name, type code and tag here must match the copy in getAllFields. The two
                 // false flags mark the field as not a list.
-                return  new Fdef("mode", (PrimitiveType)2, 3357091,false,false);
+                return  new Fdef("mode", PrimitiveType.UInt32, 3357091,false,false);
             default:
                 return null;
             }
@@ -192,7 +184,7 @@ namespace databrowseDataContract
     {
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("mode", (PrimitiveType)2, 3357091,false,false)
+            new Fdef("mode", PrimitiveType.UInt32, 3357091,false,false)
         };
 
 
@@ -204,19 +196,18 @@ namespace databrowseDataContract
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3357091:
+            case 3357091:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -238,13 +229,13 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             // The root name and the empty, non-nullable namespace must stay in step with the
             // XmlRootAttribute on the class itself.
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseMode"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;
@@ -414,19 +405,17 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
         // Four tags fall into four different buckets by last digit: 0 for pageSize, 1 for
         // startPath, 3 for skipNode and 8 for firstNode. Buckets that have no field fall through
         // to false.
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)3790640:
-                fieldValue = (System.Object)(this.pageSize);
+            case 3790640:
+                fieldValue = this.pageSize;
                 return pageSizeFieldSpecified;
             default:
                 return false;
@@ -436,8 +425,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
-                fieldValue = (System.Object)(this.startPath);
+            case 1285031:
+                fieldValue = this.startPath;
                 return startPathFieldSpecified;
             default:
                 return false;
@@ -447,8 +436,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
-                fieldValue = (System.Object)(this.skipNode);
+            case 14561313:
+                fieldValue = this.skipNode;
                 return skipNodeFieldSpecified;
             default:
                 return false;
@@ -458,8 +447,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
-                fieldValue = (System.Object)(this.firstNode);
+            case 15408338:
+                fieldValue = this.firstNode;
                 return firstNodeFieldSpecified;
             default:
                 return false;
@@ -478,15 +467,13 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)3790640:
+            case 3790640:
                 // Each cast must match the declared type exactly: uint for pageSize and skipNode,
                 // long for firstNode and string for startPath. Any other boxed type throws.
                 this.pageSize = ((uint)fieldValue);
@@ -498,7 +485,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
+            case 1285031:
                 // A string cast lets null through, and storing it marks startPath as specified.
                 this.startPath = ((string)fieldValue);
                 break;
@@ -509,7 +496,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
+            case 14561313:
                 this.skipNode = ((uint)fieldValue);
                 break;
             }
@@ -519,7 +506,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
+            case 15408338:
                 this.firstNode = ((long)fieldValue);
                 break;
             }
@@ -538,9 +525,7 @@ namespace databrowseDataContract
 /// <param name="fieldId"></param>
     public override Object getElementInstance(int fieldId)
     {
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -570,16 +555,14 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)3790640:
-                return  new Fdef("pageSize", (PrimitiveType)2, 3790640,false,false);
+            case 3790640:
+                return  new Fdef("pageSize", PrimitiveType.UInt32, 3790640,false,false);
             default:
                 return null;
             }
@@ -588,8 +571,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
-                return  new Fdef("startPath", (PrimitiveType)8, 1285031,false,false);
+            case 1285031:
+                return  new Fdef("startPath", PrimitiveType.String, 1285031,false,false);
             default:
                 return null;
             }
@@ -598,8 +581,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
-                return  new Fdef("skipNode", (PrimitiveType)2, 14561313,false,false);
+            case 14561313:
+                return  new Fdef("skipNode", PrimitiveType.UInt32, 14561313,false,false);
             default:
                 return null;
             }
@@ -608,8 +591,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
-                return  new Fdef("firstNode", (PrimitiveType)5, 15408338,false,false);
+            case 15408338:
+                return  new Fdef("firstNode", PrimitiveType.Int64, 15408338,false,false);
             default:
                 return null;
             }
@@ -625,10 +608,10 @@ namespace databrowseDataContract
         // in step with getFieldDef.
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("startPath", (PrimitiveType)8, 1285031,false,false),
-            new Fdef("firstNode", (PrimitiveType)5, 15408338,false,false),
-            new Fdef("pageSize", (PrimitiveType)2, 3790640,false,false),
-            new Fdef("skipNode", (PrimitiveType)2, 14561313,false,false)
+            new Fdef("startPath", PrimitiveType.String, 1285031,false,false),
+            new Fdef("firstNode", PrimitiveType.Int64, 15408338,false,false),
+            new Fdef("pageSize", PrimitiveType.UInt32, 3790640,false,false),
+            new Fdef("skipNode", PrimitiveType.UInt32, 14561313,false,false)
         };
 
 
@@ -636,19 +619,18 @@ namespace databrowseDataContract
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)3790640:
+            case 3790640:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -661,12 +643,12 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)1285031:
+            case 1285031:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -679,12 +661,12 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)14561313:
+            case 14561313:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -697,12 +679,12 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)15408338:
+            case 15408338:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -720,11 +702,11 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_BrowsePaging"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;
@@ -1067,18 +1049,16 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
         // Several fields share one last digit and are told apart only by their full tag. For
         // example, 633272 and 7150952 both end in 2, so jobId and isLatestCycleJob share case 2.
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)4544920:
-                fieldValue = (System.Object)(this.jobIdActedOn);
+            case 4544920:
+                fieldValue = this.jobIdActedOn;
                 return jobIdActedOnFieldSpecified;
             default:
                 return false;
@@ -1088,8 +1068,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
-                fieldValue = (System.Object)(this.snapJob);
+            case 11315091:
+                fieldValue = this.snapJob;
                 return snapJobFieldSpecified;
             default:
                 return false;
@@ -1099,11 +1079,11 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
-                fieldValue = (System.Object)(this.jobId);
+            case 633272:
+                fieldValue = this.jobId;
                 return jobIdFieldSpecified;
-            case (int)7150952:
-                fieldValue = (System.Object)(this.isLatestCycleJob);
+            case 7150952:
+                fieldValue = this.isLatestCycleJob;
                 return isLatestCycleJobFieldSpecified;
             default:
                 return false;
@@ -1113,11 +1093,11 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
-                fieldValue = (System.Object)(this.catalogSnap);
+            case 16191363:
+                fieldValue = this.catalogSnap;
                 return catalogSnapFieldSpecified;
-            case (int)1387933:
-                fieldValue = (System.Object)(this.dataAfileCtime);
+            case 1387933:
+                fieldValue = this.dataAfileCtime;
                 return dataAfileCtimeFieldSpecified;
             default:
                 return false;
@@ -1127,8 +1107,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
-                fieldValue = (System.Object)(this.appId);
+            case 9142044:
+                fieldValue = this.appId;
                 return appIdFieldSpecified;
             default:
                 return false;
@@ -1140,14 +1120,14 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
-                fieldValue = (System.Object)(this.commcellId);
+            case 11270185:
+                fieldValue = this.commcellId;
                 return commcellIdFieldSpecified;
-            case (int)13921875:
-                fieldValue = (System.Object)(this.afileCtime);
+            case 13921875:
+                fieldValue = this.afileCtime;
                 return afileCtimeFieldSpecified;
-            case (int)13627015:
-                fieldValue = (System.Object)(this.flags);
+            case 13627015:
+                fieldValue = this.flags;
                 return flagsFieldSpecified;
             default:
                 return false;
@@ -1166,15 +1146,13 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)4544920:
+            case 4544920:
                 // jobId and jobIdActedOn need a boxed long, appId and flags need an int, and the
                 // uint and bool fields need exactly those types. A mismatch throws
                 // InvalidCastException.
@@ -1187,7 +1165,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
+            case 11315091:
                 this.snapJob = ((bool)fieldValue);
                 break;
             }
@@ -1197,10 +1175,10 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
+            case 633272:
                 this.jobId = ((long)fieldValue);
                 break;
-            case (int)7150952:
+            case 7150952:
                 this.isLatestCycleJob = ((bool)fieldValue);
                 break;
             }
@@ -1210,10 +1188,10 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
+            case 16191363:
                 this.catalogSnap = ((bool)fieldValue);
                 break;
-            case (int)1387933:
+            case 1387933:
                 this.dataAfileCtime = ((uint)fieldValue);
                 break;
             }
@@ -1223,7 +1201,7 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
+            case 9142044:
                 this.appId = ((int)fieldValue);
                 break;
             }
@@ -1233,13 +1211,13 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
+            case 11270185:
                 this.commcellId = ((uint)fieldValue);
                 break;
-            case (int)13921875:
+            case 13921875:
                 this.afileCtime = ((uint)fieldValue);
                 break;
-            case (int)13627015:
+            case 13627015:
                 this.flags = ((int)fieldValue);
                 break;
             }
@@ -1258,9 +1236,7 @@ namespace databrowseDataContract
 /// <param name="fieldId"></param>
     public override Object getElementInstance(int fieldId)
     {
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         default:
             return null;
@@ -1302,16 +1278,14 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)4544920:
-                return  new Fdef("jobIdActedOn", (PrimitiveType)5, 4544920,false,false);
+            case 4544920:
+                return  new Fdef("jobIdActedOn", PrimitiveType.Int64, 4544920,false,false);
             default:
                 return null;
             }
@@ -1320,8 +1294,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
-                return  new Fdef("snapJob", (PrimitiveType)11, 11315091,false,false);
+            case 11315091:
+                return  new Fdef("snapJob", PrimitiveType.Bool, 11315091,false,false);
             default:
                 return null;
             }
@@ -1330,10 +1304,10 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
-                return  new Fdef("jobId", (PrimitiveType)5, 633272,false,false);
-            case (int)7150952:
-                return  new Fdef("isLatestCycleJob", (PrimitiveType)11, 7150952,false,false);
+            case 633272:
+                return  new Fdef("jobId", PrimitiveType.Int64, 633272,false,false);
+            case 7150952:
+                return  new Fdef("isLatestCycleJob", PrimitiveType.Bool, 7150952,false,false);
             default:
                 return null;
             }
@@ -1342,10 +1316,10 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
-                return  new Fdef("catalogSnap", (PrimitiveType)11, 16191363,false,false);
-            case (int)1387933:
-                return  new Fdef("dataAfileCtime", (PrimitiveType)2, 1387933,false,false);
+            case 16191363:
+                return  new Fdef("catalogSnap", PrimitiveType.Bool, 16191363,false,false);
+            case 1387933:
+                return  new Fdef("dataAfileCtime", PrimitiveType.UInt32, 1387933,false,false);
             default:
                 return null;
             }
@@ -1354,8 +1328,8 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
-                return  new Fdef("appId", (PrimitiveType)1, 9142044,false,false);
+            case 9142044:
+                return  new Fdef("appId", PrimitiveType.Int32, 9142044,false,false);
             default:
                 return null;
             }
@@ -1364,12 +1338,12 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
-                return  new Fdef("commcellId", (PrimitiveType)2, 11270185,false,false);
-            case (int)13921875:
-                return  new Fdef("afileCtime", (PrimitiveType)2, 13921875,false,false);
-            case (int)13627015:
-                return  new Fdef("flags", (PrimitiveType)1, 13627015,false,false);
+            case 11270185:
+                return  new Fdef("commcellId", PrimitiveType.UInt32, 11270185,false,false);
+            case 13921875:
+                return  new Fdef("afileCtime", PrimitiveType.UInt32, 13921875,false,false);
+            case 13627015:
+                return  new Fdef("flags", PrimitiveType.Int32, 13627015,false,false);
             default:
                 return null;
             }
@@ -1385,16 +1359,16 @@ namespace databrowseDataContract
         // as the matching case in getFieldDef.
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("jobId", (PrimitiveType)5, 633272,false,false),
-            new Fdef("commcellId", (PrimitiveType)2, 11270185,false,false),
-            new Fdef("catalogSnap", (PrimitiveType)11, 16191363,false,false),
-            new Fdef("isLatestCycleJob", (PrimitiveType)11, 7150952,false,false),
-            new Fdef("appId", (PrimitiveType)1, 9142044,false,false),
-            new Fdef("afileCtime", (PrimitiveType)2, 13921875,false,false),
-            new Fdef("flags", (PrimitiveType)1, 13627015,false,false),
-            new Fdef("dataAfileCtime", (PrimitiveType)2, 1387933,false,false),
-            new Fdef("jobIdActedOn", (PrimitiveType)5, 4544920,false,false),
-            new Fdef("snapJob", (PrimitiveType)11, 11315091,false,false)
+            new Fdef("jobId", PrimitiveType.Int64, 633272,false,false),
+            new Fdef("commcellId", PrimitiveType.UInt32, 11270185,false,false),
+            new Fdef("catalogSnap", PrimitiveType.Bool, 16191363,false,false),
+            new Fdef("isLatestCycleJob", PrimitiveType.Bool, 7150952,false,false),
+            new Fdef("appId", PrimitiveType.Int32, 9142044,false,false),
+            new Fdef("afileCtime", PrimitiveType.UInt32, 13921875,false,false),
+            new Fdef("flags", PrimitiveType.Int32, 13627015,false,false),
+            new Fdef("dataAfileCtime", PrimitiveType.UInt32, 1387933,false,false),
+            new Fdef("jobIdActedOn", PrimitiveType.Int64, 4544920,false,false),
+            new Fdef("snapJob", PrimitiveType.Bool, 11315091,false,false)
         };
 
 
@@ -1402,19 +1376,18 @@ namespace databrowseDataContract
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 0:
         {
             switch (fieldId)
             {
-            case (int)4544920:
+            case 4544920:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1427,12 +1400,12 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11315091:
+            case 11315091:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1445,22 +1418,22 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)633272:
+            case 633272:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
                 }
-            case (int)7150952:
+            case 7150952:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1473,22 +1446,22 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)16191363:
+            case 16191363:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
                 }
-            case (int)1387933:
+            case 1387933:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1501,12 +1474,12 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)9142044:
+            case 9142044:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1519,32 +1492,32 @@ namespace databrowseDataContract
         {
             switch (fieldId)
             {
-            case (int)11270185:
+            case 11270185:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
                 }
-            case (int)13921875:
+            case 13921875:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
                 }
-            case (int)13627015:
+            case 13627015:
                 switch (attributeName)
                 {
-                case (AttributeEnum)36:
+                case AttributeEnum.XmlAttribute:
                     return new System.Xml.Serialization.XmlAttributeAttribute();
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1562,11 +1535,11 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_JobInfo"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;
@@ -1647,15 +1620,13 @@ namespace databrowseDataContract
 /// <returns>bool</returns>
     public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // A null list reports an empty list and false, so a caller never gets null back,
                 // and a list that was never assigned reads as unset even when the flag is true.
                 if (this.jobInfoList == (System.Collections.Generic.List<JobInfo>)null)
@@ -1665,7 +1636,7 @@ namespace databrowseDataContract
                 }
                 else
                 {
-                    fieldValue = (System.Object)(this.jobInfoList);
+                    fieldValue = this.jobInfoList;
                     return jobInfoListFieldSpecified;
                 }
 
@@ -1686,15 +1657,13 @@ namespace databrowseDataContract
 /// <param name="fieldValue"></param>
     public override void setFieldValue(int fieldId, System.Object fieldValue)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // The cast accepts null and marks the field as specified, but getFieldValue will
                 // still report a null list as unset.
                 this.jobInfoList = ((System.Collections.Generic.List<JobInfo>)fieldValue);
@@ -1715,15 +1684,13 @@ namespace databrowseDataContract
 /// <param name="fieldId"></param>
     public override Object getElementInstance(int fieldId)
     {
-        int field = fieldId % 10;
-
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // This gives the parser a fresh element to fill for each item it reads into
                 // jobInfoList.
                 return  new JobInfo();
@@ -1751,18 +1718,16 @@ namespace databrowseDataContract
 /// <returns>the Fdef for the requested field. Returns null if fieldId is not defined in this class.</returns>
     public override Fdef getFieldDef(int fieldId)
     {
-        int field;
-        field = (fieldId % 10);
-        switch (field)
+        switch (fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 // The true flag marks this field as a list, which is why getElementInstance
                 // supplies JobInfo items for the same tag.
-                return  new Fdef("jobInfoList", (PrimitiveType)13, 3044681,true,false);
+                return  new Fdef("jobInfoList", PrimitiveType.Class, 3044681,true,false);
             default:
                 return null;
             }
@@ -1776,7 +1741,7 @@ namespace databrowseDataContract
     {
         return new System.Collections.Generic.List<Fdef>()
         {
-            new Fdef("jobInfoList", (PrimitiveType)13, 3044681,true,false)
+            new Fdef("jobInfoList", PrimitiveType.Class, 3044681,true,false)
         };
 
 
@@ -1784,26 +1749,25 @@ namespace databrowseDataContract
 
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        int field = (fieldId % 10);
-        switch(field)
+        switch(fieldId % 10)
         {
         case 1:
         {
             switch (fieldId)
             {
-            case (int)3044681:
+            case 3044681:
                 switch (attributeName)
                 {
                 // A list field answers code 37, an XmlElement marker, instead of 36, and also code
                 // 25, its list item type.
-                case (AttributeEnum)37:
+                case AttributeEnum.XmlElement:
                     return new System.Xml.Serialization.XmlElementAttribute("jobInfoList"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
-                case (AttributeEnum)25:
+                case AttributeEnum.List:
                     // This element type name differs from the one on the jobInfoList property,
                     // which names the databrowseDataContract namespace; both are returned as
                     // written.
                     return new ListAttribute("databrowseMsg.JobInfo");
-                case (AttributeEnum)40:
+                case AttributeEnum.IMWSDataMember:
                     return new XmlManagedMsg.IMWSDataMember();
                 default:
                     return null;
@@ -1821,11 +1785,11 @@ namespace databrowseDataContract
     {
         switch (attributeName)
         {
-        case (AttributeEnum)(34):
+        case AttributeEnum.Serializable:
             return new System.SerializableAttribute();
-        case (AttributeEnum)(35):
+        case AttributeEnum.XmlRoot:
             return new System.Xml.Serialization.XmlRootAttribute("databrowse_JobInfoList"){Namespace = "", IsNullable=false};
-        case (AttributeEnum)(39):
+        case AttributeEnum.IMWSDataContract:
             return new IMWSDataContract();
         }
         return null;

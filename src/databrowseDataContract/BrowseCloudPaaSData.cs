@@ -1208,106 +1208,106 @@ namespace databrowseDataContract {
                         // The primitive type here has to agree with the cast in setFieldValue and
                         // the property type. BOOL_T pairs with System.Boolean, INT64_T with Int64,
                         // INT32_T with Int32, UINT32_T with UInt32 and STRING_T with String.
-                        return new XmlManagedMsg.Fdef("keepForever", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.BOOL_T)), 15207970, false, false);
+                        return new XmlManagedMsg.Fdef("keepForever", XmlManagedMsg.PrimitiveType.BOOL_T, 15207970, false, false);
                     }
                     if ((fieldId == 633240)) {
-                        return new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 633240, false, false);
+                        return new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.INT64_T, 633240, false, false);
                     }
                     if ((fieldId == 8411220)) {
-                        return new XmlManagedMsg.Fdef("backupStatus", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT32_T)), 8411220, false, false);
+                        return new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.INT32_T, 8411220, false, false);
                     }
                     if ((fieldId == 807460)) {
-                        return new XmlManagedMsg.Fdef("serviceOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 807460, false, false);
+                        return new XmlManagedMsg.Fdef("serviceOCID", XmlManagedMsg.PrimitiveType.STRING_T, 807460, false, false);
                     }
                     if ((fieldId == 1152120)) {
-                        return new XmlManagedMsg.Fdef("dbSystemName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 1152120, false, false);
+                        return new XmlManagedMsg.Fdef("dbSystemName", XmlManagedMsg.PrimitiveType.STRING_T, 1152120, false, false);
                     }
                     if ((fieldId == 863010)) {
-                        return new XmlManagedMsg.Fdef("identityDomain", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 863010, false, false);
+                        return new XmlManagedMsg.Fdef("identityDomain", XmlManagedMsg.PrimitiveType.STRING_T, 863010, false, false);
                     }
                     if ((fieldId == 13757990)) {
-                        return new XmlManagedMsg.Fdef("backupEndTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 13757990, false, false);
+                        return new XmlManagedMsg.Fdef("backupEndTime", XmlManagedMsg.PrimitiveType.INT64_T, 13757990, false, false);
                     }
                     // An id ending in 0 that is not listed returns null, which callers must handle
                     // as "no such field".
                     return null;
                 case 1:
                     if ((fieldId == 4707431)) {
-                        return new XmlManagedMsg.Fdef("backupTagOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 4707431, false, false);
+                        return new XmlManagedMsg.Fdef("backupTagOCID", XmlManagedMsg.PrimitiveType.STRING_T, 4707431, false, false);
                     }
                     if ((fieldId == 3214101)) {
-                        return new XmlManagedMsg.Fdef("isExternal", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.BOOL_T)), 3214101, false, false);
+                        return new XmlManagedMsg.Fdef("isExternal", XmlManagedMsg.PrimitiveType.BOOL_T, 3214101, false, false);
                     }
                     if ((fieldId == 2573081)) {
                         // The only UINT32_T field. Its setter cast is System.UInt32.
-                        return new XmlManagedMsg.Fdef("archiveFileId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.UINT32_T)), 2573081, false, false);
+                        return new XmlManagedMsg.Fdef("archiveFileId", XmlManagedMsg.PrimitiveType.UINT32_T, 2573081, false, false);
                     }
                     return null;
                 case 2:
                     if ((fieldId == 2250112)) {
-                        return new XmlManagedMsg.Fdef("localCopy", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.BOOL_T)), 2250112, false, false);
+                        return new XmlManagedMsg.Fdef("localCopy", XmlManagedMsg.PrimitiveType.BOOL_T, 2250112, false, false);
                     }
                     if ((fieldId == 1151932)) {
-                        return new XmlManagedMsg.Fdef("dbSystemOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 1151932, false, false);
+                        return new XmlManagedMsg.Fdef("dbSystemOCID", XmlManagedMsg.PrimitiveType.STRING_T, 1151932, false, false);
                     }
                     return null;
                 case 3:
                     if ((fieldId == 14102013)) {
-                        return new XmlManagedMsg.Fdef("compartmentName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 14102013, false, false);
+                        return new XmlManagedMsg.Fdef("compartmentName", XmlManagedMsg.PrimitiveType.STRING_T, 14102013, false, false);
                     }
                     return null;
                 case 4:
                     if ((fieldId == 12545704)) {
-                        return new XmlManagedMsg.Fdef("dbHomeName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 12545704, false, false);
+                        return new XmlManagedMsg.Fdef("dbHomeName", XmlManagedMsg.PrimitiveType.STRING_T, 12545704, false, false);
                     }
                     return null;
                 case 5:
                     if ((fieldId == 2980655)) {
-                        return new XmlManagedMsg.Fdef("metadata", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 2980655, false, false);
+                        return new XmlManagedMsg.Fdef("metadata", XmlManagedMsg.PrimitiveType.STRING_T, 2980655, false, false);
                     }
                     if ((fieldId == 13627015)) {
-                        return new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 13627015, false, false);
+                        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT64_T, 13627015, false, false);
                     }
                     if ((fieldId == 14101825)) {
-                        return new XmlManagedMsg.Fdef("compartmentOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 14101825, false, false);
+                        return new XmlManagedMsg.Fdef("compartmentOCID", XmlManagedMsg.PrimitiveType.STRING_T, 14101825, false, false);
                     }
                     return null;
                 case 6:
                     if ((fieldId == 3507196)) {
-                        return new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 3507196, false, false);
+                        return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING_T, 3507196, false, false);
                     }
                     if ((fieldId == 12545516)) {
-                        return new XmlManagedMsg.Fdef("dbHomeOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 12545516, false, false);
+                        return new XmlManagedMsg.Fdef("dbHomeOCID", XmlManagedMsg.PrimitiveType.STRING_T, 12545516, false, false);
                     }
                     return null;
                 case 7:
                     if ((fieldId == 8787717)) {
-                        return new XmlManagedMsg.Fdef("sizeInBytes", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 8787717, false, false);
+                        return new XmlManagedMsg.Fdef("sizeInBytes", XmlManagedMsg.PrimitiveType.INT64_T, 8787717, false, false);
                     }
                     if ((fieldId == 11198027)) {
-                        return new XmlManagedMsg.Fdef("dbNodeName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 11198027, false, false);
+                        return new XmlManagedMsg.Fdef("dbNodeName", XmlManagedMsg.PrimitiveType.STRING_T, 11198027, false, false);
                     }
                     return null;
                 case 8:
                     if ((fieldId == 807648)) {
-                        return new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 807648, false, false);
+                        return new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING_T, 807648, false, false);
                     }
                     return null;
                 case 9:
                     if ((fieldId == 2264749)) {
-                        return new XmlManagedMsg.Fdef("backupStartTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 2264749, false, false);
+                        return new XmlManagedMsg.Fdef("backupStartTime", XmlManagedMsg.PrimitiveType.INT64_T, 2264749, false, false);
                     }
                     if ((fieldId == 4707619)) {
-                        return new XmlManagedMsg.Fdef("backupTagName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 4707619, false, false);
+                        return new XmlManagedMsg.Fdef("backupTagName", XmlManagedMsg.PrimitiveType.STRING_T, 4707619, false, false);
                     }
                     if ((fieldId == 11197839)) {
-                        return new XmlManagedMsg.Fdef("dbNodeOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 11197839, false, false);
+                        return new XmlManagedMsg.Fdef("dbNodeOCID", XmlManagedMsg.PrimitiveType.STRING_T, 11197839, false, false);
                     }
                     if ((fieldId == 11169119)) {
-                        return new XmlManagedMsg.Fdef("createdBy", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 11169119, false, false);
+                        return new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.STRING_T, 11169119, false, false);
                     }
                     if ((fieldId == 5218229)) {
-                        return new XmlManagedMsg.Fdef("location", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 5218229, false, false);
+                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING_T, 5218229, false, false);
                     }
                     return null;
                 // Negative ids with a nonzero remainder end here.
@@ -1323,33 +1323,33 @@ namespace databrowseDataContract {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("metadata", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 2980655, false, false),
-                new XmlManagedMsg.Fdef("sizeInBytes", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 8787717, false, false),
-                new XmlManagedMsg.Fdef("flags", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 13627015, false, false),
-                new XmlManagedMsg.Fdef("description", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 3507196, false, false),
-                new XmlManagedMsg.Fdef("keepForever", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.BOOL_T)), 15207970, false, false),
-                new XmlManagedMsg.Fdef("backupStartTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 2264749, false, false),
-                new XmlManagedMsg.Fdef("jobID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 633240, false, false),
-                new XmlManagedMsg.Fdef("dbHomeOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 12545516, false, false),
-                new XmlManagedMsg.Fdef("backupStatus", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT32_T)), 8411220, false, false),
-                new XmlManagedMsg.Fdef("compartmentOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 14101825, false, false),
-                new Fdef("dbHomeName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 12545704, false, false),
-                new XmlManagedMsg.Fdef("backupTagOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 4707431, false, false),
-                new XmlManagedMsg.Fdef("dbNodeName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 11198027, false, false),
-                new XmlManagedMsg.Fdef("localCopy", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.BOOL_T)), 2250112, false, false),
-                new XmlManagedMsg.Fdef("backupTagName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 4707619, false, false),
-                new XmlManagedMsg.Fdef("isExternal", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.BOOL_T)), 3214101, false, false),
-                new XmlManagedMsg.Fdef("dbNodeOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 11197839, false, false),
-                new XmlManagedMsg.Fdef("serviceOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 807460, false, false),
-                new XmlManagedMsg.Fdef("dbSystemName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 1152120, false, false),
-                new Fdef("compartmentName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 14102013, false, false),
-                new XmlManagedMsg.Fdef("serviceName", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 807648, false, false),
-                new XmlManagedMsg.Fdef("dbSystemOCID", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 1151932, false, false),
-                new XmlManagedMsg.Fdef("identityDomain", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 863010, false, false),
-                new XmlManagedMsg.Fdef("createdBy", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 11169119, false, false),
-                new XmlManagedMsg.Fdef("backupEndTime", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.INT64_T)), 13757990, false, false),
-                new XmlManagedMsg.Fdef("location", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.STRING_T)), 5218229, false, false),
-                new XmlManagedMsg.Fdef("archiveFileId", ((XmlManagedMsg.PrimitiveType)(XmlManagedMsg.PrimitiveType.UINT32_T)), 2573081, false, false)};
+                new XmlManagedMsg.Fdef("metadata", XmlManagedMsg.PrimitiveType.STRING_T, 2980655, false, false),
+                new XmlManagedMsg.Fdef("sizeInBytes", XmlManagedMsg.PrimitiveType.INT64_T, 8787717, false, false),
+                new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.INT64_T, 13627015, false, false),
+                new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.STRING_T, 3507196, false, false),
+                new XmlManagedMsg.Fdef("keepForever", XmlManagedMsg.PrimitiveType.BOOL_T, 15207970, false, false),
+                new XmlManagedMsg.Fdef("backupStartTime", XmlManagedMsg.PrimitiveType.INT64_T, 2264749, false, false),
+                new XmlManagedMsg.Fdef("jobID", XmlManagedMsg.PrimitiveType.INT64_T, 633240, false, false),
+                new XmlManagedMsg.Fdef("dbHomeOCID", XmlManagedMsg.PrimitiveType.STRING_T, 12545516, false, false),
+                new XmlManagedMsg.Fdef("backupStatus", XmlManagedMsg.PrimitiveType.INT32_T, 8411220, false, false),
+                new XmlManagedMsg.Fdef("compartmentOCID", XmlManagedMsg.PrimitiveType.STRING_T, 14101825, false, false),
+                new Fdef("dbHomeName", XmlManagedMsg.PrimitiveType.STRING_T, 12545704, false, false),
+                new XmlManagedMsg.Fdef("backupTagOCID", XmlManagedMsg.PrimitiveType.STRING_T, 4707431, false, false),
+                new XmlManagedMsg.Fdef("dbNodeName", XmlManagedMsg.PrimitiveType.STRING_T, 11198027, false, false),
+                new XmlManagedMsg.Fdef("localCopy", XmlManagedMsg.PrimitiveType.BOOL_T, 2250112, false, false),
+                new XmlManagedMsg.Fdef("backupTagName", XmlManagedMsg.PrimitiveType.STRING_T, 4707619, false, false),
+                new XmlManagedMsg.Fdef("isExternal", XmlManagedMsg.PrimitiveType.BOOL_T, 3214101, false, false),
+                new XmlManagedMsg.Fdef("dbNodeOCID", XmlManagedMsg.PrimitiveType.STRING_T, 11197839, false, false),
+                new XmlManagedMsg.Fdef("serviceOCID", XmlManagedMsg.PrimitiveType.STRING_T, 807460, false, false),
+                new XmlManagedMsg.Fdef("dbSystemName", XmlManagedMsg.PrimitiveType.STRING_T, 1152120, false, false),
+                new Fdef("compartmentName", XmlManagedMsg.PrimitiveType.STRING_T, 14102013, false, false),
+                new XmlManagedMsg.Fdef("serviceName", XmlManagedMsg.PrimitiveType.STRING_T, 807648, false, false),
+                new XmlManagedMsg.Fdef("dbSystemOCID", XmlManagedMsg.PrimitiveType.STRING_T, 1151932, false, false),
+                new XmlManagedMsg.Fdef("identityDomain", XmlManagedMsg.PrimitiveType.STRING_T, 863010, false, false),
+                new XmlManagedMsg.Fdef("createdBy", XmlManagedMsg.PrimitiveType.STRING_T, 11169119, false, false),
+                new XmlManagedMsg.Fdef("backupEndTime", XmlManagedMsg.PrimitiveType.INT64_T, 13757990, false, false),
+                new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.STRING_T, 5218229, false, false),
+                new XmlManagedMsg.Fdef("archiveFileId", XmlManagedMsg.PrimitiveType.UINT32_T, 2573081, false, false)};
         }
         
         /// <summary>

@@ -593,24 +593,24 @@ public bool clientSidePackageFieldSpecified;
 	   switch( (fieldId % 10))
 	   {
 	     case 0:
-	     if ((int)fieldId == 16165360)
+	     if (fieldId == 16165360)
 	     {
 	        fieldValue = this.postInstallCommand;
 	        return this.postInstallCommandFieldSpecified;
 	     }
-	     if ((int)fieldId == 4382000)
+	     if (fieldId == 4382000)
 	     {
 	        fieldValue = this.installCommand;
 	        return this.installCommandFieldSpecified;
 	     }
 	    break;
 	     case 1:
-	     if((int)fieldId == 4008031)
+	     if(fieldId == 4008031)
 	     {
 	        fieldValue = this.releaseIdForPackage;
 	        return this.releaseIdForPackageFieldSpecified;
 	     }
-	     if ((int)fieldId == 3552281)
+	     if (fieldId == 3552281)
 	     {
 	        // A null list is reported as a new empty list with false, so callers never receive
 	        // null for this field. The empty list is not stored back, and tagsField stays null.
@@ -624,29 +624,29 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 2:
-	     if ((int)fieldId == 14146502)
+	     if (fieldId == 14146502)
 	     {
 	        fieldValue = this.workloadRegionId;
 	        return this.workloadRegionIdFieldSpecified;
 	     }
-	     if ((int)fieldId == 12041062)
+	     if (fieldId == 12041062)
 	     {
 	        fieldValue = this._type_;
 	        return this._type_FieldSpecified;
 	     }
-	     if ((int)fieldId == 5403912)
+	     if (fieldId == 5403912)
 	     {
 	        fieldValue = this.ComponentName;
 	        return this.ComponentNameFieldSpecified;
 	     }
-	     if ((int)fieldId == 8029732)
+	     if (fieldId == 8029732)
 	     {
 	        fieldValue = this.clientSidePackage;
 	        return this.clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 3:
-	     if ((int)fieldId == 9835313)
+	     if (fieldId == 9835313)
 	     {
 	        // A null nested message is reported as a fresh default instance with false, even if
 	        // the field was explicitly set to null. The instance is not stored in the field.
@@ -658,36 +658,36 @@ public bool clientSidePackageFieldSpecified;
 	        fieldValue = this.entityInfo;
 	        return this.entityInfoFieldSpecified;
 	     }
-	     if ((int)fieldId == 10893623)
+	     if (fieldId == 10893623)
 	     {
 	        fieldValue = this.installedState;
 	        return this.installedStateFieldSpecified;
 	     }
-	     if ((int)fieldId == 8108073)
+	     if (fieldId == 8108073)
 	     {
 	        fieldValue = this.unInstallCommand;
 	        return this.unInstallCommandFieldSpecified;
 	     }
-	     if ((int)fieldId == 16304203)
+	     if (fieldId == 16304203)
 	     {
 	        fieldValue = this.newName;
 	        return this.newNameFieldSpecified;
 	     }
 	    break;
 	     case 4:
-	     if ((int)fieldId == 2553634)
+	     if (fieldId == 2553634)
 	     {
 	        fieldValue = this.removePackage;
 	        return this.removePackageFieldSpecified;
 	     }
-	     if ((int)fieldId == 15105854)
+	     if (fieldId == 15105854)
 	     {
 	        fieldValue = this.osType;
 	        return this.osTypeFieldSpecified;
 	     }
 	    break;
 	     case 5:
-	     if ((int)fieldId == 13627015)
+	     if (fieldId == 13627015)
 	     {
 	        // Same rule as entityInfo: a null value yields a new default EntityFlags and false.
 	        if (this.flags == null)
@@ -698,7 +698,7 @@ public bool clientSidePackageFieldSpecified;
 	        fieldValue = this.flags;
 	        return this.flagsFieldSpecified;
 	     }
-	     if ((int)fieldId == 12311315)
+	     if (fieldId == 12311315)
 	     {
 	        // Same rule: a null value yields a new default GlobalConfigInfo and false.
 	        if (this.globalConfigInfo == null)
@@ -709,40 +709,40 @@ public bool clientSidePackageFieldSpecified;
 	        fieldValue = this.globalConfigInfo;
 	        return this.globalConfigInfoFieldSpecified;
 	     }
-	     if ((int)fieldId == 5893285)
+	     if (fieldId == 5893285)
 	     {
 	        fieldValue = this.consumeLicense;
 	        return this.consumeLicenseFieldSpecified;
 	     }
 	    break;
 	     case 6:
-	     if ((int)fieldId == 4872226)
+	     if (fieldId == 4872226)
 	     {
 	        fieldValue = this.workloadRegionDisplayName;
 	        return this.workloadRegionDisplayNameFieldSpecified;
 	     }
-	     if ((int)fieldId == 10846936)
+	     if (fieldId == 10846936)
 	     {
 	        fieldValue = this.ComponentId;
 	        return this.ComponentIdFieldSpecified;
 	     }
 	    break;
 	     case 7:
-	     if ((int)fieldId == 2199177)
+	     if (fieldId == 2199177)
 	     {
 	        fieldValue = this.GUID;
 	        return this.GUIDFieldSpecified;
 	     }
 	    break;
 	     case 8:
-	     if ((int)fieldId == 1559918)
+	     if (fieldId == 1559918)
 	     {
 	        fieldValue = this.NoApplicationRequired;
 	        return this.NoApplicationRequiredFieldSpecified;
 	     }
 	    break;
 	     case 9:
-	     if ((int)fieldId == 4154149)
+	     if (fieldId == 4154149)
 	     {
 	        fieldValue = this.saveCommands;
 	        return this.saveCommandsFieldSpecified;
@@ -764,28 +764,28 @@ public bool clientSidePackageFieldSpecified;
 	   switch( (fieldId % 10))
 	   {
 	     case 0:
-	     if ((int)fieldId == 16165360)
+	     if (fieldId == 16165360)
 	     {
 	         // A null value passes the string cast and is stored, and the field is still marked as
 	         // specified.
 	         this.postInstallCommand = (string)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 4382000)
+	     if (fieldId == 4382000)
 	     {
 	         this.installCommand = (string)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 1:
-	     if ((int)fieldId == 4008031)
+	     if (fieldId == 4008031)
 	     {
 	         // Unboxing requires a boxed int exactly. A null, long or string value throws here
 	         // instead of converting. The same holds for the bool, int and enum casts below.
 	         this.releaseIdForPackage = (int)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 3552281)
+	     if (fieldId == 3552281)
 	     {
 	         // The caller's list instance is stored as given, not copied. Passing a different
 	         // collection type throws InvalidCastException.
@@ -794,12 +794,12 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 2:
-	     if ((int)fieldId == 14146502)
+	     if (fieldId == 14146502)
 	     {
 	         this.workloadRegionId = (int)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 12041062)
+	     if (fieldId == 12041062)
 	     {
 	         // Unboxing to the enum accepts a boxed EntityType, or a boxed value of the same
 	         // underlying integer type. Integer values outside the defined members are stored
@@ -807,96 +807,96 @@ public bool clientSidePackageFieldSpecified;
 	         this._type_ = (CvEntitiesDataContract.EntityType)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 5403912)
+	     if (fieldId == 5403912)
 	     {
 	         this.ComponentName = (string)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 8029732)
+	     if (fieldId == 8029732)
 	     {
 	         this.clientSidePackage = (bool)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 3:
-	     if ((int)fieldId == 9835313)
+	     if (fieldId == 9835313)
 	     {
 	         this.entityInfo = (CvEntitiesDataContract.EntityBaseInfo)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 10893623)
+	     if (fieldId == 10893623)
 	     {
 	         this.installedState = (int)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 8108073)
+	     if (fieldId == 8108073)
 	     {
 	         this.unInstallCommand = (string)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 16304203)
+	     if (fieldId == 16304203)
 	     {
 	         this.newName = (string)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 4:
-	     if ((int)fieldId == 2553634)
+	     if (fieldId == 2553634)
 	     {
 	         this.removePackage = (bool)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 15105854)
+	     if (fieldId == 15105854)
 	     {
 	         this.osType = (string)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 5:
-	     if ((int)fieldId == 13627015)
+	     if (fieldId == 13627015)
 	     {
 	         this.flags = (CvEntitiesDataContract.EntityFlags)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 12311315)
+	     if (fieldId == 12311315)
 	     {
 	         this.globalConfigInfo = (CvEntitiesDataContract.GlobalConfigInfo)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 5893285)
+	     if (fieldId == 5893285)
 	     {
 	         this.consumeLicense = (bool)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 6:
-	     if ((int)fieldId == 4872226)
+	     if (fieldId == 4872226)
 	     {
 	         this.workloadRegionDisplayName = (string)fieldValue;
 	         return;
 	     }
-	     if ((int)fieldId == 10846936)
+	     if (fieldId == 10846936)
 	     {
 	         this.ComponentId = (int)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 7:
-	     if ((int)fieldId == 2199177)
+	     if (fieldId == 2199177)
 	     {
 	         this.GUID = (string)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 8:
-	     if ((int)fieldId == 1559918)
+	     if (fieldId == 1559918)
 	     {
 	         this.NoApplicationRequired = (bool)fieldValue;
 	         return;
 	     }
 	    break;
 	     case 9:
-	     if ((int)fieldId == 4154149)
+	     if (fieldId == 4154149)
 	     {
 	         this.saveCommands = (bool)fieldValue;
 	         // Leaving the switch here ends the method just as a return would, because nothing
@@ -916,7 +916,7 @@ public bool clientSidePackageFieldSpecified;
 	    // 3552281 % 10 = 1, so only case 1 can hold a list field id.
 	    if ( (fieldId % 10 ) == 1)
 	    {
-	       if ((int)fieldId == 3552281)
+	       if (fieldId == 3552281)
 	       {
 	          return new CvEntitiesDataContract.Tag();
 	       }
@@ -1036,11 +1036,11 @@ public bool clientSidePackageFieldSpecified;
 	   switch( (fieldId % 10))
 	   {
 	     case 0:
-	     if ((int)fieldId == 16165360)
+	     if (fieldId == 16165360)
 	     {
 	        return new XmlManagedMsg.Fdef("postInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, 16165360, false, false);
 	     }
-	     if ((int)fieldId == 4382000)
+	     if (fieldId == 4382000)
 	     {
 	        return new XmlManagedMsg.Fdef("installCommand", XmlManagedMsg.PrimitiveType.msg_String, 4382000, false, false);
 	     }
@@ -1048,11 +1048,11 @@ public bool clientSidePackageFieldSpecified;
 	     // null without leaving the switch.
 	     return null;
 	     case 1:
-	     if ((int)fieldId == 4008031)
+	     if (fieldId == 4008031)
 	     {
 	        return new XmlManagedMsg.Fdef("releaseIdForPackage", XmlManagedMsg.PrimitiveType.msg_Int, 4008031, false, false);
 	     }
-	     if ((int)fieldId == 3552281)
+	     if (fieldId == 3552281)
 	     {
 	        // tags is declared as msg_Message with the fourth argument set to true. Each entry is
 	        // a nested Tag message.
@@ -1060,92 +1060,92 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	     return null;
 	     case 2:
-	     if ((int)fieldId == 14146502)
+	     if (fieldId == 14146502)
 	     {
 	        return new XmlManagedMsg.Fdef("workloadRegionId", XmlManagedMsg.PrimitiveType.msg_Int, 14146502, false, false);
 	     }
-	     if ((int)fieldId == 12041062)
+	     if (fieldId == 12041062)
 	     {
 	        // _type_ is the only field marked msg_Enum.
 	        return new XmlManagedMsg.Fdef("_type_", XmlManagedMsg.PrimitiveType.msg_Enum, 12041062, false, true);
 	     }
-	     if ((int)fieldId == 5403912)
+	     if (fieldId == 5403912)
 	     {
 	        return new XmlManagedMsg.Fdef("ComponentName", XmlManagedMsg.PrimitiveType.msg_String, 5403912, false, false);
 	     }
-	     if ((int)fieldId == 8029732)
+	     if (fieldId == 8029732)
 	     {
 	        return new XmlManagedMsg.Fdef("clientSidePackage", XmlManagedMsg.PrimitiveType.msg_Bool, 8029732, false, false);
 	     }
 	     return null;
 	     case 3:
-	     if ((int)fieldId == 9835313)
+	     if (fieldId == 9835313)
 	     {
 	        // Nested messages are described as msg_Message and are written as child elements
 	        // rather than XML attributes.
 	        return new XmlManagedMsg.Fdef("entityInfo", XmlManagedMsg.PrimitiveType.msg_Message, 9835313, false, false);
 	     }
-	     if ((int)fieldId == 10893623)
+	     if (fieldId == 10893623)
 	     {
 	        return new XmlManagedMsg.Fdef("installedState", XmlManagedMsg.PrimitiveType.msg_Int, 10893623, false, false);
 	     }
-	     if ((int)fieldId == 8108073)
+	     if (fieldId == 8108073)
 	     {
 	        return new XmlManagedMsg.Fdef("unInstallCommand", XmlManagedMsg.PrimitiveType.msg_String, 8108073, false, false);
 	     }
-	     if ((int)fieldId == 16304203)
+	     if (fieldId == 16304203)
 	     {
 	        return new XmlManagedMsg.Fdef("newName", XmlManagedMsg.PrimitiveType.msg_String, 16304203, false, false);
 	     }
 	     return null;
 	     case 4:
-	     if ((int)fieldId == 2553634)
+	     if (fieldId == 2553634)
 	     {
 	        return new XmlManagedMsg.Fdef("removePackage", XmlManagedMsg.PrimitiveType.msg_Bool, 2553634, false, false);
 	     }
-	     if ((int)fieldId == 15105854)
+	     if (fieldId == 15105854)
 	     {
 	        return new XmlManagedMsg.Fdef("osType", XmlManagedMsg.PrimitiveType.msg_String, 15105854, false, false);
 	     }
 	     return null;
 	     case 5:
-	     if ((int)fieldId == 13627015)
+	     if (fieldId == 13627015)
 	     {
 	        return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.msg_Message, 13627015, false, false);
 	     }
-	     if ((int)fieldId == 12311315)
+	     if (fieldId == 12311315)
 	     {
 	        return new XmlManagedMsg.Fdef("globalConfigInfo", XmlManagedMsg.PrimitiveType.msg_Message, 12311315, false, false);
 	     }
-	     if ((int)fieldId == 5893285)
+	     if (fieldId == 5893285)
 	     {
 	        return new XmlManagedMsg.Fdef("consumeLicense", XmlManagedMsg.PrimitiveType.msg_Bool, 5893285, false, false);
 	     }
 	     return null;
 	     case 6:
-	     if ((int)fieldId == 4872226)
+	     if (fieldId == 4872226)
 	     {
 	        return new XmlManagedMsg.Fdef("workloadRegionDisplayName", XmlManagedMsg.PrimitiveType.msg_String, 4872226, false, false);
 	     }
-	     if ((int)fieldId == 10846936)
+	     if (fieldId == 10846936)
 	     {
 	        return new XmlManagedMsg.Fdef("ComponentId", XmlManagedMsg.PrimitiveType.msg_Int, 10846936, false, false);
 	     }
 	     return null;
 	     case 7:
-	     if ((int)fieldId == 2199177)
+	     if (fieldId == 2199177)
 	     {
 	        return new XmlManagedMsg.Fdef("GUID", XmlManagedMsg.PrimitiveType.msg_String, 2199177, false, false);
 	     }
 	     return null;
 	     case 8:
-	     if ((int)fieldId == 1559918)
+	     if (fieldId == 1559918)
 	     {
 	        return new XmlManagedMsg.Fdef("NoApplicationRequired", XmlManagedMsg.PrimitiveType.msg_Bool, 1559918, false, false);
 	     }
 	     return null;
 	     case 9:
-	     if ((int)fieldId == 4154149)
+	     if (fieldId == 4154149)
 	     {
 	        return new XmlManagedMsg.Fdef("saveCommands", XmlManagedMsg.PrimitiveType.msg_Bool, 4154149, false, false);
 	     }
@@ -1198,7 +1198,7 @@ public bool clientSidePackageFieldSpecified;
 	   switch( (fieldId % 10))
 	   {
 	     case 0:
-	     if ((int)fieldId == 16165360)
+	     if (fieldId == 16165360)
 	     {
 	        switch (attributeName)
 	        {
@@ -1211,7 +1211,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 4382000)
+	     if (fieldId == 4382000)
 	     {
 	        switch (attributeName)
 	        {
@@ -1224,7 +1224,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 1:
-	     if ((int)fieldId == 4008031)
+	     if (fieldId == 4008031)
 	     {
 	        switch (attributeName)
 	        {
@@ -1235,7 +1235,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 3552281)
+	     if (fieldId == 3552281)
 	     {
 	        switch (attributeName)
 	        {
@@ -1255,7 +1255,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 2:
-	     if ((int)fieldId == 14146502)
+	     if (fieldId == 14146502)
 	     {
 	        switch (attributeName)
 	        {
@@ -1266,7 +1266,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 12041062)
+	     if (fieldId == 12041062)
 	     {
 	        switch (attributeName)
 	        {
@@ -1277,7 +1277,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 5403912)
+	     if (fieldId == 5403912)
 	     {
 	        switch (attributeName)
 	        {
@@ -1288,7 +1288,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 8029732)
+	     if (fieldId == 8029732)
 	     {
 	        switch (attributeName)
 	        {
@@ -1301,7 +1301,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 3:
-	     if ((int)fieldId == 9835313)
+	     if (fieldId == 9835313)
 	     {
 	        switch (attributeName)
 	        {
@@ -1314,7 +1314,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 10893623)
+	     if (fieldId == 10893623)
 	     {
 	        switch (attributeName)
 	        {
@@ -1325,7 +1325,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 8108073)
+	     if (fieldId == 8108073)
 	     {
 	        switch (attributeName)
 	        {
@@ -1336,7 +1336,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 16304203)
+	     if (fieldId == 16304203)
 	     {
 	        switch (attributeName)
 	        {
@@ -1349,7 +1349,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 4:
-	     if ((int)fieldId == 2553634)
+	     if (fieldId == 2553634)
 	     {
 	        switch (attributeName)
 	        {
@@ -1360,7 +1360,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 15105854)
+	     if (fieldId == 15105854)
 	     {
 	        switch (attributeName)
 	        {
@@ -1373,7 +1373,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 5:
-	     if ((int)fieldId == 13627015)
+	     if (fieldId == 13627015)
 	     {
 	        switch (attributeName)
 	        {
@@ -1384,7 +1384,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 12311315)
+	     if (fieldId == 12311315)
 	     {
 	        switch (attributeName)
 	        {
@@ -1395,7 +1395,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 5893285)
+	     if (fieldId == 5893285)
 	     {
 	        switch (attributeName)
 	        {
@@ -1408,7 +1408,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 6:
-	     if ((int)fieldId == 4872226)
+	     if (fieldId == 4872226)
 	     {
 	        switch (attributeName)
 	        {
@@ -1419,7 +1419,7 @@ public bool clientSidePackageFieldSpecified;
 	            default: return null;
 	        }
 	     }
-	     if ((int)fieldId == 10846936)
+	     if (fieldId == 10846936)
 	     {
 	        switch (attributeName)
 	        {
@@ -1432,7 +1432,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 7:
-	     if ((int)fieldId == 2199177)
+	     if (fieldId == 2199177)
 	     {
 	        switch (attributeName)
 	        {
@@ -1445,7 +1445,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 8:
-	     if ((int)fieldId == 1559918)
+	     if (fieldId == 1559918)
 	     {
 	        switch (attributeName)
 	        {
@@ -1458,7 +1458,7 @@ public bool clientSidePackageFieldSpecified;
 	     }
 	    break;
 	     case 9:
-	     if ((int)fieldId == 4154149)
+	     if (fieldId == 4154149)
 	     {
 	        switch (attributeName)
 	        {

@@ -285,15 +285,15 @@ namespace WorkflowDataContract
             switch (fieldName)
             {
                 case ("commServClient"):
-                    return (int)(4518829);
+                    return 4518829;
                 case ("message"):
-                    return (int)(15400967);
+                    return 15400967;
                 case ("token"):
-                    return (int)(9878009);
+                    return 9878009;
                 case ("commServHost"):
-                    return (int)(4556298);
+                    return 4556298;
                 default:
-                    return (int)(0);
+                    return 0;
             }
         }
 

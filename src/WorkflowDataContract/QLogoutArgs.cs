@@ -220,13 +220,13 @@ namespace WorkflowDataContract
             switch (fieldName)
             {
                 case ("commServClient"):
-                    return (int)(4518829);
+                    return 4518829;
                 case ("token"):
-                    return (int)(9878009);
+                    return 9878009;
                 case ("commServHost"):
-                    return (int)(4556298);
+                    return 4556298;
                 default:
-                    return (int)(0);
+                    return 0;
             }
         }
 

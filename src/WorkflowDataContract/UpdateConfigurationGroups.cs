@@ -173,7 +173,7 @@ namespace WorkflowDataContract
 
         public override object getElementInstance(int fieldId)
         {
-            return (object)null;
+            return null;
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.aeMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     break;
@@ -270,7 +270,7 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.aeMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     break;
@@ -284,13 +284,13 @@ namespace WorkflowDataContract
                             case XmlManagedMsg.AttributeEnum.aeMWSDataMember:
                                 return new XmlManagedMsg.IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     break;
 
             }
-            return (Attribute)null;
+            return null;
         }
         /// <summary>
         /// The root name here must match the XmlRoot attribute on this class.
@@ -306,7 +306,7 @@ namespace WorkflowDataContract
                 case XmlManagedMsg.AttributeEnum.aeMWSDataContract:
                     return new XmlManagedMsg.IMWSDataContract();
                 default:
-                    return (Attribute)null;
+                    return null;
             }
         }
     }

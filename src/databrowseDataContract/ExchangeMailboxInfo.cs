@@ -226,7 +226,7 @@ namespace databrowseDataContract
         public override object getElementInstance(int fieldId)
         {
             // All fields are plain strings, so there is no element instance to create.
-            return (object)null;
+            return null;
         }
 
         public override int getNameToFieldId(string fieldName)
@@ -283,7 +283,7 @@ namespace databrowseDataContract
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     if (fieldId == 2872941)
@@ -295,7 +295,7 @@ namespace databrowseDataContract
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     break;
@@ -309,7 +309,7 @@ namespace databrowseDataContract
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     break;
@@ -323,12 +323,12 @@ namespace databrowseDataContract
                             case AttributeEnum.DataMember:
                                 return new IMWSDataMember();
                             default:
-                                return (Attribute)null;
+                                return null;
                         }
                     }
                     break;
             }
-            return (Attribute)null;
+            return null;
         }
 
         public override Attribute getClassAttribute(AttributeEnum attributeName)
@@ -348,7 +348,7 @@ namespace databrowseDataContract
                 case AttributeEnum.DataContractClass:
                     return new IMWSDataContract();
                 default:
-                    return (Attribute)null;
+                    return null;
             }
         }
     }

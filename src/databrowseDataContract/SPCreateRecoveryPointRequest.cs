@@ -277,7 +277,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
     public override object getElementInstance(int fieldId)
     {
       // No field here is a nested element, so there is never an instance to create.
-      return (object) null;
+      return null;
     }
 
     public override int getNameToFieldId(string fieldName)
@@ -347,7 +347,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
               case AttributeEnum.DataMember:
                 return new IMWSDataMember();
               default:
-                return (Attribute) null;
+                return null;
             }
           }
           break;
@@ -361,7 +361,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
               case AttributeEnum.DataMember:
                 return new IMWSDataMember();
               default:
-                return (Attribute) null;
+                return null;
             }
           }
           break;
@@ -375,7 +375,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
               case AttributeEnum.DataMember:
                 return new IMWSDataMember();
               default:
-                return (Attribute) null;
+                return null;
             }
           }
           break;
@@ -389,7 +389,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
               case AttributeEnum.DataMember:
                 return new IMWSDataMember();
               default:
-                return (Attribute) null;
+                return null;
             }
           }
           break;
@@ -403,12 +403,12 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
               case AttributeEnum.DataMember:
                 return new IMWSDataMember();
               default:
-                return (Attribute) null;
+                return null;
             }
           }
           break;
       }
-      return (Attribute) null;
+      return null;
     }
 
     public override Attribute getClassAttribute(AttributeEnum attributeName)
@@ -427,7 +427,7 @@ public class SPCreateRecoveryPointRequest : CSMessageBase
         case AttributeEnum.DataContractClass:
           return new IMWSDataContract();
         default:
-          return (Attribute) null;
+          return null;
       }
     }
   }

@@ -210,11 +210,11 @@ public class SuperBrowseInfo : CSMessageBase {
     {
         switch (fieldName) {
             case "handleConflicts":
-                return (System.Int32)16608665;
+                return 16608665;
             case "SendConflictResolutionItem":
-                return (System.Int32)6444057;
+                return 6444057;
             case "conflictingObjs":
-                return (System.Int32)2589004;
+                return 2589004;
         }
         return 0;
     }

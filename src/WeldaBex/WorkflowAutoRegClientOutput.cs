@@ -119,7 +119,7 @@ namespace WeldaBex {
             switch (fieldId % 10) {
                 case (6): {
                         if ((fieldId == 1181586)) {
-                            return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, (1181586), false, false);
+                            return new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, 1181586, false, false);
                         }
                         return null;
                     }
@@ -131,7 +131,7 @@ namespace WeldaBex {
 
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             return new System.Collections.Generic.List<XmlManagedMsg.Fdef>() {
-                new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, (1181586), false, false)
+                new XmlManagedMsg.Fdef("outputs", XmlManagedMsg.PrimitiveType.Class, 1181586, false, false)
             };
         }
 

@@ -830,13 +830,13 @@ namespace WorkflowDataContract
                         // Type code 13 is used for every complex member in this class:
                         // submittedBy, activity and client. Code 8 is used for every string
                         // member.
-                        return new Fdef("submittedBy", (PrimitiveType.Class), (5381810), false, false);
+                        return new Fdef("submittedBy", PrimitiveType.Class, 5381810, false, false);
                     }
                     else
                     {
                         if ((fieldId == 10030200))
                         {
-                            return new Fdef("workflowVariables", (PrimitiveType.String), (10030200), false, false);
+                            return new Fdef("workflowVariables", PrimitiveType.String, 10030200, false, false);
                         }
                     }
                 }
@@ -846,7 +846,7 @@ namespace WorkflowDataContract
                     {
                         if ((fieldId == 3817041))
                         {
-                            return new Fdef("sessionId", (PrimitiveType.String), (3817041), false, false);
+                            return new Fdef("sessionId", PrimitiveType.String, 3817041, false, false);
                         }
                     }
                     else
@@ -855,19 +855,19 @@ namespace WorkflowDataContract
                         {
                             if ((fieldId == 633272))
                             {
-                                return new Fdef("jobId", (PrimitiveType.Int64), (633272), false, false);
+                                return new Fdef("jobId", PrimitiveType.Int64, 633272, false, false);
                             }
                             else
                             {
                                 if ((fieldId == 5188092))
                                 {
-                                    return new Fdef("uniqueName", (PrimitiveType.String), (5188092), false, false);
+                                    return new Fdef("uniqueName", PrimitiveType.String, 5188092, false, false);
                                 }
                                 else
                                 {
                                     if ((fieldId == 12619562))
                                     {
-                                        return new Fdef("contextId", (PrimitiveType.String), (12619562), false, false);
+                                        return new Fdef("contextId", PrimitiveType.String, 12619562, false, false);
                                     }
                                 }
                             }
@@ -878,13 +878,13 @@ namespace WorkflowDataContract
                             {
                                 if ((fieldId == 4977423))
                                 {
-                                    return new Fdef("activity", (PrimitiveType.Class), (4977423), false, false);
+                                    return new Fdef("activity", PrimitiveType.Class, 4977423, false, false);
                                 }
                                 else
                                 {
                                     if ((fieldId == 11548533))
                                     {
-                                        return new Fdef("waitForResponse", (PrimitiveType.Bool), (11548533), false, false);
+                                        return new Fdef("waitForResponse", PrimitiveType.Bool, 11548533, false, false);
                                     }
                                 }
                             }
@@ -894,7 +894,7 @@ namespace WorkflowDataContract
                                 {
                                     if ((fieldId == 3758728))
                                     {
-                                        return new Fdef("workflowInputs", (PrimitiveType.String), (3758728), false, false);
+                                        return new Fdef("workflowInputs", PrimitiveType.String, 3758728, false, false);
                                     }
                                 }
                                 else
@@ -903,13 +903,13 @@ namespace WorkflowDataContract
                                     {
                                         if ((fieldId == 1242059))
                                         {
-                                            return new Fdef("client", (PrimitiveType.Class), (1242059), false, false);
+                                            return new Fdef("client", PrimitiveType.Class, 1242059, false, false);
                                         }
                                         else
                                         {
                                             if ((fieldId == 11488609))
                                             {
-                                                return new Fdef("timeout", (PrimitiveType.Int32), (11488609), false, false);
+                                                return new Fdef("timeout", PrimitiveType.Int32, 11488609, false, false);
                                             }
                                         }
                                     }
@@ -938,17 +938,17 @@ namespace WorkflowDataContract
                 // A new list is built on each call, so a caller may change the result without
                 // affecting later calls.
                 System.Collections.Generic.List<Fdef> lists = new System.Collections.Generic.List<Fdef>();
-                lists.Add(new Fdef("jobId", (PrimitiveType.Int64), (633272), false, false));
-                lists.Add(new Fdef("workflowInputs", (PrimitiveType.String), (3758728), false, false));
-                lists.Add(new Fdef("workflowVariables", (PrimitiveType.String), (10030200), false, false));
-                lists.Add(new Fdef("uniqueName", (PrimitiveType.String), (5188092), false, false));
-                lists.Add(new Fdef("waitForResponse", (PrimitiveType.Bool), (11548533), false, false));
-                lists.Add(new Fdef("contextId", (PrimitiveType.String), (12619562), false, false));
-                lists.Add(new Fdef("sessionId", (PrimitiveType.String), (3817041), false, false));
-                lists.Add(new Fdef("timeout", (PrimitiveType.Int32), (11488609), false, false));
-                lists.Add(new Fdef("submittedBy", (PrimitiveType.Class), (5381810), false, false));
-                lists.Add(new Fdef("activity", (PrimitiveType.Class), (4977423), false, false));
-                lists.Add(new Fdef("client", (PrimitiveType.Class), (1242059), false, false));
+                lists.Add(new Fdef("jobId", PrimitiveType.Int64, 633272, false, false));
+                lists.Add(new Fdef("workflowInputs", PrimitiveType.String, 3758728, false, false));
+                lists.Add(new Fdef("workflowVariables", PrimitiveType.String, 10030200, false, false));
+                lists.Add(new Fdef("uniqueName", PrimitiveType.String, 5188092, false, false));
+                lists.Add(new Fdef("waitForResponse", PrimitiveType.Bool, 11548533, false, false));
+                lists.Add(new Fdef("contextId", PrimitiveType.String, 12619562, false, false));
+                lists.Add(new Fdef("sessionId", PrimitiveType.String, 3817041, false, false));
+                lists.Add(new Fdef("timeout", PrimitiveType.Int32, 11488609, false, false));
+                lists.Add(new Fdef("submittedBy", PrimitiveType.Class, 5381810, false, false));
+                lists.Add(new Fdef("activity", PrimitiveType.Class, 4977423, false, false));
+                lists.Add(new Fdef("client", PrimitiveType.Class, 1242059, false, false));
                 return lists;
             }
             finally

@@ -328,7 +328,7 @@ namespace WorkflowDataContract
                     switch (fieldId)
                     {
                         case 8442551:
-                            return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.cdefbool, (8442551), false, false);
+                            return new XmlManagedMsg.Fdef("isEnabled", XmlManagedMsg.PrimitiveType.cdefbool, 8442551, false, false);
                         default:
                             return null;
                     }
@@ -338,7 +338,7 @@ namespace WorkflowDataContract
                         case 9026203:
                             // The password is described to the layer as cdefstring although the
                             // property holds a byte array.
-                            return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.cdefstring, (9026203), false, false);
+                            return new XmlManagedMsg.Fdef("password", XmlManagedMsg.PrimitiveType.cdefstring, 9026203, false, false);
                         default:
                             return null;
                     }
@@ -346,11 +346,11 @@ namespace WorkflowDataContract
                     switch (fieldId)
                     {
                         case 8882356:
-                            return new XmlManagedMsg.Fdef("mailbox", XmlManagedMsg.PrimitiveType.cdefinString, (8882356), false, false);
+                            return new XmlManagedMsg.Fdef("mailbox", XmlManagedMsg.PrimitiveType.cdefinString, 8882356, false, false);
                         case 6102126:
-                            return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.cdefinString, (6102126), false, false);
+                            return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.cdefinString, 6102126, false, false);
                         case 3208616:
-                            return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.cdefinString, (3208616), false, false);
+                            return new XmlManagedMsg.Fdef("host", XmlManagedMsg.PrimitiveType.cdefinString, 3208616, false, false);
                         default:
                             return null;
                     }
@@ -366,11 +366,11 @@ namespace WorkflowDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-            l.Add( new XmlManagedMsg.Fdef( "password" , XmlManagedMsg.PrimitiveType.cdefstring , (9026203) , false , false));
-            l.Add( new XmlManagedMsg.Fdef( "mailbox" , XmlManagedMsg.PrimitiveType.cdefinString , (8882356) , false , false));
-            l.Add( new XmlManagedMsg.Fdef( "folder" , XmlManagedMsg.PrimitiveType.cdefinString , (6102126) , false , false));
-            l.Add( new XmlManagedMsg.Fdef( "isEnabled" , XmlManagedMsg.PrimitiveType.cdefbool , (8442551) , false , false));
-            l.Add( new XmlManagedMsg.Fdef( "host" , XmlManagedMsg.PrimitiveType.cdefinString , (3208616) , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "password" , XmlManagedMsg.PrimitiveType.cdefstring , 9026203 , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "mailbox" , XmlManagedMsg.PrimitiveType.cdefinString , 8882356 , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "folder" , XmlManagedMsg.PrimitiveType.cdefinString , 6102126 , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "isEnabled" , XmlManagedMsg.PrimitiveType.cdefbool , 8442551 , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "host" , XmlManagedMsg.PrimitiveType.cdefinString , 3208616 , false , false));
             return l;
         }
 

@@ -127,7 +127,7 @@ namespace WorkflowDataContract
                     case 10839619:
                         // cdefcomplex tells the layer that this field is a nested message, not a
                         // primitive value.
-                        return new XmlManagedMsg.Fdef("approval", XmlManagedMsg.PrimitiveType.cdefcomplex, (10839619), false, false);
+                        return new XmlManagedMsg.Fdef("approval", XmlManagedMsg.PrimitiveType.cdefcomplex, 10839619, false, false);
                     default:
                         return null;
                 }
@@ -139,7 +139,7 @@ namespace WorkflowDataContract
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List<XmlManagedMsg.Fdef> l = new List<XmlManagedMsg.Fdef>();
-            l.Add( new XmlManagedMsg.Fdef( "approval" , XmlManagedMsg.PrimitiveType.cdefcomplex , (10839619) , false , false));
+            l.Add( new XmlManagedMsg.Fdef( "approval" , XmlManagedMsg.PrimitiveType.cdefcomplex , 10839619 , false , false));
             return l;
         }
 

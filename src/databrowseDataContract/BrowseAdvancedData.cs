@@ -1681,11 +1681,10 @@ namespace databrowseDataContract
         }
 
         /// <summary>
-        /// Always returns null for every id. num is computed but not used.
+        /// Always returns null for every id.
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            int num = fieldId % 10;
             return null;
         }
         #endregion

@@ -117,7 +117,7 @@ namespace XmlManagedMsg
         DEF_INT = 1,
         DS32 = 1,
         e_INT = 1,
-        eCBOOL = 1,
+        eCINT = 1,
         int32Type = 1,
         IntEnmu = 1,
         PrimitiveTypeEnum_INT = 1,

@@ -363,7 +363,7 @@ public class FileTag: CSMessageBase {
             if ((fieldId != 15831543)) {
                 return null;
             }
-            return new XmlManagedMsg.Fdef("tagValue", XmlManagedMsg.PrimitiveType.eCBOOL, 15831543, false, false);
+            return new XmlManagedMsg.Fdef("tagValue", XmlManagedMsg.PrimitiveType.eCINT, 15831543, false, false);
         }
         if ((num == 9)) {
             if ((fieldId != 11096389)) {
@@ -381,7 +381,7 @@ public class FileTag: CSMessageBase {
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
         ret.Add(new XmlManagedMsg.Fdef("tagGUID", XmlManagedMsg.PrimitiveType.eCString, 10875171, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("tagValue", XmlManagedMsg.PrimitiveType.eCBOOL, 15831543, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("tagValue", XmlManagedMsg.PrimitiveType.eCINT, 15831543, false, false));
         ret.Add(new XmlManagedMsg.Fdef("tagName", XmlManagedMsg.PrimitiveType.eCString, 11096389, false, false));
         return ret;
     }
@@ -745,7 +745,7 @@ public class FileComment: CSMessageBase {
             if ((fieldId != 3547112)) {
                 return null;
             }
-            return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.eCBOOL, 3547112, false, false);
+            return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.eCINT, 3547112, false, false);
         }
         if ((num == 3)) {
             if ((fieldId != 10874463)) {
@@ -763,7 +763,7 @@ public class FileComment: CSMessageBase {
         List<XmlManagedMsg.Fdef> ret = new List<XmlManagedMsg.Fdef>();
         ret.Add(new XmlManagedMsg.Fdef("comment", XmlManagedMsg.PrimitiveType.eCString, 10874463, false, false));
         ret.Add(new XmlManagedMsg.Fdef("userGuid", XmlManagedMsg.PrimitiveType.eCString, 1579252, false, false));
-        ret.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.eCBOOL, 3547112, false, false));
+        ret.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.eCINT, 3547112, false, false));
         return ret;
     }
 

@@ -1,8 +1,8 @@
 namespace WorkflowDataContract
 {
     /// <summary>
-    /// Response with an error pair plus the pending and completed counts, each field tracking
-    /// whether it was ever assigned.
+    /// Response with an error pair plus the pending count and the completed flag, each field
+    /// tracking whether it was ever assigned.
     /// </summary>
     [global::System.Serializable]
     [global::System.Xml.Serialization.XmlRootAttribute("Workflow_GetInteractionOverviewResp", Namespace="", IsNullable=false)]
